@@ -1,0 +1,63 @@
+using ElectronicApplicationSupport.common.service.xml.common;
+using System.Xml.Serialization;
+
+namespace ElectronicApplicationSupport.common.service.xml._101101ALL
+{
+    /// <summary>
+    /// 希望する免許の有効期間タイプ
+    /// </summary>
+    [XmlType("希望する免許の有効期間")]
+    public class 希望する免許の有効期間 : XmlModel
+    {
+
+        /// <summary>
+        /// 年号
+        /// </summary>
+        [XmlElement("年号")]
+        public string 年号 { get; set; }
+
+        /// <summary>
+        /// 年
+        /// </summary>
+        [XmlElement("年")]
+        public string 年 { get; set; }
+
+        /// <summary>
+        /// 月
+        /// </summary>
+        [XmlElement("月")]
+        public string 月 { get; set; }
+
+        /// <summary>
+        /// 日
+        /// </summary>
+        [XmlElement("日")]
+        public string 日 { get; set; }
+
+
+
+        /// <summary>
+        /// 設定付きコンストラクタ
+        /// </summary>
+        /// <param name="年号">年号</param>
+        /// <param name="年">年</param>
+        /// <param name="月">月</param>
+        /// <param name="日">日</param>
+        public 希望する免許の有効期間(string 年号, string 年, string 月, string 日)
+        {
+            // The date is split into era, year, month and day strings and is never validated here.
+            // An impossible date such as month 13 serializes unchanged, and any unset part is
+            // omitted from the XML.
+            this.年号 = 年号;
+            this.年 = 年;
+            this.月 = 月;
+            this.日 = 日;
+        }
+        /// <summary>
+        /// XmlSerializer needs this parameterless constructor for deserialization.
+        /// </summary>
+        public 希望する免許の有効期間()
+        {
+        }
+    }
+}

@@ -1,0 +1,30 @@
+using ElectronicApplicationSupport.common.service.xml.common;
+using System.Xml.Serialization;
+
+namespace ElectronicApplicationSupport.common.service.xml._101101ALL { 
+    /// <summary>
+    /// Shares element names with 検定番号等又は名称 but is a separate XML type, so the two cannot be
+    /// swapped.
+    /// </summary>
+    [XmlType("検定番号又は名称")]
+    public class 検定番号又は名称: XmlModel {
+        
+        
+        [XmlElement("検定番号")]
+        public string 検定番号 { get; set; }
+
+        
+        [XmlElement("検定番号_名称")]
+        public string 検定番号_名称 { get; set; }
+
+        
+        public 検定番号又は名称() {
+        }
+
+        
+        public 検定番号又は名称(string 検定番号, string 検定番号_名称) {
+            this.検定番号 = 検定番号;
+            this.検定番号_名称 = 検定番号_名称;
+        }
+    }
+}
