@@ -164,7 +164,7 @@ namespace ElectronicApplicationSupport.kensa
                     {
                         Algorithm = "http://www.w3.org/TR/2001/REC-xml-c14n-20010315"
                     },
-                    SignatureMethod = "http://www.w3.org/2000/09/xmldsig#rsa-sha1",
+                    SignatureMethod = new SignatureMethod() { Algorithm = "http://www.w3.org/2000/09/xmldsig#rsa-sha1" },
                     Reference = new Reference()
                     {
                         Transforms = new Transforms()

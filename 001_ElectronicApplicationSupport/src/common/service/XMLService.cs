@@ -418,7 +418,7 @@ namespace ElectronicApplicationSupport.common.service
                     {
                         Algorithm = "http://www.w3.org/TR/2001/REC-xml-c14n-20010315"
                     },
-                    SignatureMethod = "http://www.w3.org/2000/09/xmldsig#rsa-sha1",
+                    SignatureMethod = new xml.common.SignatureMethod { Algorithm = "http://www.w3.org/2000/09/xmldsig#rsa-sha1" },
                     Reference = new xml.common.Reference
                     {
                         Transforms = new xml.common.Transforms
