@@ -2,6 +2,8 @@ using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.service.xml;
 using ElectronicApplicationSupport.common.service.xml._101101ALL;
+using 申請データ = ElectronicApplicationSupport.common.service.xml._101101ALL.申請データ;
+using 申請書 = ElectronicApplicationSupport.common.service.xml._101101ALL.申請書;
 using ElectronicApplicationSupport.common.service.xml.common;
 using ElectronicApplicationSupport.common.util;
 using System;

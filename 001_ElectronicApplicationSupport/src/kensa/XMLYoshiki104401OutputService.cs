@@ -11,6 +11,8 @@ using ElectronicApplicationSupport.common.util;
 using ElectronicApplicationSupport.common.service.xml;
 using ElectronicApplicationSupport.common.service.xml.common;
 using ElectronicApplicationSupport.common.service.xml._104401K002;
+using 申請データ = ElectronicApplicationSupport.common.service.xml._104401K002.申請データ;
+using 申請書 = ElectronicApplicationSupport.common.service.xml._104401K002.申請書;
 
 namespace ElectronicApplicationSupport.kensa
 {

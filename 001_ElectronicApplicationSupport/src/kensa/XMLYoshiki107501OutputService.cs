@@ -5,6 +5,9 @@ using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.service.xml.common;
 using ElectronicApplicationSupport.common.service.xml._107501K003;
+using 申請データ = ElectronicApplicationSupport.common.service.xml._107501K003.申請データ;
+using 申請書 = ElectronicApplicationSupport.common.service.xml._107501K003.申請書;
+using 都道府県_市区町村 = ElectronicApplicationSupport.common.service.xml.common.都道府県_市区町村;
 using ElectronicApplicationSupport.common.util;
 using ElectronicApplicationSupport.common;
 

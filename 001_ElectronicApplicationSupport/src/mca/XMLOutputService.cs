@@ -14,6 +14,7 @@ using Word = Microsoft.Office.Interop.Word;
 using ElectronicApplicationSupport;
 using ElectronicApplicationSupport.common.service.xml.common;
 using ElectronicApplicationSupport.common.service.xml._101104HOU;
+using 申請データ = ElectronicApplicationSupport.common.service.xml._101104HOU.申請データ;
 
 namespace ElectronicApplicationSupport.mca
 {

@@ -3,6 +3,8 @@ using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.service.xml.common;
 using ElectronicApplicationSupport.common.service.xml._116201N006;
+using 申請データ = ElectronicApplicationSupport.common.service.xml._116201N006.申請データ;
+using 申請書 = ElectronicApplicationSupport.common.service.xml._116201N006.申請書;
 using ElectronicApplicationSupport.common.util;
 using System.Collections.Generic;
 
