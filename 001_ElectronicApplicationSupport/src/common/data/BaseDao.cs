@@ -205,7 +205,7 @@ namespace ElectronicApplicationSupport.common.data
         /// 直近のIDINTを返却
         /// </summary>
         /// <returns></returns>
-        protected int GetIdentity()
+        protected internal int GetIdentity()
         {
             var sql = "SELECT @@IDENTITY AS 'ID'";
             object identity =null;

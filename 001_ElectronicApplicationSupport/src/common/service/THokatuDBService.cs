@@ -152,7 +152,7 @@ namespace ElectronicApplicationSupport.common.service
                 var THokatuDao = new THokatuDao(myConnection, myTransaction);
                 // The DAO signals a failed insert with -1, and that is the only value treated as
                 // failure.
-                int retID = THokatuDao.Insert(data);
+                int retID = THokatuDao.Insert(data) > 0 ? THokatuDao.GetIdentity() : -1;
                 if (retID != -1)
                 {
                     // The out parameter is assigned on every path that reaches the return, as the

@@ -133,7 +133,7 @@ namespace ElectronicApplicationSupport.common.service
                 var TMCADao = new TMCADao(myConnection, myTransaction);
                 // -1 from the DAO means the insert produced no ID, and the transaction is rolled
                 // back.
-                int retID = TMCADao.Insert(data);
+                int retID = TMCADao.Insert(data) > 0 ? TMCADao.GetIdentity() : -1;
                 if (retID != -1)
                 {
                     ID = retID;

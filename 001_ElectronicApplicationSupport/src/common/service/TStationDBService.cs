@@ -134,7 +134,7 @@ namespace ElectronicApplicationSupport.common.service
                 myTransaction = myConnection.BeginTransaction(System.Data.IsolationLevel.ReadCommitted);
                 var TStationDao = new TStationDao(myConnection, myTransaction);
                 // -1 is the DAO's failure value. Any other value is treated as the new record ID.
-                int retID = TStationDao.Insert(data);
+                int retID = TStationDao.Insert(data) > 0 ? TStationDao.GetIdentity() : -1;
                 if (retID != -1)
                 {
                     ID = retID;

@@ -133,7 +133,7 @@ namespace ElectronicApplicationSupport.common.service
                 myTransaction = myConnection.BeginTransaction(System.Data.IsolationLevel.ReadCommitted);
                 var TStationFBDao = new TStationFBDao(myConnection, myTransaction);
                 // -1 is the DAO's failure value. Any other value is treated as the new record ID.
-                int retID = TStationFBDao.Insert(data);
+                int retID = TStationFBDao.Insert(data) > 0 ? TStationFBDao.GetIdentity() : -1;
                 if (retID != -1)
                 {
                     ID = retID;

@@ -168,7 +168,7 @@ namespace ElectronicApplicationSupport.common.service
                 tran = conn.BeginTransaction(IsolationLevel.ReadCommitted);
                 TStationMLDao stationMLDao = new TStationMLDao(conn, tran);
 
-                int newID = stationMLDao.Insert(data);
+                int newID = stationMLDao.Insert(data) > 0 ? stationMLDao.GetIdentity() : -1;
 
                 // The DAO returns -1 as its failure value. The out ID copies that, and the insert
                 // is rolled back rather than committed.
