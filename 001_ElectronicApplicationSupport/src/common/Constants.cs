@@ -2609,7 +2609,19 @@ namespace ElectronicApplicationSupport.common
             /// <summary>
             /// レンタル60
             /// </summary>
-            RB = 300
+            RB = 300,
+
+            /// <summary>
+            /// MLMPのかがみ・事項書で個別の既定値を持たない局（既定値は先頭の項目）
+            /// </summary>
+            FL = 301,
+            MC = 302,
+            MD = 303,
+            ME = 304,
+            MF = 305,
+            MG = 306,
+            MJ = 307,
+            MN = 308
         }
         #endregion
 
@@ -4020,6 +4032,14 @@ namespace ElectronicApplicationSupport.common
             /// 半固の定検で使用
             /// </summary>
             SetubiKensa = 15,
+            /// <summary>
+            /// 予備検査
+            /// </summary>
+            YobiKensa = 16,
+            /// <summary>
+            /// 変更許可
+            /// </summary>
+            HenkoKyoka = 17,
         }
         #endregion
 
@@ -4248,6 +4268,41 @@ namespace ElectronicApplicationSupport.common
         }
         #endregion
 
+
+        #region 選択項目の区分
+        /// <summary>
+        /// ドロップダウンの選択区分（1番目の項目は未選択）
+        /// </summary>
+        public enum configDivision
+        {
+            UNSELECTED = 1
+        }
+
+        /// <summary>
+        /// 占有周波数帯幅のドロップダウンの項目（1番目は未選択）
+        /// </summary>
+        public enum FrequencyBand
+        {
+            /// <summary>
+            /// 5K80
+            /// </summary>
+            _5K80 = 4,
+
+            /// <summary>
+            /// 11K5（占有周波数帯幅2の11番目の項目）
+            /// </summary>
+            _11K2 = 11
+        }
+
+        /// <summary>
+        /// 申請者区分のドロップダウンの項目（1番目は未選択、2が法人）
+        /// 納入告知書送付先は法人の申請のときに記載する
+        /// </summary>
+        public enum Applicant
+        {
+            OTHER = 2
+        }
+        #endregion
 
         #region かがみと申請書で使用する波形（FXはD1D）
         /// <summary>

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
 using ElectronicApplicationSupport.common.check;
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.model;
 using ElectronicApplicationSupport.common.service;

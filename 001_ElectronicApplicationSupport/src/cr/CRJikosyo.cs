@@ -1,6 +1,4 @@
 using ElectronicApplicationSupport.common;
-using ElectronicApplicationSupport.common.db.dao;
-using ElectronicApplicationSupport.common.file;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.util;
 using System.Collections.Generic;

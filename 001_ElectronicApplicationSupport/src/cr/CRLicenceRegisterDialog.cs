@@ -5,7 +5,6 @@ using System.Windows.Forms;
 
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.util;
-using ElectronicApplicationSupport.common.exception;
 using ElectronicApplicationSupport.common.service;
 
 namespace ElectronicApplicationSupport.cr

@@ -1,6 +1,5 @@
 using ElectronicApplicationSupport.common;
 using ElectronicApplicationSupport.common.service;
-using ElectronicApplicationSupport.common.ui;
 using ElectronicApplicationSupport.common.util;
 using ElectronicApplicationSupport.common.model;
 using System;

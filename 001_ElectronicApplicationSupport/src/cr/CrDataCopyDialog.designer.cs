@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using ElectronicApplicationSupport.common;
-using ElectronicApplicationSupport.common.exception;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;

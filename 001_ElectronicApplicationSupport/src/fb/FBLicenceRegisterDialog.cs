@@ -1,5 +1,5 @@
 using ElectronicApplicationSupport.common;
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ElectronicApplicationSupport.common;
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.form;
 using System.Windows.Forms;
 

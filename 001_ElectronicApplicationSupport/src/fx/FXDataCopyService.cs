@@ -1,8 +1,6 @@
 using System.Collections.Generic;
-using ElectronicApplicationSupport.common.declass;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.service;
-using ElectronicApplicationSupport.common.util.excel;
 
 namespace ElectronicApplicationSupport.fx {
     /// <summary>

@@ -7,7 +7,7 @@ using ElectronicApplicationSupport.common;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;
-using ElectronicApplicationSupport.common.form.Page;
+using static ElectronicApplicationSupport.common.form.Page;
 
 using System.Windows.Forms;
 

@@ -1,10 +1,8 @@
 using ElectronicApplicationSupport.common;
-using ElectronicApplicationSupport.common.config;
 using ElectronicApplicationSupport.common.service;
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using Microsoft.Office.Tools.Word;
 using ElectronicApplicationSupport.Properties;
-using ElectronicApplicationSupport.common.excel;
 using ElectronicApplicationSupport.mlmp;
 
 namespace ElectronicApplicationSupport.fx

@@ -1,4 +1,4 @@
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.Exception;
 using ElectronicApplicationSupport.common.model;

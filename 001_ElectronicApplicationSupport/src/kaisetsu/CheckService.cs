@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Office.Tools.Word;
 using ElectronicApplicationSupport.common.check;
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.util;

@@ -1,9 +1,7 @@
 using System.Collections.Generic;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.util;
-using ElectronicApplicationSupport.common.Constants;
-using static ElectronicApplicationSupport.common.Constants.PROPERTY;
-using static ElectronicApplicationSupport.common.Constants.Column;
+using static ElectronicApplicationSupport.common.Constants;
 
 namespace ElectronicApplicationSupport.kaisetsu
 {

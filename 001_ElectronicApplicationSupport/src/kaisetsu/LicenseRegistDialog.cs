@@ -5,7 +5,6 @@ using System.Text;
 using System.Windows.Forms;
 using ElectronicApplicationSupport.common.util;
 using ElectronicApplicationSupport.common.check;
-using MyDataBase;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.form;
 using static ElectronicApplicationSupport.common.Constants;

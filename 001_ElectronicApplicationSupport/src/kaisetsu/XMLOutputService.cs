@@ -1,8 +1,8 @@
 using System.Collections.Generic;
 using ElectronicApplicationSupport.common.util;
 using ElectronicApplicationSupport.common.form;
-using ElectronicApplicationSupport.common.setting;
-using ElectronicApplicationSupport.common.Constants;
+using ElectronicApplicationSupport.common.service;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.model;
 using ElectronicApplicationSupport.common.service.xml.common;
 using ElectronicApplicationSupport.common.service.xml._101105TOU;

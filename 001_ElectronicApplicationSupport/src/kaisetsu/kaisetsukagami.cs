@@ -1,4 +1,5 @@
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
+using ElectronicApplicationSupport.common;
 using ElectronicApplicationSupport.common.form;
 using System;
 using System.Collections.Generic;

@@ -28,7 +28,7 @@ namespace ElectronicApplicationSupport.kensa
             DataReader dataReader = new DataReader();
             if (wordData.Pages.TODOKE1_COUNT > 0 && wordData.Todoke1 == null)
             {
-                dataReader.ReadTopSection(wordData, common.Constants.TODOKE1);
+                dataReader.ReadTopSection(wordData, common.Constants.PaperName.Todoke1);
             }
 
             // 変数名は短い方がいいのでtodokeとしている。

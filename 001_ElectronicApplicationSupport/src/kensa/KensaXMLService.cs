@@ -43,7 +43,7 @@ namespace ElectronicApplicationSupport.kensa
             // Corporation and GROUP1 applicants take the entity name plus a representative; any
             // other category leaves the representative fields null.
             if (clientKbn == Constants.CLIENT_KBN.CORPORATION
-                || clientKbn == Constants.CLIENT_KBN.GROUP1)
+                || clientKbn == Constants.CLIENT_KBN.GROUP)
             {
                 name = todoke["届出者名前"].ValueStr;
                 nameHurigana = todoke["届出者名前フリガナ"].ValueStr;

@@ -24,13 +24,13 @@ namespace ElectronicApplicationSupport.kensa
             DataReader reader = new DataReader();
             if (wordData.Pages.TODOKE1_COUNT > 0)
             {
-                reader.ReadTopSection(wordData, common.Constants.TODOKE1);
+                reader.ReadTopSection(wordData, common.Constants.PaperName.Todoke1);
             }
             if (wordData.Pages.TODOKE2_COUNT > 0)
             {
                 for (int i = 0; i < wordData.getTodoke2Count(); i++)
                 {
-                    reader.ReadFollowSection(wordData, common.Constants.TODOKE2, i, Constants.Shinsei.Nothing);
+                    reader.ReadFollowSection(wordData, common.Constants.PaperName.Todoke2, i, Constants.Shinsei.Nothing);
                 }
             }
 

@@ -3,9 +3,8 @@ using System.Data.OleDb;
 using System.Text;
 using ElectronicApplicationSupport.common.data;
 using ElectronicApplicationSupport.common.form;
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.util;
-using ElectronicApplicationSupport.agent.data;
 using ElectronicApplicationSupport.common.service;
 
 

@@ -1,7 +1,7 @@
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.model;
 using ElectronicApplicationSupport.common.service.xml._101101ALL;
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.util;
 using System.Collections.Generic;
 

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ElectronicApplicationSupport.common.check;
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.util;
 

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.form;
 
 namespace ElectronicApplicationSupport.rental

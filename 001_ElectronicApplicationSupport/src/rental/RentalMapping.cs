@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using ElectronicApplicationSupport.common.Constants;
+using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.form;
 
 namespace ElectronicApplicationSupport.rental

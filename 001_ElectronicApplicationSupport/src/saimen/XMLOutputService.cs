@@ -3,7 +3,6 @@ using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.service.xml;
 using ElectronicApplicationSupport.common.service.xml._101101ALL;
 using ElectronicApplicationSupport.common.form;
-using ElectronicApplicationSupport.common.ui;
 using ElectronicApplicationSupport.common.util;
 using System;
 using System.Collections.Generic;

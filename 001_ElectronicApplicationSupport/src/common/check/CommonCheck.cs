@@ -1,5 +1,5 @@
 using ElectronicApplicationSupport.common.form;
-using ElectronicApplicationSupport.common.form.Page;
+using static ElectronicApplicationSupport.common.form.Page;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;
 using Microsoft.Office.Interop.Word;
@@ -514,10 +514,10 @@ namespace ElectronicApplicationSupport.common.check {
         /// <returns>移動範囲コードのチェック</returns>
         private static bool CheckMovingAreaCode(Constants.MovingAreaCode movingAreaCode, Constants.MovingAreaCode destinationCode) {
 
-            // NONE and every code from N_ZENKKKU through Y3_AFRICA_EAST are allowed under any
+            // NONE and every code from N_NATIONWIDE through U_LAND_AND_WATERS_AROUND are allowed under any
             // region. This depends on the declared order of MovingAreaCode. The && pair binds
             // tighter than the ||.
-            if (movingAreaCode == Constants.MovingAreaCode.NONE || movingAreaCode >= Constants.MovingAreaCode.N_ZENKKKU && movingAreaCode <= Constants.MovingAreaCode.Y3_AFRICA_EAST) {
+            if (movingAreaCode == Constants.MovingAreaCode.NONE || movingAreaCode >= Constants.MovingAreaCode.N_NATIONWIDE && movingAreaCode <= Constants.MovingAreaCode.U_LAND_AND_WATERS_AROUND) {
                 return true;
             }
             if (movingAreaCode == destinationCode) {

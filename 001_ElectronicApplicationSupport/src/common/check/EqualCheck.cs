@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using ElectronicApplicationSupport.common.data;
-using ElectronicApplicationSupport.common.error;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.util;
 

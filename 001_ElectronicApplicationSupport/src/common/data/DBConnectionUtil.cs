@@ -1,6 +1,6 @@
 namespace ElectronicApplicationSupport.common.data
 {
-    using Constants;
+    using static Constants;
     using ElectronicApplicationSupport.common.Exception;
     using ElectronicApplicationSupport.common.form;
     using System;
@@ -82,7 +82,7 @@ namespace ElectronicApplicationSupport.common.data
                 conn = map[dbName];
 
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 throw new ElectronicApplicationSupportException("Connect Error", e);
             }
@@ -108,7 +108,7 @@ namespace ElectronicApplicationSupport.common.data
                 }
                 map.Clear();
             }
-            catch (Exception e)
+            catch (System.Exception e)
             {
                 throw new ElectronicApplicationSupportException("Disconnect Error", e);
             }

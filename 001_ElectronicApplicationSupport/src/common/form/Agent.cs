@@ -1,4 +1,3 @@
-using ElectronicApplicationSupport.common.dialog.factory;
 using ElectronicApplicationSupport.common.service;
 using System;
 

@@ -1,10 +1,8 @@
 using ElectronicApplicationSupport.common.check;
-using ElectronicApplicationSupport.common.sql;
 using ElectronicApplicationSupport.common.util;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using static ElectronicApplicationSupport.common.Constants;
-using static ElectronicApplicationSupport.common.DataManager;
 
 namespace ElectronicApplicationSupport.common.form
 {

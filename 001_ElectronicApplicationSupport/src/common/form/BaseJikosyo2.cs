@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ElectronicApplicationSupport.common.logic;
 
 namespace ElectronicApplicationSupport.common.form
 {
@@ -12,6 +11,7 @@ namespace ElectronicApplicationSupport.common.form
         /// 無線局事項書2
         /// </summary>
         public Dictionary<string, FormField> FormFieldsByName { set; get; }
+        public Dictionary<string, FormField> Jikosyo2 { get => FormFieldsByName; set => FormFieldsByName = value; }
 
         /// <summary>
         /// コンストラクタ

@@ -1,11 +1,3 @@
-using ElectronicApplicationSupport.common.form.kagami;
-using ElectronicApplicationSupport.common.form.jikousyo1;
-using ElectronicApplicationSupport.common.form.jikousyo2;
-using ElectronicApplicationSupport.common.form.sekkeisyo1;
-using ElectronicApplicationSupport.common.form.sekkeisyo2;
-using ElectronicApplicationSupport.common.form.besshi;
-using ElectronicApplicationSupport.common.form.todoke1;
-using ElectronicApplicationSupport.common.form.todoke2;
 using System.Collections.Generic;
 
 namespace ElectronicApplicationSupport.common.form
@@ -39,6 +31,7 @@ namespace ElectronicApplicationSupport.common.form
         public class KagamiCommonKey
         {
             public const string テンプレート名 = "テンプレート名";
+            public const string 記入年月日 = "記入年月日";
             public const string 記入年月日年 = "記入年月日年";
             public const string 記入年月日月 = "記入年月日月";
             public const string 記入年月日日 = "記入年月日日";

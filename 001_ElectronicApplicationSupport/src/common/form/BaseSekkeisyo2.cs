@@ -11,6 +11,7 @@ namespace ElectronicApplicationSupport.common.form
         /// 工事設計書（２）
         /// </summary>
         public Dictionary<string, FormField> DesignSheetFields { get; set; }
+        public Dictionary<string, FormField> Sekkeisyo2 { get => DesignSheetFields; set => DesignSheetFields = value; }
         /// <summary>
         /// Starts with an empty dictionary so that getters called before InitSekkei2 return null
         /// instead of throwing on a null dictionary.

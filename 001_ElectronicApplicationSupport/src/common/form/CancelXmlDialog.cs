@@ -96,7 +96,7 @@ namespace ElectronicApplicationSupport.common.form
 			{
 				HandleSettingButtonClick(sender, e);
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				// Any exception from the handler is shown in full in a message box instead of
 				// propagating.
@@ -119,7 +119,7 @@ namespace ElectronicApplicationSupport.common.form
 			{
 				HandleCreateButtonClick(sender, e);
 			}
-			catch (Exception ex)
+			catch (System.Exception ex)
 			{
 				MessageBox.Show(ex.ToString());
 			}

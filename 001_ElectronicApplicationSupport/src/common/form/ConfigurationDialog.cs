@@ -37,37 +37,37 @@ namespace ElectronicApplicationSupport.common.form
       // 保存している支部により、ラジオボタンを初期設定
       switch (databaseName)
       {
-        case Constants.DataBaseName.rmkstationHokkaido:
+        case Constants.DatabaseName.Hokkaido:
           HokkaidoRadioButton.Checked = true;
           break;
-        case Constants.DataBaseName.rmkstationTohoku:
+        case Constants.DatabaseName.Tohoku:
           TohokuRadioButton.Checked = true;
           break;
-        case Constants.DataBaseName.rmkstationKanto:
+        case Constants.DatabaseName.Kanto:
           KantoRadioButton.Checked = true;
           break;
-        case Constants.DataBaseName.rmkstationShinetsu:
+        case Constants.DatabaseName.Shinetsu:
           ShinetsuRadioButton.Checked = true;
           break;
-        case Constants.DataBaseName.rmkstationHokuriku:
+        case Constants.DatabaseName.Hokuriku:
           HokurikuRadioButton.Checked = true;
           break;
-        case Constants.DataBaseName.rmkstationTokai:
+        case Constants.DatabaseName.Tokai:
           TokaiRadioButton.Checked = true;
           break;
-        case Constants.DataBaseName.rmkstationKinki:
+        case Constants.DatabaseName.Kinki:
           KinkiRadioButton.Checked = true;
           break;
-        case Constants.DataBaseName.rmkstationTyugoku:
+        case Constants.DatabaseName.Tyugoku:
           TyugokuRadioButton.Checked = true;
           break;
-        case Constants.DataBaseName.rmkstationShikoku:
+        case Constants.DatabaseName.Shikoku:
           ShikokuRadioButton.Checked = true;
           break;
-        case Constants.DataBaseName.rmkstationKyushu:
+        case Constants.DatabaseName.Kyushu:
           KyushuRadioButton.Checked = true;
           break;
-        case Constants.DataBaseName.rmkstationOkinawa:
+        case Constants.DatabaseName.Okinawa:
           OkinawaRadioButton.Checked = true;
           break;
       }
@@ -85,47 +85,47 @@ namespace ElectronicApplicationSupport.common.form
       string databaseName = null;
       if (HokkaidoRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationHokkaido;
+        databaseName = Constants.DatabaseName.Hokkaido;
       }
       else if (TohokuRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationTohoku;
+        databaseName = Constants.DatabaseName.Tohoku;
       }
       else if (KantoRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationKanto;
+        databaseName = Constants.DatabaseName.Kanto;
       }
       else if (ShinetsuRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationShinetsu;
+        databaseName = Constants.DatabaseName.Shinetsu;
       }
       else if (HokurikuRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationHokuriku;
+        databaseName = Constants.DatabaseName.Hokuriku;
       }
       else if (TokaiRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationTokai;
+        databaseName = Constants.DatabaseName.Tokai;
       }
       else if (KinkiRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationKinki;
+        databaseName = Constants.DatabaseName.Kinki;
       }
       else if (TyugokuRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationTyugoku;
+        databaseName = Constants.DatabaseName.Tyugoku;
       }
       else if (ShikokuRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationShikoku;
+        databaseName = Constants.DatabaseName.Shikoku;
       }
       else if (KyushuRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationKyushu;
+        databaseName = Constants.DatabaseName.Kyushu;
       }
       else if (OkinawaRadioButton.Checked)
       {
-        databaseName = Constants.DataBaseName.rmkstationOkinawa;
+        databaseName = Constants.DatabaseName.Okinawa;
       }
 
       // Saving needs a chosen branch plus a server and user name already held in WordData. If any
@@ -175,7 +175,7 @@ namespace ElectronicApplicationSupport.common.form
     {
       string errorMessage = null;
       // Only the returned flag is used: false shows MSG055_E and leaves MyDataBase unchanged.
-      return ConfigUtil.SaveConfig(Constants.SettingKey.database, databaseName, out errorMessage);
+      return ConfigUtil.SaveConfig(Constants.SettingKey.database, databaseName, ref errorMessage);
     }
   }
 }

@@ -1,8 +1,6 @@
 using ElectronicApplicationSupport.common.check;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;
-using ElectronicApplicationSupport.t0501p;
-using ElectronicApplicationSupport.t2001p;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -1360,7 +1358,7 @@ namespace ElectronicApplicationSupport.common.form
                 }
                 return;
             }
-            catch (Exception ex)
+            catch (System.Exception ex)
             {
                 // Any exception during the run is shown in full to the user. The finally block
                 // still restores the print layout.

@@ -5,8 +5,7 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Windows.Forms;
 using static ElectronicApplicationSupport.common.service.DataCopyService;
-using static ElectronicApplicationSupport.Constants;
-using static ElectronicApplicationSupport.data.WordData;
+using static ElectronicApplicationSupport.common.Constants;
 
 namespace ElectronicApplicationSupport.common.form
 {

@@ -7,7 +7,6 @@ using Office = Microsoft.Office.Core;
 using Tools = Microsoft.Office.Tools;
 using ElectronicApplicationSupport.common.Exception;
 using ElectronicApplicationSupport.common.service;
-using ElectronicApplicationSupport.common.component;
 using ElectronicApplicationSupport.common.util;
 
 namespace ElectronicApplicationSupport.common.form

@@ -1,4 +1,3 @@
-using ElectronicApplicationSupport.common.form.dynamic_form.mapping.baseMapping;
 using System;
 using System.Collections.Generic;
 using System.Linq;

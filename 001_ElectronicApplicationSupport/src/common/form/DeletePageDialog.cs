@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Microsoft.Office.Interop.Word;
 
 using ElectronicApplicationSupport.common.Exception;
-using ElectronicApplicationSupport.common.component;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;
 

@@ -1,5 +1,4 @@
-using ElectronicApplicationSupport.common.Constants;
-using ElectronicApplicationSupport.common.Utility;
+using static ElectronicApplicationSupport.common.Constants;
 
 namespace common.form
 {

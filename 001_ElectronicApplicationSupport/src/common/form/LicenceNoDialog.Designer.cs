@@ -224,8 +224,8 @@ namespace ElectronicApplicationSupport.common.form
             if (this.LicenceNoComboBox.SelectedIndex == 0)
             {
                 MessageUtil.ShowMessage(
-                    Constants.GuideMessage.MSG008_C.Kbn,
-                    Constants.GuideMessage.MSG008_C.ToString(),
+                    MessageUtil.MessageKbn.Confirm,
+                    MessageUtil.MessageConst.MSG008_C,
                     this.Name,
                     "免許番号"
                     );
@@ -233,8 +233,8 @@ namespace ElectronicApplicationSupport.common.form
             if (StringUtil.IsBlank(LicenceNoTextBox.Text))
             {
                 MessageUtil.ShowMessage(
-                    Constants.GuideMessage.MSG041_E.Kbn,
-                    Constants.GuideMessage.MSG041_E.ToString(),
+                    MessageUtil.MessageKbn.Error,
+                    MessageUtil.MessageConst.MSG041_E,
                     this.Name,
                     "免許番号"
                     );
@@ -244,8 +244,8 @@ namespace ElectronicApplicationSupport.common.form
             if (!int.TryParse(LicenceNoTextBox.Text, out no))
             {
                 MessageUtil.ShowMessage(
-                    Constants.GuideMessage.MSG145_E.Kbn,
-                    Constants.GuideMessage.MSG145_E.ToString(),
+                    MessageUtil.MessageKbn.Error,
+                    MessageUtil.MessageConst.MSG145_E,
                     this.Name,
                     "免許番号"
                     );

@@ -8,10 +8,7 @@ using System.Windows.Forms;
 using Microsoft.Office.Tools.Word;
 
 using ElectronicApplicationSupport.common.form;
-using common.db;
-using ElectronicApplicationSupport.common.db;
 using common.form;
-using ElectronicApplicationSupport.common.db.dao;
 using ElectronicApplicationSupport.common.util;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.Exception;

@@ -1,4 +1,3 @@
-using ElectronicApplicationSupport.ESCommon.value;
 using Microsoft.Office.Interop.Word;
 using Microsoft.VisualStudio.Tools.Applications.Runtime;
 using System;
@@ -8,8 +7,6 @@ using System.Windows.Forms;
 using Word = Microsoft.Office.Interop.Word;
 using Office = Microsoft.Office.Core;
 using ElectronicApplicationSupport.common.service;
-using ElectronicApplicationSupport.ESCommon.entitiy;
-using ElectronicApplicationSupport.ESCommon.dao;
 
 namespace ElectronicApplicationSupport.common.form
 {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using ElectronicApplicationSupport.common.service;
-using ElectronicApplicationSupport.ESCommon.entitiy;
-using ElectronicApplicationSupport.ESCommon.value;
 
 namespace ElectronicApplicationSupport.common.form
 {

@@ -318,7 +318,7 @@ namespace ElectronicApplicationSupport.common.service
 			// file and cannot be restored by import.
 			switch (TYPE.FType)
 			{
-				case Constants.eFType.UNKNOWN: break;
+				case Constants.eFType.NONE: break;
 				case Constants.eFType.TEXTBOX: buf.Append(keyValue.Key).Append("=").Append(TYPE.Value).Append("\r\n"); break;
 				case Constants.eFType.CHECKBOX: buf.Append(keyValue.Key).Append("=").Append(TYPE.CheckBoxBool).Append("\r\n"); break;
 				case Constants.eFType.DROPDOWN: buf.Append(keyValue.Key).Append("=").Append(TYPE.DropDownShort).Append("\r\n"); break;

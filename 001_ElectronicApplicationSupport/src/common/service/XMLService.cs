@@ -72,7 +72,7 @@ namespace ElectronicApplicationSupport.common.service
             var 申請に関する連絡責任者 = GetContact(todoke);
 
             // 申請者区分が'法人'又は'団体'の場合
-            if ((Constants.CLIENT_KBN)Enum.ToObject(typeof(Constants.CLIENT_KBN), todoke["申請者区分"].DropDownShort - 1) is Constants.CLIENT_KBN.CORPORATE or Constants.CLIENT_KBN.ORGANIZATION)
+            if ((Constants.CLIENT_KBN)Enum.ToObject(typeof(Constants.CLIENT_KBN), todoke["申請者区分"].DropDownShort - 1) is Constants.CLIENT_KBN.CORPORATION or Constants.CLIENT_KBN.GROUP)
             {
                 氏名又は名称 = todoke["届出者名前"].ValueStr;
                 氏名又は名称フリガナ = todoke["届出者名前フリガナ"].ValueStr;
@@ -252,7 +252,7 @@ namespace ElectronicApplicationSupport.common.service
             string 代表者役職名 = null;
 
             // 申請者区分が'法人'又は'団体'の場合
-            if ((Constants.CLIENT_KBN)Enum.ToObject(typeof(Constants.CLIENT_KBN), kagami["申請者区分"].DropDownShort - 1) is Constants.CLIENT_KBN.CORPORATE or Constants.CLIENT_KBN.ORGANIZATION)
+            if ((Constants.CLIENT_KBN)Enum.ToObject(typeof(Constants.CLIENT_KBN), kagami["申請者区分"].DropDownShort - 1) is Constants.CLIENT_KBN.CORPORATION or Constants.CLIENT_KBN.GROUP)
             {
                 氏名又は名称 = kagami["届出者名前"].Value;
                 氏名又は名称フリガナ = kagami["届出者名前フリガナ"].Value;
@@ -644,7 +644,7 @@ namespace ElectronicApplicationSupport.common.service
             string 代表者役職名 = null;
 
             // 申請者区分が'法人'又は'団体'の場合
-            if ((Constants.CLIENT_KBN)Enum.ToObject(typeof(Constants.CLIENT_KBN), kagami["申請者区分"].DropDownShort - 1) is Constants.CLIENT_KBN.CORPORATE or Constants.CLIENT_KBN.ORGANIZATION)
+            if ((Constants.CLIENT_KBN)Enum.ToObject(typeof(Constants.CLIENT_KBN), kagami["申請者区分"].DropDownShort - 1) is Constants.CLIENT_KBN.CORPORATION or Constants.CLIENT_KBN.GROUP)
             {
                 氏名又は名称 = kagami["届出者名前"].Value;
                 氏名又は名称フリガナ = kagami["届出者名前フリガナ"].Value;

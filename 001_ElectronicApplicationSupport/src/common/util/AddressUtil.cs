@@ -116,7 +116,7 @@ namespace ElectronicApplicationSupport.common.util
         /// <param name="code4"></param>
         /// <param name="eitherFlg"></param>
         /// <returns></returns>
-        public static string GetPostCode(string code3, string code4, bool eitherFlg)
+        public static string GetPostCode(string code3, string code4, bool eitherFlg = false)
         {
             // When the post code is required, the parts are joined even if one is blank, and an
             // empty or partial code goes to the required-field check instead. When it is optional,

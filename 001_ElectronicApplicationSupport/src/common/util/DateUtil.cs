@@ -116,7 +116,7 @@ namespace ElectronicApplicationSupport.common.util
                 // 令和6/9/30 becomes R6.9.30.
                 return SmartEraName(m.Value) + wareki.Trim().Replace('/', '.');
             }
-            catch (Exception)
+            catch (System.Exception)
             {
                 // On failure the message is placed in errorMessage and an empty string is
                 // returned, so the caller receives an empty date piece.

@@ -25,6 +25,8 @@ namespace ElectronicApplicationSupport.common.util
         /// <returns></returns>
         public static DialogResult ShowMessage(MessageUtil.MessageKbn kbn, String message, string title)
         {
+            // メッセージIDが渡された場合はメッセージ本文に置き換える
+            message = ToMessageText(message);
 
             // The kind decides everything about the box. Info and Error show OK only, and Confirm
             // shows Yes/No with a warning icon, so only Confirm callers need to check for
@@ -55,6 +57,29 @@ namespace ElectronicApplicationSupport.common.util
                 default:
                     throw new ElectronicApplicationSupportException("[debug]引数が不正です。");
             }
+        }
+
+        /// <summary>
+        /// メッセージボックスの表示（メッセージIDまたはメッセージ本文、既定のタイトル）
+        /// </summary>
+        /// <param name="kbn"></param>
+        /// <param name="message"></param>
+        /// <returns></returns>
+        public static DialogResult ShowMessage(MessageUtil.MessageKbn kbn, String message)
+        {
+            return ShowMessage(kbn, message, string.Empty);
+        }
+
+        /// <summary>
+        /// メッセージIDならメッセージ本文を、それ以外はそのまま返す
+        /// </summary>
+        private static string ToMessageText(string message)
+        {
+            if (!string.IsNullOrEmpty(message) && Settings.Default.Properties[message] != null)
+            {
+                return GetMessage(message);
+            }
+            return message;
         }
 
         /// <summary>
