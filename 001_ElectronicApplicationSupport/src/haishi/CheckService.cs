@@ -85,7 +85,7 @@ namespace ElectronicApplicationSupport.haishi
 
             // This reports an error when CheckNullEither fails for the analog, dual and digital
             // licence number fields together.
-            if (!CommonCheck.CheckNullEither(new List<FormField> { HaishiService.Get免許の番号アナログ(kagami), HaishiService.Ge免許の番号デュアル(kagami), HaishiService.Get免許の番号デジタル(kagami) }, ref errMsg))
+            if (!CommonCheck.CheckNullEither(new List<FormField> { HaishiService.Get免許の番号アナログ(kagami), HaishiService.Get免許の番号デュアル(kagami), HaishiService.Get免許の番号デジタル(kagami) }, ref errMsg))
             {
                 errMsgList.Add(errMsg);
             }
