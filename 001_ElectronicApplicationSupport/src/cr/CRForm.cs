@@ -20,6 +20,16 @@ namespace ElectronicApplicationSupport.cr
         private Shinsei shinsei;
         private string tempType;
 
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public CRForm()
+        {
+            // テンプレート名は作業中の文書に添付されたもの
+            tempType = Globals.ThisAddIn.Application.ActiveDocument.AttachedTemplate.Name;
+            service = new CRService();
+            InitializeComponent();
+        }
 
         private void CRForm_Shown(object sender, EventArgs e)
         {

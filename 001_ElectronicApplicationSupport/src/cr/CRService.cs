@@ -14,7 +14,7 @@ namespace ElectronicApplicationSupport.cr
     /// <summary>
     /// CRサービス
     /// </summary>
-    class CRService : CommonService
+    partial class CRService : CommonService
     {
 
         #region 周波数、型式抽出

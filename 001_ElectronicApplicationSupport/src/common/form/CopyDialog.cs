@@ -253,7 +253,7 @@ namespace ElectronicApplicationSupport.common.form
                 var dataCopyService = GetDataCopyService();
 
                 // 元ページのデータ取得
-                var originDataFrom = new Dictionary<string, Word.FormField>();
+                var originDataFrom = new Dictionary<string, FormField>();
                 if (!dataCopyService.InitCopyOriginJikosyo1(WordData, pageFrom, ref originDataFrom))
                 {
                     return;
@@ -307,7 +307,7 @@ namespace ElectronicApplicationSupport.common.form
                 if (WordData.Pages.JIKOSYO2_COUNT > 0)
                 {
                     // 無線局事項書2が作成されている場合は無線局事項書2のコピーを実行
-                    var originDataFrom2 = new Dictionary<string, Word.FormField>();
+                    var originDataFrom2 = new Dictionary<string, FormField>();
                     if (!dataCopyService.InitCopyOriginJikosyo2(WordData, WordData.Pages.PageSets[idxSetFrom].Jikosyo2PageNo, ref originDataFrom2))
                     {
                         return;
@@ -335,7 +335,7 @@ namespace ElectronicApplicationSupport.common.form
                         for (int j = 0; j < WordData.Pages.PageSets[idxSetFrom].Sekkeisyo1PageNoList.Count; j++)
                         {
                             // 工事設計書1が作成されている場合は工事設計書1のコピーを実行
-                            var originDataFrom3_j = new Dictionary<string, Word.FormField>();
+                            var originDataFrom3_j = new Dictionary<string, FormField>();
                             if (!dataCopyService.InitCopyOriginSekkeisyo1(WordData, WordData.Pages.PageSets[idxSetFrom].Sekkeisyo1PageNoList[j], ref originDataFrom3_j))
                             {
                                 return;
@@ -357,7 +357,7 @@ namespace ElectronicApplicationSupport.common.form
                     else
                     {
                         // 工事設計書1が作成されている場合は工事設計書1のコピーを実行
-                        var originDataFrom3 = new Dictionary<string, Word.FormField>();
+                        var originDataFrom3 = new Dictionary<string, FormField>();
                         if (!dataCopyService.InitCopyOriginSekkeisyo1(WordData, WordData.Pages.PageSets[idxSetFrom].Sekkeisyo1PageNo, ref originDataFrom3))
                         {
                             return;
@@ -379,7 +379,7 @@ namespace ElectronicApplicationSupport.common.form
                 if (WordData.Pages.SEKKEISYO2_COUNT > 0)
                 {
                     // 工事設計書2が作成されている場合は工事設計書2のコピーを実行
-                    var originDataFrom4 = new Dictionary<string, Word.FormField>();
+                    var originDataFrom4 = new Dictionary<string, FormField>();
                     if (!dataCopyService.InitCopyOriginSekkeisyo2(WordData, WordData.Pages.PageSets[idxSetFrom].Sekkeisyo2PageNo, ref originDataFrom4))
                     {
                         return;

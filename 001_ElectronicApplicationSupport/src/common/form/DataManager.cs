@@ -228,6 +228,114 @@ namespace ElectronicApplicationSupport.common.form
 
         public WaitBar waitBar;
 
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="user">ユーザー情報</param>
+        /// <param name="bureau">送付先の局</param>
+        /// <param name="yoshiki">様式</param>
+        /// <param name="mapping">マッピング情報</param>
+        /// <param name="myFileNameConst">申請書面（当日）</param>
+        public DataManager(Constants.User user, Constants.Bureau bureau, Constants.YOSHIKI yoshiki, BaseMapping mapping, string myFileNameConst)
+        {
+            this.User = user;
+            this.Bureau = bureau;
+            this.MY_YOSHIKI = yoshiki;
+            this.Mapping = mapping;
+            this.MY_FILENAME_CONST = myFileNameConst;
+
+            this.WordApp = Globals.ThisAddIn.Application;
+            this.Version = WordApp.Version;
+            // 申請書面はフィールドチェック（テンプレート名）を通った様式、テンプレートは文書に添付されたもの
+            this.MY_FILENAME = myFileNameConst;
+            this.MY_TMPLNAME = WordApp.ActiveDocument.AttachedTemplate.Name;
+
+            System.Reflection.Assembly dll = System.Reflection.Assembly.GetExecutingAssembly();
+            this.DllName = dll.GetName().Name;
+            this.DllVersion = dll.GetName().Version.ToString();
+            this.DllCreateDateTime = System.IO.File.GetLastWriteTime(dll.Location).ToString("yyyy/MM/dd HH:mm:ss");
+
+            this.WhoIsAgent = GetWhoIsAgent();
+
+            SetTeikeiku(MY_FILENAME);
+            Read();
+        }
+
+        #region 文書に保存する情報
+
+        /// <summary>
+        /// 代理人IDを取得する
+        /// </summary>
+        /// <returns>代理人ID（未設定は0）</returns>
+        public int GetAID()
+        {
+            int id;
+            int.TryParse(WordService.GetVariableValue(WordApp, WORD_KEY_AGENT_ID), out id);
+            return id;
+        }
+
+        /// <summary>
+        /// 代理人IDを保存する
+        /// </summary>
+        /// <param name="id">代理人ID</param>
+        public bool SetAID(int id)
+        {
+            WordService.SetVariableValue(WordApp, WORD_KEY_AGENT_ID, id.ToString());
+            return true;
+        }
+
+        /// <summary>
+        /// 免許人IDを取得する
+        /// </summary>
+        /// <returns>免許人ID（未設定は0）</returns>
+        public int GetCID()
+        {
+            int id;
+            int.TryParse(WordService.GetVariableValue(WordApp, WORD_KEY_CLIENT_ID), out id);
+            return id;
+        }
+
+        /// <summary>
+        /// 免許人IDを保存する
+        /// </summary>
+        /// <param name="id">免許人ID</param>
+        public bool SetCID(int id)
+        {
+            WordService.SetVariableValue(WordApp, WORD_KEY_CLIENT_ID, id.ToString());
+            return true;
+        }
+
+        /// <summary>
+        /// 代理人 or 作成者を取得する
+        /// </summary>
+        /// <returns>未設定は代理人</returns>
+        public Constants.WhoIsAgent GetWhoIsAgent()
+        {
+            int value;
+            if (int.TryParse(WordService.GetVariableValue(WordApp, WORD_KEY_WHO_IS_AGENT), out value)
+                && Enum.IsDefined(typeof(Constants.WhoIsAgent), value))
+            {
+                this.WhoIsAgent = (Constants.WhoIsAgent)value;
+            }
+            else
+            {
+                this.WhoIsAgent = Constants.WhoIsAgent.Agent;
+            }
+            return this.WhoIsAgent;
+        }
+
+        /// <summary>
+        /// 代理人 or 作成者を保存する
+        /// </summary>
+        /// <param name="whoIsAgent">代理人 or 作成者</param>
+        public bool SetWhoIsAgent(Constants.WhoIsAgent whoIsAgent)
+        {
+            WordService.SetVariableValue(WordApp, WORD_KEY_WHO_IS_AGENT, ((int)whoIsAgent).ToString());
+            this.WhoIsAgent = whoIsAgent;
+            return true;
+        }
+        #endregion
+
         #region イニシャライズ
 
         /// <summary>

@@ -1028,6 +1028,23 @@ namespace common.form
             menuForm.Dispose();
         }
 
+        private void ReLinkButton_Click(object sender, EventArgs e)
+        {
+            // 添付テンプレートが様式のものなら再リンクは不要
+            if (WordData.MY_FILENAME_CONST == WordData.MY_TMPLNAME)
+            {
+                MessageUtil.ShowMessage(MessageUtil.MessageKbn.Error, "MSG023_E", null, new object[] { WordData.MY_FILENAME_CONST });
+                return;
+            }
+            if (MessageUtil.ShowMessage(MessageUtil.MessageKbn.Confirm, MessageUtil.GetMessage("MSG007_C", WordData.MY_FILENAME_CONST), "確認") == DialogResult.No) { return; }
+
+            // 様式のテンプレートを添付し直し、文書情報を読み直す
+            WordData.WordApp.ActiveDocument.AttachedTemplate = WordData.MY_FILENAME_CONST;
+            InitializeData(WordData.User);
+            YoshikiTempleteLabel.Text = string.Format("{0}（様式）　{1}（テンプレート）",
+                WordData.MY_FILENAME, WordData.MY_TMPLNAME);
+        }
+
         private void FormBlankButton_Click(object sender, EventArgs e)
         {
             if (MessageUtil.ShowMessage(MessageUtil.MessageKbn.Confirm, "MSG006_C") == DialogResult.No) { return; }
@@ -1157,10 +1174,8 @@ namespace common.form
         /// <returns>チェック結果、正常：true、異常：false</returns>
         private bool CheckInitialize()
         {
-            // Attaches to the Word instance already running rather than starting one; if no Word
-            // instance is registered, GetActiveObject throws, and nothing here catches it, so the
-            // load handler fails before any check runs.
-            Word.Application app = (Word.Application)Marshal.GetActiveObject("Word.Application");
+            // Attaches to the Word instance that loaded the add-in rather than starting one.
+            Word.Application app = ElectronicApplicationSupport.Globals.ThisAddIn.Application;
 
             // Wordバージョンをチェックする
             string errmsg = CommonCheck.CheckWordVersion(app);

@@ -94,7 +94,7 @@ namespace ElectronicApplicationSupport.common.service
         {
             // Only disabled fields are touched, so fields that are already enabled are never
             // written to. Despite the name, document protection is not changed here.
-            foreach (FormField ff in wordData.WordApp.ActiveDocument.FormFields)
+            foreach (Microsoft.Office.Interop.Word.FormField ff in wordData.WordApp.ActiveDocument.FormFields)
             {
                 if (!ff.Enabled)
                 {
@@ -103,6 +103,58 @@ namespace ElectronicApplicationSupport.common.service
             }
 
             return true;
+        }
+
+        /// <summary>
+        /// 項目名のWordフォームフィールドを取得する（マッピングにない項目はnull）
+        /// </summary>
+        public static Microsoft.Office.Interop.Word.FormField GetValue(DataManager wordData, Constants.Paper paper, string name, int startPos = 0)
+        {
+            int pos = GetFormField(wordData, paper, name, startPos);
+            if (pos <= startPos || pos > wordData.WordApp.ActiveDocument.FormFields.Count)
+            {
+                return null;
+            }
+            return wordData.WordApp.ActiveDocument.FormFields[pos];
+        }
+
+        /// <summary>
+        /// 書き込み先のWordフォームフィールドを取得する
+        /// </summary>
+        public static Microsoft.Office.Interop.Word.FormField SetValue(DataManager wordData, int pos)
+        {
+            return wordData.WordApp.ActiveDocument.FormFields[pos];
+        }
+
+        /// <summary>
+        /// 文書変数の値を取得する（ない場合は空文字）
+        /// </summary>
+        public static string GetVariableValue(Microsoft.Office.Interop.Word.Application wordApp, string name)
+        {
+            foreach (Variable variable in wordApp.ActiveDocument.Variables)
+            {
+                if (variable.Name == name)
+                {
+                    return variable.Value;
+                }
+            }
+            return string.Empty;
+        }
+
+        /// <summary>
+        /// 文書変数に値を保存する
+        /// </summary>
+        public static void SetVariableValue(Microsoft.Office.Interop.Word.Application wordApp, string name, string value)
+        {
+            foreach (Variable variable in wordApp.ActiveDocument.Variables)
+            {
+                if (variable.Name == name)
+                {
+                    variable.Value = value;
+                    return;
+                }
+            }
+            wordApp.ActiveDocument.Variables.Add(name, value);
         }
 
         public static int GetFormField(DataManager wordData, Constants.Paper paper, string name, int startPos = 0)
