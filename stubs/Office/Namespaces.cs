@@ -2,6 +2,4 @@
 namespace Microsoft.Office.Tools { internal static class NamespaceStandIn { } }
 namespace Microsoft.Office.Tools.Word { internal static class NamespaceStandIn { } }
 namespace Microsoft.Office.Core { internal static class NamespaceStandIn { } }
-namespace Microsoft.Office.Interop.Word { internal static class NamespaceStandIn { } }
-namespace Microsoft.Office.Interop.Excel { internal static class NamespaceStandIn { } }
 namespace Microsoft.VisualStudio.Tools.Applications.Runtime { internal static class NamespaceStandIn { } }
