@@ -1,6 +1,6 @@
 // Stand-in for Microsoft.Office.Interop.Word's Range, Selection and Information (Word, the host program, not
 // rebuilt), with the members the add-in calls, working on the plain document model (see Story.cs): both
-// Story.cs): both the by-value and the `ref object` call forms the add-in uses.
+// the by-value and the `ref object` call forms the add-in uses.
 using System;
 using System.Runtime.InteropServices;
 using System.Text;
