@@ -2,7 +2,6 @@ using ElectronicApplicationSupport.common.form;
 using static ElectronicApplicationSupport.common.form.Page;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;
-using Microsoft.Office.Interop.Word;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -892,6 +891,21 @@ namespace ElectronicApplicationSupport.common.check {
 
 
             return true;
+        }
+
+        /// <summary>
+        /// フィールドのチェック
+        /// 文書の1番目のフィールド（テンプレート名）が様式のテンプレート名か確認する
+        /// </summary>
+        /// <param name="wordApp">Word</param>
+        /// <param name="template">様式のテンプレート名</param>
+        /// <returns>エラーメッセージ（正常時は空文字）</returns>
+        public static string CheckField(Microsoft.Office.Interop.Word.Application wordApp, string template) {
+            Microsoft.Office.Interop.Word.FormFields fields = wordApp.ActiveDocument.FormFields;
+            if (fields.Count == 0 || !StringUtil.Equals(StringUtil.Trim(fields[1].Result), template)) {
+                return MessageUtil.GetMessage("MSG143_E", template);
+            }
+            return string.Empty;
         }
 
         public static string CheckWordVersion(Microsoft.Office.Interop.Word.Application wordApp) {
