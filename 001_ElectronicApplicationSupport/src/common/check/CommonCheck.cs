@@ -1,8 +1,7 @@
 using ElectronicApplicationSupport.common.form;
-using ElectronicApplicationSupport.common.form.Page;
+using static ElectronicApplicationSupport.common.form.Page;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;
-using Microsoft.Office.Interop.Word;
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -514,10 +513,10 @@ namespace ElectronicApplicationSupport.common.check {
         /// <returns>移動範囲コードのチェック</returns>
         private static bool CheckMovingAreaCode(Constants.MovingAreaCode movingAreaCode, Constants.MovingAreaCode destinationCode) {
 
-            // NONE and every code from N_ZENKKKU through Y3_AFRICA_EAST are allowed under any
+            // NONE and every code from N_NATIONWIDE through U_LAND_AND_WATERS_AROUND are allowed under any
             // region. This depends on the declared order of MovingAreaCode. The && pair binds
             // tighter than the ||.
-            if (movingAreaCode == Constants.MovingAreaCode.NONE || movingAreaCode >= Constants.MovingAreaCode.N_ZENKKKU && movingAreaCode <= Constants.MovingAreaCode.Y3_AFRICA_EAST) {
+            if (movingAreaCode == Constants.MovingAreaCode.NONE || movingAreaCode >= Constants.MovingAreaCode.N_NATIONWIDE && movingAreaCode <= Constants.MovingAreaCode.U_LAND_AND_WATERS_AROUND) {
                 return true;
             }
             if (movingAreaCode == destinationCode) {
@@ -892,6 +891,21 @@ namespace ElectronicApplicationSupport.common.check {
 
 
             return true;
+        }
+
+        /// <summary>
+        /// フィールドのチェック
+        /// 文書の1番目のフィールド（テンプレート名）が様式のテンプレート名か確認する
+        /// </summary>
+        /// <param name="wordApp">Word</param>
+        /// <param name="template">様式のテンプレート名</param>
+        /// <returns>エラーメッセージ（正常時は空文字）</returns>
+        public static string CheckField(Microsoft.Office.Interop.Word.Application wordApp, string template) {
+            Microsoft.Office.Interop.Word.FormFields fields = wordApp.ActiveDocument.FormFields;
+            if (fields.Count == 0 || !StringUtil.Equals(StringUtil.Trim(fields[1].Result), template)) {
+                return MessageUtil.GetMessage("MSG143_E", template);
+            }
+            return string.Empty;
         }
 
         public static string CheckWordVersion(Microsoft.Office.Interop.Word.Application wordApp) {
