@@ -1,42 +1,47 @@
 using System.Collections.Generic;
-using Word = Microsoft.Office.Interop.Word;
 
 namespace ElectronicApplicationSupport.common.form
 {
     public partial class BaseMapping
     {
         /// <summary>
-        /// 初期値の設定（DefaultBoolの項目に初期値を書き込む）
+        /// 初期値の設定
+        /// 初期値を持つフィールド（DefaultBool）に、種類に合わせて初期値をWordへ書き込む
         /// </summary>
         /// <param name="document">Word文書</param>
-        /// <param name="dic">項目</param>
-        public void SetDefault(Word.Document document, Dictionary<string, FormField> dic)
+        /// <param name="fields">ページのフィールド定義</param>
+        public void SetDefault(Microsoft.Office.Interop.Word.Document document, Dictionary<string, FormField> fields)
         {
-            foreach (FormField formField in dic.Values)
+            if (fields == null)
             {
-                if (!formField.DefaultBool)
+                return;
+            }
+            foreach (FormField ff in fields.Values)
+            {
+                // 初期値なし、または文書にない位置のフィールドは対象外
+                if (!ff.DefaultBool || ff.Pos < 1 || ff.Pos > document.FormFields.Count)
                 {
                     continue;
                 }
-
-                Word.FormField field = document.FormFields[formField.Pos];
-                switch (formField.FType)
+                // Posは文書全体でのフィールドの位置（1から）
+                Microsoft.Office.Interop.Word.FormField wordField = document.FormFields[ff.Pos];
+                switch (ff.FType)
                 {
                     case Constants.eFType.TEXTBOX:
-                        field.Result = formField.DefaultTextBox ?? string.Empty;
+                        wordField.Result = ff.DefaultTextBox ?? "";
                         break;
                     case Constants.eFType.CHECKBOX:
-                        field.CheckBox.Value = formField.DefaultCheckBox;
+                        wordField.CheckBox.Value = ff.DefaultCheckBox;
                         break;
                     case Constants.eFType.DROPDOWN:
-                        // 0は初期値なし
-                        if (formField.DefaultDropDown > 0)
+                        // 項目は1から。0は初期値の指定なし
+                        if (ff.DefaultDropDown > 0)
                         {
-                            field.DropDown.Value = formField.DefaultDropDown;
+                            wordField.DropDown.Value = ff.DefaultDropDown;
                         }
                         break;
                 }
-                field.Enabled = formField.DefaultEnable;
+                wordField.Enabled = ff.DefaultEnable;
             }
         }
     }
