@@ -18,6 +18,10 @@ namespace ElectronicApplicationSupport
         private static readonly Dictionary<string, Type> MenuForms = new Dictionary<string, Type>
         {
             { "cr", typeof(CRForm) },
+            { "kaisetsu", typeof(kaisetsu.KaisetsuForm) },
+            { "haishi", typeof(haishi.HaishiForm) },
+            { "rental", typeof(rental.RentalForm) },
+            { "tourokuhk", typeof(tourokuhk.TourokuHkForm) },
         };
 
         /// <summary>

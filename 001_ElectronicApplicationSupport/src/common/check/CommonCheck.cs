@@ -938,21 +938,6 @@ namespace ElectronicApplicationSupport.common.check {
             return wordVer;
         }
 
-        /// <summary>
-        /// フィールドチェック：文書の先頭のフィールド（テンプレート名）が対象の様式であること
-        /// </summary>
-        /// <param name="wordApp">Word</param>
-        /// <param name="myFileNameConst">対象の様式（cr2019a.dotx等）</param>
-        /// <returns>エラーメッセージ、正常は空文字</returns>
-        public static string CheckField(Microsoft.Office.Interop.Word.Application wordApp, string myFileNameConst) {
-            FormFields fields = wordApp.ActiveDocument.FormFields;
-            if (fields.Count == 0
-                || Path.GetFileNameWithoutExtension(fields[1].Result) != Path.GetFileNameWithoutExtension(myFileNameConst)) {
-                return MessageUtil.GetMessage("MSG186_E");
-            }
-            return string.Empty;
-        }
-
         public static bool CheckIntegrityLocalOfficeDepartmentName(FormField localOffice, FormField departmentName, ref string errorMessage) {
             Constants.LocalOfficeName lo = (Constants.LocalOfficeName)localOffice.DropDownShort;
             Constants.DepartmentName dn = (Constants.DepartmentName)departmentName.DropDownShort;
