@@ -142,6 +142,9 @@ namespace ePaperUpdate2019
                     URL = @"https://updates.example/ess_/file/app/ePaper2020/update/esupport_system_update_32bit.zip";
                 }
             }
+            //ダウンロード先（例 http://127.0.0.1:8000）の指定があれば、URLのスキームとホストを置き換える
+            string server = clsreg.GetRegistry("DownloadServer");
+            if (!string.IsNullOrEmpty(server)) URL = server.TrimEnd('/') + new Uri(URL).PathAndQuery;
         }
 
         private bool _ProxyUse = false;
