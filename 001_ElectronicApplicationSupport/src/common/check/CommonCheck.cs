@@ -925,15 +925,15 @@ namespace ElectronicApplicationSupport.common.check {
         }
 
         /// <summary>
-        /// フィールドチェック：文書の先頭のフィールド（テンプレート名）が対象の様式であること
+        /// フィールドチェック：文書がフォームフィールドを持ち、対象の様式のテンプレートから作られていること
         /// </summary>
         /// <param name="wordApp">Word</param>
         /// <param name="myFileNameConst">対象の様式（cr2019a.dotx等）</param>
         /// <returns>エラーメッセージ、正常は空文字</returns>
         public static string CheckField(Microsoft.Office.Interop.Word.Application wordApp, string myFileNameConst) {
-            FormFields fields = wordApp.ActiveDocument.FormFields;
-            if (fields.Count == 0
-                || Path.GetFileNameWithoutExtension(fields[1].Result) != Path.GetFileNameWithoutExtension(myFileNameConst)) {
+            Document document = wordApp.ActiveDocument;
+            string templateName = document.AttachedTemplate.Name;
+            if (document.FormFields.Count == 0 || templateName != myFileNameConst) {
                 return MessageUtil.GetMessage("MSG186_E");
             }
             return string.Empty;

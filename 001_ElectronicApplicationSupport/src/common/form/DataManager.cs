@@ -246,7 +246,7 @@ namespace ElectronicApplicationSupport.common.form
 
             this.WordApp = Globals.ThisAddIn.Application;
             this.Version = WordApp.Version;
-            // 申請書面はフィールドチェック（テンプレート名）を通った様式、テンプレートは文書に添付されたもの
+            // 申請書面はフィールドチェックを通った様式、テンプレートは文書に添付されたもの
             this.MY_FILENAME = myFileNameConst;
             this.MY_TMPLNAME = WordApp.ActiveDocument.AttachedTemplate.Name;
 
