@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
+using FormField = ElectronicApplicationSupport.common.form.FormField;
 
 namespace ElectronicApplicationSupport.common.check {
     internal static class CommonCheck {
@@ -893,21 +894,6 @@ namespace ElectronicApplicationSupport.common.check {
             return true;
         }
 
-        /// <summary>
-        /// フィールドのチェック
-        /// 文書の1番目のフィールド（テンプレート名）が様式のテンプレート名か確認する
-        /// </summary>
-        /// <param name="wordApp">Word</param>
-        /// <param name="template">様式のテンプレート名</param>
-        /// <returns>エラーメッセージ（正常時は空文字）</returns>
-        public static string CheckField(Microsoft.Office.Interop.Word.Application wordApp, string template) {
-            Microsoft.Office.Interop.Word.FormFields fields = wordApp.ActiveDocument.FormFields;
-            if (fields.Count == 0 || !StringUtil.Equals(StringUtil.Trim(fields[1].Result), template)) {
-                return MessageUtil.GetMessage("MSG143_E", template);
-            }
-            return string.Empty;
-        }
-
         public static string CheckWordVersion(Microsoft.Office.Interop.Word.Application wordApp) {
             string wordVer = string.Empty;
             // Word 2000 through 2007 (9.0 to 12.0) get a message. Later and unrecognised versions
@@ -935,6 +921,21 @@ namespace ElectronicApplicationSupport.common.check {
                     break;
             }
             return wordVer;
+        }
+
+        /// <summary>
+        /// フィールドチェック：文書がフォームフィールドを持ち、対象の様式のテンプレートから作られていること
+        /// </summary>
+        /// <param name="wordApp">Word</param>
+        /// <param name="myFileNameConst">対象の様式（cr2019a.dotx等）</param>
+        /// <returns>エラーメッセージ、正常は空文字</returns>
+        public static string CheckField(Microsoft.Office.Interop.Word.Application wordApp, string myFileNameConst) {
+            Microsoft.Office.Interop.Word.Document document = wordApp.ActiveDocument;
+            string templateName = document.AttachedTemplate.Name;
+            if (document.FormFields.Count == 0 || templateName != myFileNameConst) {
+                return MessageUtil.GetMessage("MSG186_E");
+            }
+            return string.Empty;
         }
 
         public static bool CheckIntegrityLocalOfficeDepartmentName(FormField localOffice, FormField departmentName, ref string errorMessage) {
