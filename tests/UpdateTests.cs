@@ -68,8 +68,8 @@ public class UpdateTests
         }
         finally
         {
-            File.Delete(vsto);
-            Directory.Delete(Path.GetDirectoryName(dotx), true);
+            foreach (string p in installed) File.Delete(p);
+            Directory.Delete(Path.GetDirectoryName(dotx));
         }
     }
 
@@ -93,21 +93,18 @@ public class UpdateTests
         using (var f = new ePaperUpdate2019.FormVUp())
         {
             Ui.Show(f);
-            string shown = null;
-            var t = new System.Windows.Forms.Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                foreach (Form o in Application.OpenForms)
-                    if (o != f) { shown = o.GetType().Name; t.Stop(); o.Close(); return; }
-            };
-            t.Start();
             Ui.Get<Button>(f, "buttonExecute").PerformClick();
             p.Kill();
-            Assert.NotNull(shown);
+            p.WaitForExit();
+            File.Delete(word);
+            Assert.Equal("バージョンアップするときは、Microsoft Wordを終了してください。", Ui.Message);
             Assert.True(f.IsDisposed);
         }
     }
 }
+
+[CollectionDefinition("ePaper", DisableParallelization = true)]
+public class EPaperCollection { }
 
 /// <summary>The download stand-in serving one update zip (entries holding "new", Last-Modified 2020-01-01),
 /// and the setting under HKCU\SOFTWARE\ePaper2020 that points the programs at it.</summary>
@@ -172,6 +169,9 @@ static class Ui
     static Exception error;
     static Ui() { Application.ThreadException += (s, e) => error = e.Exception; }
 
+    /// <summary>The text of the last message box, which Show's timer closes as a user's OK would.</summary>
+    public static string Message;
+
     public static T Get<T>(object o, string field) =>
         (T)o.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
 
@@ -179,6 +179,15 @@ static class Ui
     public static void Show(Form f)
     {
         SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+        Message = null;
+        var t = new System.Windows.Forms.Timer { Interval = 200 };
+        t.Tick += (s, e) =>
+        {
+            foreach (Form o in Application.OpenForms)
+                if (o.GetType().Name == "MessageBoxForm") { Message = Get<string>(o, "msgbox_text"); o.Close(); return; }
+        };
+        f.Disposed += (s, e) => t.Dispose();
+        t.Start();
         f.Show();
     }
 

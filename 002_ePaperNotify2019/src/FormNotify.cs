@@ -208,7 +208,7 @@ namespace ePaperNotify2019
                 // reads exactly 12:00:00; any other tick does nothing.
                 if(now.Hour == 12 && now.Minute==0 && now.Second==0)
                 {
-                    ePaperNotify2019.VersionUp VersionUpObj = new VersionUp();
+                    ePaperUpdate2019.VersionUp VersionUpObj = new ePaperUpdate2019.VersionUp();
                     if (VersionUpObj.CheckVersionUp() == true)
                     {
                         this.NotifyIconEx.BalloonTipIcon = ePaperNotify2019.NotifyIconEx.NotifyInfoFlags.Info;
@@ -241,7 +241,7 @@ namespace ePaperNotify2019
         {
             try
             {
-                ePaperNotify2019.WinRegistry WinRegistryObj = new WinRegistry();
+                ePaperUpdate2019.WinRegistry WinRegistryObj = new ePaperUpdate2019.WinRegistry();
 
                 WinRegistryObj.KeyName = "SOFTWARE\\ePaper2020";
 
@@ -291,7 +291,7 @@ namespace ePaperNotify2019
                 {
                     if (this.CheckAtStart == true)
                     {
-                        ePaperNotify2019.VersionUp VersionUpObj = new VersionUp();
+                        ePaperUpdate2019.VersionUp VersionUpObj = new ePaperUpdate2019.VersionUp();
                         if (VersionUpObj.CheckVersionUp() == true)
                         {
                             this.NotifyIconEx.BalloonTipIcon = ePaperNotify2019.NotifyIconEx.NotifyInfoFlags.Info;
