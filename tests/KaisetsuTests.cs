@@ -1,0 +1,331 @@
+// 開設 (kaisetsu), 廃止 (haishi), rental and 登録局変更 (tourokuhk): each job through the family's menu form as the
+// add-in's start (ThisAddIn) opens it on a document made from the family's template, in the Word stand-in.
+// The forms are modal, so a timer on the UI thread plays the user: each step gets the topmost open form and
+// returns false until the form it waits for is on top.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using ElectronicApplicationSupport;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+public class KaisetsuTests
+{
+    static readonly string BuildDir = Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location);
+
+    // ---- the user ----
+
+    /// <summary>Messages of the message boxes the run answered, in order.</summary>
+    readonly List<string> messages = new List<string>();
+
+    // Mono's WinForms keeps one X connection: every form of these tests is made on this one thread.
+    static readonly System.Collections.Concurrent.BlockingCollection<Action> UiWork = StartUiThread();
+
+    static System.Collections.Concurrent.BlockingCollection<Action> StartUiThread()
+    {
+        var work = new System.Collections.Concurrent.BlockingCollection<Action>();
+        var thread = new Thread(() => { foreach (var a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        return work;
+    }
+
+    void Run(Word.Application word, params Func<Form, Action>[] steps)
+    {
+        Exception error = null;
+        using (var done = new ManualResetEventSlim())
+        {
+            UiWork.Add(() =>
+            {
+                try { RunOnUiThread(word, steps); }
+                catch (Exception e) { error = e; }
+                finally { done.Set(); }
+            });
+            done.Wait();
+        }
+        if (error != null) throw new Exception(error.Message, error);
+    }
+
+    void RunOnUiThread(Word.Application word, Func<Form, Action>[] steps)
+    {
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("ja-JP");
+        var queue = new Queue<Func<Form, Action>>(steps);
+        var timer = new System.Windows.Forms.Timer { Interval = 50 };
+        DateTime last = DateTime.Now;
+        bool pending = false;
+        Form seen = null;
+        timer.Tick += (s, e) =>
+        {
+            var forms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+            if (forms.Count == 0 || pending) return;
+            Form top = forms.Last();
+            // a form is played only once it has stayed on top for a tick (its modal loop runs by then)
+            if (top != seen) { seen = top; return; }
+            if (Environment.GetEnvironmentVariable("KTRACE") != null) File.AppendAllText("/tmp/kgen/trace.log", string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + (x.Visible ? "" : "(hidden)"))) + " q" + queue.Count + " " + string.Join("/", messages) + " top:" + GetText(top) + "\n");
+            Action action = queue.Count > 0 ? queue.Peek()(top) : null;
+            bool step = action != null;
+            // a report or a message with only OK, which no step waits for, is kept and closed
+            action = action ?? Report()(top);
+            if (action != null)
+            {
+                // posted, so a click that opens a dialog does not run inside the tick; the next step waits for it
+                if (step) queue.Dequeue();
+                pending = true;
+                last = DateTime.Now;
+                top.BeginInvoke(new Action(() =>
+                {
+                    pending = false;
+                    try { action(); }
+                    catch (Exception ex) { messages.Add("exception: " + ex); }
+                }));
+            }
+            else if (DateTime.Now - last > TimeSpan.FromSeconds(30))
+            {
+                // stuck: close everything so the test fails instead of hanging
+                timer.Stop();
+                foreach (var f in forms.AsEnumerable().Reverse()) f.Close();
+            }
+        };
+        timer.Start();
+        try
+        {
+            ShowWaitBar();
+            new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
+        }
+        finally
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+        Assert.True(queue.Count == 0, "steps left: " + queue.Count + "; messages: " + string.Join(" / ", messages));
+    }
+
+    /// <summary>
+    /// The add-in's progress bar runs its own dialog on a pool thread and is touched from both threads before that
+    /// dialog has a window; under Mono's X11 driver that race leaves a broken bar. Opening it before the start, and
+    /// waiting for its window, lets the add-in find it ready.
+    /// </summary>
+    static void ShowWaitBar()
+    {
+        var type = typeof(ElectronicApplicationSupport.common.form.WaitBar);
+        type.GetMethod("ShowProgressBer").Invoke(null, null);
+        var bar = (Form)type.GetField("barInstance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
+        for (int i = 0; i < 100 && !(bar.IsHandleCreated && bar.Visible); i++) Thread.Sleep(20);
+    }
+
+    static T Get<T>(object o, string name) where T : class
+    {
+        for (var t = o.GetType(); t != null; t = t.BaseType)
+        {
+            var f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (f != null) return (T)f.GetValue(o);
+        }
+        throw new MissingFieldException(o.GetType().Name, name);
+    }
+
+    /// <summary>On a form of the given type: the action.</summary>
+    static Func<Form, Action> On<TForm>(Action<TForm> action) where TForm : Form
+        => f => f is TForm t ? () => action(t) : (Action)null;
+
+    /// <summary>Clicks a button of the form, bringing its tab to the front first as the user would.</summary>
+    static Func<Form, Action> Click<TForm>(string button) where TForm : Form => On<TForm>(f =>
+    {
+        var b = Get<Button>(f, button);
+        for (Control c = b; c != null; c = c.Parent)
+        {
+            if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+        }
+        b.PerformClick();
+    });
+
+    /// <summary>Answers the message box on top with the given button, keeping its text.</summary>
+    Func<Form, Action> Answer(DialogResult result = DialogResult.OK)
+        => f => !f.GetType().Name.Contains("MessageBox") ? null : (Action)(() =>
+        {
+            messages.Add(GetText(f));
+            // as the box's own button does
+            f.DialogResult = result;
+            f.Close();
+        });
+
+    /// <summary>Keeps the data check's report (MessageDialog) or a message box with only OK, and closes it.</summary>
+    Func<Form, Action> Report()
+        => f => f.GetType().Name == "MessageDialog" ? () => { messages.Add(Get<TextBox>(f, "textBox1").Text); f.Close(); }
+            : f.GetType().Name.Contains("MessageBox") && AllControls(f).OfType<Button>().Count(b => b.Visible) == 1 ? Answer()(f) : (Action)null;
+
+    /// <summary>The data check dialog: leaves the database matching (client, agent) unticked and runs the checks.</summary>
+    static Func<Form, Action> RunDataCheck()
+        => On<ElectronicApplicationSupport.common.form.DataCheckDialog>(f =>
+        {
+            Get<CheckBox>(f, "ClientCheckBox").Checked = false;
+            Get<CheckBox>(f, "AgentCheckBox").Checked = false;
+            Get<Button>(f, "ExecuteButton").PerformClick();
+        });
+
+    static string GetText(Form f)
+    {
+        var field = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+        return field == null ? "" : (string)field.GetValue(f);
+    }
+
+    static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+
+    static Func<Form, Action> Close<TForm>() where TForm : Form => On<TForm>(f => f.Close());
+
+    // ---- the document ----
+
+    /// <summary>A new document from the family's template, its fields filled by name (the label before "：").</summary>
+    static Word.Application NewDocument(string template, params (string name, object value)[] values)
+    {
+        var word = new Word.Application();
+        var document = word.Documents.Add(Path.Combine(BuildDir, "templates", template));
+        var names = File.ReadLines(Path.Combine(BuildDir, "templates", template))
+            .TakeWhile(l => !l.StartsWith("@autotext"))
+            .SelectMany(l => System.Text.RegularExpressions.Regex.Matches(l, @"\[\[").Cast<object>().Select(_ => l.Split('：')[0].Split(' ').Last()))
+            .ToList();
+        foreach (var (name, value) in values)
+        {
+            int pos = names.IndexOf(name) + 1;
+            Assert.True(pos > 0, name);
+            var field = document.FormFields[pos];
+            if (value is int i) field.DropDown.Value = i;
+            else if (value is bool b) field.CheckBox.Value = b;
+            else field.Result = (string)value;
+        }
+        return word;
+    }
+
+    // ---- the database ----
+
+    /// <summary>Runs SQL with positional parameters through the add-in's OleDb stand-in, as the add-in's DAOs do.</summary>
+    static List<Dictionary<string, object>> Sql(string database, string sql, params object[] values)
+    {
+        var addin = typeof(ThisAddIn).Assembly;
+        Func<string, object[], object> make = (type, args) => Activator.CreateInstance(addin.GetType("System.Data.OleDb." + type), args);
+        Func<object, string, object[], object> call = (o, name, args) => o.GetType().GetMethods().First(m => m.Name == name && m.GetParameters().Length == args.Length).Invoke(o, args);
+        var ini = File.ReadAllLines(Path.Combine(BuildDir, "rmkstation.ini")).Where(l => l.Contains("=")).ToDictionary(l => l.Split('=')[0], l => l.Split('=')[1]);
+        object con = make("OleDbConnection", new object[] { $"Provider=SQLOLEDB;Data Source={ini["server"]};Initial Catalog={database};User ID={ini["username"]};Password={ini["password"]}" });
+        call(con, "Open", new object[0]);
+        try
+        {
+            object cmd = make("OleDbCommand", new object[] { sql, con });
+            object parameters = cmd.GetType().GetProperty("Parameters").GetValue(cmd);
+            foreach (var v in values)
+            {
+                object p = make("OleDbParameter", new object[0]);
+                p.GetType().GetProperty("Value").SetValue(p, v);
+                call(parameters, "Add", new[] { p });
+            }
+            object reader = call(cmd, "ExecuteReader", new object[0]);
+            var rows = new List<Dictionary<string, object>>();
+            while ((bool)call(reader, "Read", new object[0]))
+            {
+                var row = new Dictionary<string, object>();
+                for (int i = 0; i < (int)reader.GetType().GetProperty("FieldCount").GetValue(reader); i++)
+                    row[(string)call(reader, "GetName", new object[] { i })] = call(reader, "GetValue", new object[] { i });
+                rows.Add(row);
+            }
+            return rows;
+        }
+        finally
+        {
+            call(con, "Close", new object[0]);
+        }
+    }
+
+    /// <summary>千代田区 in the area codes (TM_AreaCode), which the address checks look up.</summary>
+    static void AreaCodes()
+    {
+        if (Sql("rmkstationCenter", "SELECT code FROM TM_AreaCode WHERE code = ?", "13101").Count == 0)
+        {
+            Sql("rmkstationCenter", "INSERT INTO TM_AreaCode (code, ken, address, addressKatakana) VALUES (?, ?, ?, ?)", "13101", "東京都", "東京都千代田区", "トウキョウトチヨダク");
+        }
+    }
+
+    /// <summary>The filer (かがみ): a company in 千代田区, sent to 関東.</summary>
+    static readonly (string, object)[] Filer =
+    {
+        ("記入年月日年", "7"), ("記入年月日月", "4"), ("記入年月日日", "10"), ("かがみ宛先", 4), ("申請者区分", 2),
+        ("届出者郵便番号前3桁", "100"), ("届出者郵便番号後4桁", "0013"), ("届出者住所", "東京都千代田区霞が関１－１－１"),
+        ("届出者名前フリガナ", "テストカブシキガイシャ"), ("届出者名前", "テスト株式会社"), ("届出者代表者役職", "代表取締役"),
+        ("届出者代表者姓フリガナ", "ヤマダ"), ("届出者代表者名フリガナ", "タロウ"), ("届出者代表者姓", "山田"), ("届出者代表者名", "太郎"),
+    };
+
+    // ---- 開設 (kaisetsu) ----
+
+    /// <summary>A 27条の34 opening of two stations, valid for the data check.</summary>
+    static Word.Application KaisetsuDocument(params (string, object)[] changes)
+    {
+        var values = Filer.Concat(new (string, object)[]
+        {
+            ("申請名", 2), ("かがみ指定してください2", 2), ("登録の番号地方部", 4), ("登録の番号区分", 3), ("登録の番号連番部", "123"),
+            ("登録の年月日年号", 3), ("登録の年月日年", "7"), ("登録の年月日月", "3"), ("登録の年月日日", "1"), ("開設局数", "2"),
+            ("登録局を開設した日年号", 3), ("登録局を開設した日年", "7"), ("登録局を開設した日月", "4"), ("登録局を開設した日日", "1"),
+            ("運用開始の期日年号", 3), ("運用開始の期日年", "7"), ("運用開始の期日月", "4"), ("運用開始の期日日", "1"),
+            ("無線設備の常置場所コード1", "13101"), ("無線設備の常置場所住所1", "東京都千代田区霞が関１－１－１"), ("無線設備の設置場所又は移動範囲1", 4),
+            ("識別符号1", "ＪＡ１ＡＡＡ、ＪＡ１ＡＡＢ"), ("適合表示無線設備の番号1", "００２ＸＹＡ００１"), ("無線設備の製造番号1", "Ａ００１、Ａ００２"),
+            ("登録の有効期間年号", 3), ("登録の有効期間年", "12"), ("登録の有効期間月", "3"), ("登録の有効期間日", "31"),
+        }).Where(v => !changes.Any(c => c.Item1 == v.Item1)).Concat(changes).ToArray();
+        return NewDocument("kaisetsu2019a.dotx", values);
+    }
+
+    [Fact]
+    public void KaisetsuStartOpensItsMenuForm()
+    {
+        var word = NewDocument("kaisetsu2019a.dotx");
+        Form shown = null;
+        Run(word, On<common.form.MenuForm>(f => { shown = f; f.Close(); }));
+        Assert.IsType<ElectronicApplicationSupport.kaisetsu.KaisetsuForm>(shown);
+    }
+
+    // 初期設定: the mode chosen sets both 「指定してください」 drop-downs (新規 2, 変更 3) and clears 開設局数.
+    [Theory]
+    [InlineData("ModeNewRadioButton", 2)]
+    [InlineData("ModeUpdateRadioButton", 3)]
+    public void KaisetsuInitSetsTheArticleOfTheMode(string mode, int article)
+    {
+        var word = NewDocument("kaisetsu2019a.dotx", ("開設局数", "5"));
+        Run(word,
+            On<common.form.MenuForm>(f => { Get<RadioButton>(f, mode).Checked = true; Get<Button>(f, "InitExecuteButton").PerformClick(); }),
+            Answer(DialogResult.Yes),
+            Close<common.form.MenuForm>());
+        var fields = word.ActiveDocument.FormFields;
+        Assert.Equal(article, fields[2].DropDown.Value);
+        Assert.Equal(article, fields[9].DropDown.Value);
+        Assert.Equal("", fields[48].Result);
+    }
+
+    [Fact]
+    public void KaisetsuDataCheckPassesAValidOpening()
+    {
+        AreaCodes();
+        var word = KaisetsuDocument();
+        Run(word,
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Close<common.form.MenuForm>());
+        Assert.Equal(new[] { "データチェックが完了しました。" }, messages);
+    }
+
+    // A harmless mistake the check knows: the application date must lie within 14 days of 運用開始の期日.
+    [Fact]
+    public void KaisetsuDataCheckFindsALateApplicationDate()
+    {
+        AreaCodes();
+        var word = KaisetsuDocument(("記入年月日日", "16"));
+        Run(word,
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Close<common.form.MenuForm>());
+        Assert.Single(messages);
+        Assert.Contains("[エラー] 無線局事項書 2ページ目　申請日は運用開始の期日・変更の日から15日以", messages[0]);
+        Assert.DoesNotContain("データチェックが完了しました。", messages);
+    }
+}
