@@ -53,6 +53,10 @@ public class KaisetsuTests
 
     void RunOnUiThread(Word.Application word, Func<Form, Action>[] steps)
     {
+        // Word loads the add-in from its own folder, where rmkstation.ini lies (the admin menu); under the runner
+        // the application folder is the runner's.
+        typeof(ThisAddIn).Assembly.GetType("ElectronicApplicationSupport.common.util.INIFuleUtil")
+            .GetField("INI_FILE_PATH", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, Path.Combine(BuildDir, "rmkstation.ini"));
         Thread.CurrentThread.CurrentCulture = new CultureInfo("ja-JP");
         var queue = new Queue<Func<Form, Action>>(steps);
         var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -138,7 +142,11 @@ public class KaisetsuTests
         var b = Get<Button>(f, button);
         for (Control c = b; c != null; c = c.Parent)
         {
-            if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+            if (c is TabPage page)
+            {
+                if (page.Parent == null) throw new InvalidOperationException(button + " is on " + page.Name + ", which the form has removed");
+                ((TabControl)page.Parent).SelectedTab = page;
+            }
         }
         b.PerformClick();
     });
@@ -256,6 +264,56 @@ public class KaisetsuTests
         ("届出者代表者姓フリガナ", "ヤマダ"), ("届出者代表者名フリガナ", "タロウ"), ("届出者代表者姓", "山田"), ("届出者代表者名", "太郎"),
     };
 
+    /// <summary>
+    /// The client and agent set for the document and already matched with the database (its variables, as the menu's
+    /// client/agent jobs leave them), a fresh client each time.
+    /// </summary>
+    static int Registered(Word.Application word)
+    {
+        int cID = new Random().Next(100000, int.MaxValue);
+        word.ActiveDocument.Variables.Add("ClientID", cID.ToString());
+        word.ActiveDocument.Variables.Add("AgentID", "1");
+        word.ActiveDocument.Variables.Add("PageCheck", "免許人のつきあわせ=済み\r\n代理人のつきあわせ=済み\r\n");
+        return cID;
+    }
+
+    /// <summary>Answers the save dialog (Mono's own form) with the path: types it and presses Save.</summary>
+    static Func<Form, Action> SaveAs(string path)
+        => f => f.GetType().Name != "DialogForm" ? null : (Action)(() =>
+        {
+            AllControls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+            ((Button)f.AcceptButton).PerformClick();
+        });
+
+    /// <summary>The application XML made through the menu's XML tab (after a clean data check), as a document.</summary>
+    System.Xml.Linq.XDocument ApplicationXml(Word.Application word, params Func<Form, Action>[] before)
+    {
+        string path = Path.Combine(Path.GetTempPath(), "kaisetsu-test-" + Guid.NewGuid().ToString("N") + ".xml");
+        Run(word, before.Concat(new[]
+        {
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Click<common.form.MenuForm>("ApplicationXMLCreateButton"),
+            SaveAs(path),
+            Close<common.form.MenuForm>(),
+        }).ToArray());
+        try
+        {
+            return System.Xml.Linq.XDocument.Load(path);
+        }
+        finally
+        {
+            File.Delete(path);
+        }
+    }
+
+    static string[] Values(System.Xml.Linq.XDocument xml, string name) => xml.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Value).ToArray();
+
+    /// <summary>Keeps the result dialog's text and closes it.</summary>
+    Func<Form, Action> Result()
+        => On<ElectronicApplicationSupport.common.form.ResultDialog>(f => { messages.Add(f.ResultLabel.Text); f.Close(); });
+
     // ---- 開設 (kaisetsu) ----
 
     /// <summary>A 27条の34 opening of two stations, valid for the data check.</summary>
@@ -268,7 +326,7 @@ public class KaisetsuTests
             ("登録局を開設した日年号", 3), ("登録局を開設した日年", "7"), ("登録局を開設した日月", "4"), ("登録局を開設した日日", "1"),
             ("運用開始の期日年号", 3), ("運用開始の期日年", "7"), ("運用開始の期日月", "4"), ("運用開始の期日日", "1"),
             ("無線設備の常置場所コード1", "13101"), ("無線設備の常置場所住所1", "東京都千代田区霞が関１－１－１"), ("無線設備の設置場所又は移動範囲1", 4),
-            ("識別符号1", "ＪＡ１ＡＡＡ、ＪＡ１ＡＡＢ"), ("適合表示無線設備の番号1", "００２ＸＹＡ００１"), ("無線設備の製造番号1", "Ａ００１、Ａ００２"),
+            ("識別符号1", "ＪＡ１ＡＡＡ、ＪＡ１ＡＡＢ"), ("適合表示無線設備の番号1", "００２ＸＹＡ００１、００２ＸＹＡ００１"), ("無線設備の製造番号1", "Ａ００１、Ａ００２"),
             ("登録の有効期間年号", 3), ("登録の有効期間年", "12"), ("登録の有効期間月", "3"), ("登録の有効期間日", "31"),
         }).Where(v => !changes.Any(c => c.Item1 == v.Item1)).Concat(changes).ToArray();
         return NewDocument("kaisetsu2019a.dotx", values);
@@ -311,6 +369,47 @@ public class KaisetsuTests
             Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
             Close<common.form.MenuForm>());
         Assert.Equal(new[] { "データチェックが完了しました。" }, messages);
+    }
+
+    // Licence-data registration: after the data check, each call sign of 事項書 1 goes into T_Hokatu under the
+    // document's client, with its serial number, conformity number and the registration's dates and number.
+    [Fact]
+    public void KaisetsuLicenceRegistrationWritesEachCallSignIntoTHokatu()
+    {
+        AreaCodes();
+        var word = KaisetsuDocument();
+        int cID = Registered(word);
+        Run(word,
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Click<common.form.MenuForm>("LicenceDataInputButton"),
+            Click<ElectronicApplicationSupport.kaisetsu.LicenseRegistDialog>("RegistButton"),
+            Result(),
+            Close<common.form.MenuForm>());
+        var rows = Sql("rmkstationKanto", "SELECT callsign, productNo, giteki, licenceNo_Head, licenceNo, issueDate, kind FROM T_Hokatu WHERE cID = ? ORDER BY callsign", cID);
+        Assert.Equal(new object[] { "ＪＡ1ＡＡＡ", "ＪＡ1ＡＡＢ" }, rows.Select(r => r["callsign"]));
+        Assert.Equal(new object[] { "Ａ００１", "Ａ００２" }, rows.Select(r => r["productNo"]));
+        // 関括K第123号, registered 令和7年3月1日, 包括
+        Assert.All(rows, r => Assert.Equal("3 123 2025-03-01 2", $"{r["licenceNo_Head"]} {r["licenceNo"]} {(DateTime)r["issueDate"]:yyyy-MM-dd} {r["kind"]}"));
+        Assert.Contains("データが見つかりませんでしたので、登録しました。", messages.Last());
+        Assert.Equal(2, word.ActiveDocument.FormFields[6].DropDown.Value);
+    }
+
+    // Application XML: 手続ID N063 for a new opening (申請名 2), N064 otherwise; one 開設局情報 per call sign.
+    [Theory]
+    [InlineData(2, "2", "N063", "HB")]
+    [InlineData(3, "", "N064", "HE")]
+    public void KaisetsuApplicationXmlHasTheProcedureOfTheArticle(int article, string stations, string procedure, string kind)
+    {
+        AreaCodes();
+        // a change (27条の35) leaves 開設局数 blank
+        var word = KaisetsuDocument(("申請名", article), ("かがみ指定してください2", article), ("開設局数", stations));
+        Registered(word);
+        var xml = ApplicationXml(word);
+        Assert.Equal(new[] { procedure }, Values(xml, "手続ID"));
+        Assert.Equal(new[] { kind }, Values(xml, "申請_届出区分"));
+        Assert.Equal(2, Values(xml, "開設局情報").Length);
     }
 
     // A harmless mistake the check knows: the application date must lie within 14 days of 運用開始の期日.

@@ -103,7 +103,7 @@ namespace ElectronicApplicationSupport.kaisetsu
             FormField callSign = KaisetsuService.Get識別符号1(jikosyo);
             FormField giteki = KaisetsuService.Get適合表示無線設備の番号1(jikosyo);
             FormField product = KaisetsuService.Get無線設備の製造番号1(jikosyo);
-            string licenceHead = KaisetsuService.Getかがみ登録の番号地方部(kagami).ValueStr + KaisetsuService.Getかがみ登録の番号区分(kagami).ValueStr + "第";
+            string licenceHead = StringUtil.ToHalfCharacter(KaisetsuService.Getかがみ登録の番号地方部(kagami).ValueStr + KaisetsuService.Getかがみ登録の番号区分(kagami).ValueStr) + "第";
             string licenceNo = KaisetsuService.Getかがみ登録の番号連番部(kagami).ValueStr;
 
             // 識別符号・技適・製造番号は「μ」区切りの組を「,」でつないで1局ずつにする。下段の識別符号は変更前のもの

@@ -77,6 +77,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録局を開設した日年号()
         {
             FormField ff = KaisetsuService.Get登録局を開設した日年号(this.MyJikosyo);
+            ff.ErrName = "登録局を開設した日年号";
             ff.CopyBool = true;
             ff.DB = true;
             ff.DataSets = true;
@@ -84,6 +85,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録局を開設した日年()
         {
             FormField ff = KaisetsuService.Get登録局を開設した日年(this.MyJikosyo);
+            ff.ErrName = "登録局を開設した日年";
             ff.CopyBool = true;
             ff.DB = true;
             ff.DataSets = true;
@@ -93,6 +95,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録局を開設した日月()
         {
             FormField ff = KaisetsuService.Get登録局を開設した日月(this.MyJikosyo);
+            ff.ErrName = "登録局を開設した日月";
             ff.CopyBool = true;
             ff.DB = true;
             ff.DataSets = true;
@@ -101,6 +104,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録局を開設した日日()
         {
             FormField ff = KaisetsuService.Get登録局を開設した日日(this.MyJikosyo);
+            ff.ErrName = "登録局を開設した日日";
             ff.CopyBool = true;
             ff.DB = true;
             ff.DataSets = true;
@@ -111,6 +115,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set運用開始の期日年号()
         {
             FormField ff = KaisetsuService.Get運用開始の期日年号(this.MyJikosyo);
+            ff.ErrName = "運用開始の期日年号";
             ff.CopyBool = true;
             ff.DB = true;
             ff.DataSets = true;
@@ -118,6 +123,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set運用開始の期日年()
         {
             FormField ff = KaisetsuService.Get運用開始の期日年(this.MyJikosyo);
+            ff.ErrName = "運用開始の期日年";
             ff.CopyBool = true;
             ff.DB = true;
             ff.DataSets = true;
@@ -128,6 +134,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set運用開始の期日月()
         {
             FormField ff = KaisetsuService.Get運用開始の期日月(this.MyJikosyo);
+            ff.ErrName = "運用開始の期日月";
             ff.CopyBool = true;
             ff.DB = true;
             ff.DataSets = true;
@@ -136,6 +143,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set運用開始の期日日()
         {
             FormField ff = KaisetsuService.Get運用開始の期日日(this.MyJikosyo);
+            ff.ErrName = "運用開始の期日日";
             ff.CopyBool = true;
             ff.DB = true;
             ff.DataSets = true;
@@ -172,6 +180,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set無線設備の設置場所又は移動範囲1()
         {
             FormField ff = KaisetsuService.Get無線設備の設置場所又は移動範囲1(this.MyJikosyo);
+            ff.ErrName = "無線設備の設置場所又は移動範囲1";
             ff.CopyBool = true;
             ff.DB = true;
         }
@@ -179,12 +188,14 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set無線設備の設置場所又は移動範囲2()
         {
             FormField ff = KaisetsuService.Get無線設備の設置場所又は移動範囲2(this.MyJikosyo);
+            ff.ErrName = "無線設備の設置場所又は移動範囲2";
             ff.CopyBool = true;
             ff.DB = true;
         }
         private void Set無線設備の設置場所又は移動範囲フリー()
         {
             FormField ff = KaisetsuService.Get無線設備の設置場所又は移動範囲フリー(this.MyJikosyo);
+            ff.ErrName = "無線設備の設置場所又は移動範囲フリー";
             ff.CopyBool = true;
             ff.DB = true;
             ff.TextType = eTextType.FULL_WIDTH_TEXT;
@@ -359,6 +370,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set備考()
         {
             FormField ff = KaisetsuService.Get備考(this.MyJikosyo);
+            ff.ErrName = "備考";
             ff.CopyBool = true;
             ff.DB = true;
             ff.TextType = eTextType.FULL_WIDTH_TEXT;
@@ -368,6 +380,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録の有効期間年号()
         {
             FormField ff = KaisetsuService.Get登録の有効期間年号(this.MyJikosyo);
+            ff.ErrName = "登録の有効期間年号";
             ff.DB = true;
             ff.DataSets = true;
             ff.CopyBool = true;
@@ -375,6 +388,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録の有効期間年()
         {
             FormField ff = KaisetsuService.Get登録の有効期間年(this.MyJikosyo);
+            ff.ErrName = "登録の有効期間年";
             ff.DB = true;
             ff.DataSets = true;
             ff.TextType = eTextType.YEAR;
@@ -383,6 +397,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録の有効期間月()
         {
             FormField ff = KaisetsuService.Get登録の有効期間月(this.MyJikosyo);
+            ff.ErrName = "登録の有効期間月";
             ff.DB = true;
             ff.DataSets = true;
             ff.TextType = eTextType.MONTH;
@@ -391,6 +406,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録の有効期間日()
         {
             FormField ff = KaisetsuService.Get登録の有効期間日(this.MyJikosyo);
+            ff.ErrName = "登録の有効期間日";
             ff.DB = true;
             ff.DataSets = true;
             ff.TextType = eTextType.DAY;

@@ -55,6 +55,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Setかがみ指定してください()
         {
             FormField ff = KaisetsuService.Getかがみ指定してください(this.MyKagami);
+            ff.ErrName = "指定してください";
             ff.DB = true;
             ff.DefaultBool = true;
             switch (this.Shinsei)
@@ -77,6 +78,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Setかがみ指定してください2()
         {
             FormField ff = KaisetsuService.Getかがみ指定してください2(this.MyKagami);
+            ff.ErrName = "指定してください2";
             ff.DB = true;
             ff.DefaultBool = true;
             switch (this.Shinsei)
@@ -138,18 +140,21 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録の番号地方部()
         {
             FormField ff = KaisetsuService.Getかがみ登録の番号地方部(this.MyKagami);
+            ff.ErrName = "登録の番号地方部";
             ff.DB = true;
             ff.DataSets = true;
         }
         private void Set登録の番号区分()
         {
             FormField ff = KaisetsuService.Getかがみ登録の番号区分(this.MyKagami);
+            ff.ErrName = "登録の番号区分";
             ff.DB = true;
             ff.DataSets = true;
         }
         private void Set登録の番号連番部()
         {
             FormField ff = KaisetsuService.Getかがみ登録の番号連番部(this.MyKagami);
+            ff.ErrName = "登録の番号連番部";
             ff.DB = true;
             ff.DataSets = true;
             ff.TextType = eTextType.LONG;
@@ -159,12 +164,14 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録の年月日年号()
         {
             FormField ff = KaisetsuService.Getかがみ登録の年月日年号(this.MyKagami);
+            ff.ErrName = "登録の年月日年号";
             ff.DB = true;
             ff.DataSets = true;
         }
         private void Set登録の年月日年()
         {
             FormField ff = KaisetsuService.Getかがみ登録の年月日年(this.MyKagami);
+            ff.ErrName = "登録の年月日年";
             ff.DB = true;
             ff.DataSets = true;
             ff.TextType = eTextType.YEAR;
@@ -172,6 +179,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録の年月日月()
         {
             FormField ff = KaisetsuService.Getかがみ登録の年月日月(this.MyKagami);
+            ff.ErrName = "登録の年月日月";
             ff.CopyBool = true;
             ff.DB = true;
             ff.DataSets = true;
@@ -180,6 +188,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set登録の年月日日()
         {
             FormField ff = KaisetsuService.Getかがみ登録の年月日日(this.MyKagami);
+            ff.ErrName = "登録の年月日日";
             ff.CopyBool = true;
             ff.DB = true;
             ff.DataSets = true;
@@ -190,6 +199,7 @@ namespace ElectronicApplicationSupport.kaisetsu
         private void Set開設局数()
         {
             FormField ff = KaisetsuService.Getかがみ開設局数(this.MyKagami);
+            ff.ErrName = "開設した無線局数";
             ff.DB = true;
             ff.DataSets = true;
             ff.Compat = true;
