@@ -427,4 +427,91 @@ public class KaisetsuTests
         Assert.Contains("[エラー] 無線局事項書 2ページ目　申請日は運用開始の期日・変更の日から15日以", messages[0]);
         Assert.DoesNotContain("データチェックが完了しました。", messages);
     }
+
+    // ---- 廃止 (haishi) ----
+
+    /// <summary>The closure of two CR stations (analog), valid for the data check.</summary>
+    static Word.Application HaishiDocument(params (string, object)[] changes)
+    {
+        var values = Filer.Concat(new (string, object)[]
+        {
+            ("申請名", 2), ("局種", 2), ("局数", "2"),
+            ("識別信号アナログ", "ＪＡ１ＡＡＡ、ＪＡ１ＡＡＢ"), ("免許の番号アナログ", "関K第901号、関K第902号"), ("免許の年月日アナログ", "令和2.4.1"),
+            ("廃止する年月日年号", 3), ("廃止する年月日年", "7"), ("廃止する年月日月", "4"), ("廃止する年月日日", "30"), ("廃止する理由", 2),
+        }).Where(v => !changes.Any(c => c.Item1 == v.Item1)).Concat(changes).ToArray();
+        return NewDocument("haishi2019a.dotx", values);
+    }
+
+    [Fact]
+    public void HaishiStartOpensItsMenuForm()
+    {
+        Form shown = null;
+        Run(NewDocument("haishi2019a.dotx"), On<common.form.MenuForm>(f => { shown = f; f.Close(); }));
+        Assert.IsType<ElectronicApplicationSupport.haishi.HaishiForm>(shown);
+    }
+
+    [Fact]
+    public void HaishiDataCheckPassesAValidClosure()
+    {
+        AreaCodes();
+        Run(HaishiDocument(),
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Close<common.form.MenuForm>());
+        Assert.Equal(new[] { "データチェックが完了しました。" }, messages);
+    }
+
+    // Licence deletion: each analog licence of the document is looked up in the CR station table (T_Station) by its
+    // number under the document's client and deleted; a number with no station is reported as not found.
+    [Fact]
+    public void HaishiLicenceDeletionDeletesTheStationsOfTheLicences()
+    {
+        AreaCodes();
+        var word = HaishiDocument();
+        int cID = Registered(word);
+        foreach (var (no, callsign) in new[] { ("関K第901号", "ＪＡ１ＡＡＡ") })
+        {
+            Sql("rmkstationKanto", "INSERT INTO T_Station (licenceNo, bID, aID, cID, licenceHead, licenceNum, sID, callsign) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+                no, 4, 1, cID, ElectronicApplicationSupport.common.util.StringUtil.GetLicenceHeadDBFromString(no), 901, 1, callsign);
+        }
+        Run(word,
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Click<common.form.MenuForm>("LicenceDataInputButton"),
+            Click<ElectronicApplicationSupport.haishi.LicenseRegistDialog>("HaishiButton"),
+            Result(),
+            Close<common.form.MenuForm>());
+        Assert.Empty(Sql("rmkstationKanto", "SELECT ID FROM T_Station WHERE cID = ?", cID));
+        Assert.Equal("データが見つかりませんでした。\r\n関K第902号\r\n\r\n削除しました。\r\n関K第901号", messages.Last().Replace(Environment.NewLine, "\r\n"));
+        Assert.Equal(2, word.ActiveDocument.FormFields[6].DropDown.Value);
+    }
+
+    // Application XML: 手続ID D055, one 免許情報 per licence with its call sign split into name and serial part.
+    [Fact]
+    public void HaishiApplicationXmlListsEachLicence()
+    {
+        AreaCodes();
+        var word = HaishiDocument();
+        Registered(word);
+        var xml = ApplicationXml(word);
+        Assert.Equal(new[] { "D055" }, Values(xml, "手続ID"));
+        Assert.Equal(new[] { "901", "902" }, Values(xml, "免許の番号_連続部"));
+        Assert.Equal(new[] { "N", "N" }, Values(xml, "識別信号_区分"));
+    }
+
+    // A harmless mistake the check knows: the licence numbers must add up to 局数.
+    [Fact]
+    public void HaishiDataCheckFindsAStationCountOff()
+    {
+        AreaCodes();
+        Run(HaishiDocument(("局数", "3")),
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Close<common.form.MenuForm>());
+        Assert.Single(messages);
+        Assert.Contains("[エラー] 免許の番号の総数", messages[0]);
+    }
 }
