@@ -187,7 +187,10 @@ public class KaisetsuTests
 
     // ---- the document ----
 
-    /// <summary>A new document from the family's template, its fields filled by name (the label before "：").</summary>
+    /// <summary>
+    /// A new document from the family's template, its fields filled by name (the label before "："); "name#2" is the
+    /// second field of that name (a 別紙's where かがみ has one too).
+    /// </summary>
     static Word.Application NewDocument(string template, params (string name, object value)[] values)
     {
         var word = new Word.Application();
@@ -198,7 +201,8 @@ public class KaisetsuTests
             .ToList();
         foreach (var (name, value) in values)
         {
-            int pos = names.IndexOf(name) + 1;
+            var parts = name.Split('#');
+            int pos = names.Select((n, i) => (n, i)).Where(x => x.n == parts[0]).Skip(parts.Length > 1 ? int.Parse(parts[1]) - 1 : 0).Select(x => x.i + 1).FirstOrDefault();
             Assert.True(pos > 0, name);
             var field = document.FormFields[pos];
             if (value is int i) field.DropDown.Value = i;
@@ -268,12 +272,12 @@ public class KaisetsuTests
     /// The client and agent set for the document and already matched with the database (its variables, as the menu's
     /// client/agent jobs leave them), a fresh client each time.
     /// </summary>
-    static int Registered(Word.Application word)
+    static int Registered(Word.Application word, bool matched = true)
     {
         int cID = new Random().Next(100000, int.MaxValue);
         word.ActiveDocument.Variables.Add("ClientID", cID.ToString());
         word.ActiveDocument.Variables.Add("AgentID", "1");
-        word.ActiveDocument.Variables.Add("PageCheck", "免許人のつきあわせ=済み\r\n代理人のつきあわせ=済み\r\n");
+        if (matched) word.ActiveDocument.Variables.Add("PageCheck", "免許人のつきあわせ=済み\r\n代理人のつきあわせ=済み\r\n");
         return cID;
     }
 
@@ -513,5 +517,88 @@ public class KaisetsuTests
             Close<common.form.MenuForm>());
         Assert.Single(messages);
         Assert.Contains("[エラー] 免許の番号の総数", messages[0]);
+    }
+
+    // ---- rental (非常時運用人の届出) ----
+
+    /// <summary>A new notice for one operator (別紙 1) with two radios, valid for the data check.</summary>
+    static Word.Application RentalDocument()
+    {
+        return NewDocument("rental2019a.dotx", Filer.Concat(new (string, object)[]
+        {
+            ("申請区分", 2), ("免許区分", 3),
+            ("登録の番号1", 2), ("登録の番号2", 2), ("登録の番号3", "123"), ("申請者区分#2", 2), ("運用人の都道府県", "東京都"),
+            ("運用人の郵便番号前3桁", "100"), ("運用人の郵便番号後4桁", "0013"), ("運用人の住所", "東京都千代田区霞が関１－１－１"),
+            ("運用人の名前フリガナ", "ウンヨウカブシキガイシャ"), ("運用人の名前", "運用株式会社"), ("運用人の代表者役職", "代表取締役"),
+            ("運用人の代表者姓フリガナ", "スズキ"), ("運用人の代表者名フリガナ", "ハナコ"), ("運用人の代表者姓", "鈴木"), ("運用人の代表者名", "花子"),
+            ("運用人の電話番号", "03-1234-5678"),
+            ("運用の期間から元号", 3), ("運用の期間から年", "7"), ("運用の期間から月", "5"), ("運用の期間から日", "1"),
+            ("運用の期間まで元号", 3), ("運用の期間まで年", "7"), ("運用の期間まで月", "5"), ("運用の期間まで日", "31"),
+            ("製造番号", "Ａ００１、Ａ００２"),
+        }).ToArray());
+    }
+
+    [Fact]
+    public void RentalStartOpensItsMenuForm()
+    {
+        Form shown = null;
+        Run(NewDocument("rental2019a.dotx"), On<common.form.MenuForm>(f => { shown = f; f.Close(); }));
+        Assert.IsType<ElectronicApplicationSupport.rental.RentalForm>(shown);
+    }
+
+    [Fact]
+    public void RentalDataCheckPassesAValidNotice()
+    {
+        AreaCodes();
+        Run(RentalDocument(),
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Close<common.form.MenuForm>());
+        Assert.Equal(new[] { "データチェックが完了しました。" }, messages);
+    }
+
+    // Bureau count (the data tab's 「免許番号ほか」): after the data check, the serial numbers of each 別紙 are counted.
+    [Fact]
+    public void RentalBureauCountCountsTheSerialNumbers()
+    {
+        AreaCodes();
+        var word = RentalDocument();
+        Registered(word);
+        string total = null;
+        Run(word,
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Click<common.form.MenuForm>("LisenceNoButton"),
+            Click<ElectronicApplicationSupport.rental.BureauCountCalculationDialog>("CalculateButton"),
+            On<ElectronicApplicationSupport.rental.BureauCountCalculationDialog>(f => { total = Get<Label>(f, "TotalLabel").Text; f.Close(); }),
+            Close<common.form.MenuForm>());
+        Assert.Equal("合計：2", total);
+    }
+
+    // A harmless mistake the code checks for: counting before the data check.
+    [Fact]
+    public void RentalBureauCountWantsTheDataCheckFirst()
+    {
+        var word = RentalDocument();
+        Registered(word, matched: false);
+        Run(word,
+            Click<common.form.MenuForm>("LisenceNoButton"),
+            Close<common.form.MenuForm>());
+        Assert.Single(messages);
+        Assert.Contains("データチェックを実施してください。", messages[0]);
+    }
+
+    // Application XML: 手続ID D036, one 運用者情報 per serial number.
+    [Fact]
+    public void RentalApplicationXmlHasAnOperatorPerSerialNumber()
+    {
+        AreaCodes();
+        var word = RentalDocument();
+        Registered(word);
+        var xml = ApplicationXml(word);
+        Assert.Equal(new[] { "D036" }, Values(xml, "手続ID"));
+        Assert.Equal(new[] { "Ａ００１", "Ａ００２" }, Values(xml, "無線設備の製造番号"));
     }
 }
