@@ -601,4 +601,100 @@ public class KaisetsuTests
         Assert.Equal(new[] { "D036" }, Values(xml, "手続ID"));
         Assert.Equal(new[] { "Ａ００１", "Ａ００２" }, Values(xml, "無線設備の製造番号"));
     }
+
+    // ---- 登録局変更 (tourokuhk) ----
+
+    /// <summary>A change of the moving area of a registered digital simple radio station (個別), valid for the data check.</summary>
+    static Word.Application TourokuHkDocument(params (string, object)[] changes)
+    {
+        var values = Filer.Concat(new (string, object)[]
+        {
+            ("申請理由", 3), ("登録の番号地方部", 4), ("登録の番号区分", 6), ("登録の番号連番部", "456"), ("無線設備の規格2", "デジタル簡易無線局"),
+            ("無線設備の設置場所1", 4), ("周波数及び空中線電力1", 2), ("変更の具体的内容及び理由1", 2),
+        }).Where(v => !changes.Any(c => c.Item1 == v.Item1)).Concat(changes).ToArray();
+        return NewDocument("tourokuhk2019a.dotx", values);
+    }
+
+    [Fact]
+    public void TourokuHkStartOpensItsMenuForm()
+    {
+        Form shown = null;
+        Run(NewDocument("tourokuhk2019a.dotx"), On<common.form.MenuForm>(f => { shown = f; f.Close(); }));
+        Assert.IsType<ElectronicApplicationSupport.tourokuhk.TourokuHkForm>(shown);
+    }
+
+    [Fact]
+    public void TourokuHkDataCheckPassesAValidChange()
+    {
+        AreaCodes();
+        Run(TourokuHkDocument(),
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Close<common.form.MenuForm>());
+        Assert.Equal(new[] { "データチェックが完了しました。" }, messages);
+    }
+
+    // A harmless mistake the check knows: a 個別 change of a デジタル簡易無線局 has the number category 登Ｋ, not 括Ｋ.
+    [Fact]
+    public void TourokuHkDataCheckWarnsOfTheWrongNumberCategory()
+    {
+        AreaCodes();
+        Run(TourokuHkDocument(("登録の番号区分", 11)),
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Answer(DialogResult.Yes),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Close<common.form.MenuForm>());
+        Assert.Contains("[警告] 登録の番号区分", messages[0]);
+        Assert.Contains("登Ｋ", messages[0]);
+    }
+
+    // Licence-data registration: the registration number typed in the dialog goes into T_Hokatu (insert, then update).
+    [Fact]
+    public void TourokuHkLicenceRegistrationWritesTHokatu()
+    {
+        AreaCodes();
+        var word = TourokuHkDocument();
+        int cID = Registered(word);
+        string number = new Random().Next(100000, 999999).ToString();
+        Func<Form, Action>[] register =
+        {
+            Click<common.form.MenuForm>("LicenceDataInputButton"),
+            On<ElectronicApplicationSupport.tourokuhk.TourokuHkLicenceRegisterDialog>(f =>
+            {
+                f.comboBoxTourokuNo.SelectedIndex = (int)ElectronicApplicationSupport.common.Constants.LicenceHeadNm.関登K第;
+                f.txtTourokuNoGou.Text = number;
+                f.btnRegist.PerformClick();
+            }),
+            Result(),
+        };
+        Run(word, new[]
+        {
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+        }.Concat(register).Concat(register).Concat(new[] { Close<common.form.MenuForm>() }).ToArray());
+        var rows = Sql("rmkstationKanto", "SELECT licenceNo_Head, cID FROM T_Hokatu WHERE licenceNo = ?", int.Parse(number));
+        Assert.Equal(new[] { $"{(int)ElectronicApplicationSupport.common.Constants.LicenceHeadNm.関登K第} {cID}" }, rows.Select(r => $"{r["licenceNo_Head"]} {r["cID"]}"));
+        Assert.Contains("関登K第" + number, messages[messages.Count - 2]);
+        Assert.Contains("関登K第" + number, messages.Last());
+        Assert.Equal(2, word.ActiveDocument.FormFields[5].DropDown.Value);
+    }
+
+    // Application XML: 手続ID N053 for a 個別 change, N059 for 包括; the chosen frequencies in Hz.
+    [Theory]
+    [InlineData(3, 6, "N053", "1")]
+    [InlineData(5, 11, "N059", "2")]
+    public void TourokuHkApplicationXmlHasTheProcedureOfTheReason(int reason, int category, string procedure, string kbtHkt)
+    {
+        AreaCodes();
+        var word = TourokuHkDocument(("申請理由", reason), ("登録の番号区分", category));
+        Registered(word);
+        var xml = ApplicationXml(word);
+        Assert.Equal(new[] { procedure }, Values(xml, "手続ID"));
+        Assert.Equal(new[] { kbtHkt }, Values(xml, "個別_包括"));
+        Assert.Equal(new[] { "351168750", "351368750" }, Values(xml, "周波数_始").Concat(Values(xml, "周波数_終")));
+        Assert.Equal(new[] { "6250", "30", "5W" }, Values(xml, "間隔").Concat(Values(xml, "波数")).Concat(Values(xml, "空中線電力")));
+    }
 }
