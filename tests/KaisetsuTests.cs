@@ -650,23 +650,18 @@ public class KaisetsuTests
         Assert.Contains("登Ｋ", messages[0]);
     }
 
-    // Licence-data registration: the registration number typed in the dialog goes into T_Hokatu (insert, then update).
+    // Licence-data registration: the registration number of かがみ (関登K第…号) goes into T_Hokatu (insert, then update).
     [Fact]
     public void TourokuHkLicenceRegistrationWritesTHokatu()
     {
         AreaCodes();
-        var word = TourokuHkDocument();
-        int cID = Registered(word);
         string number = new Random().Next(100000, 999999).ToString();
+        var word = TourokuHkDocument(("登録の番号連番部", number));
+        int cID = Registered(word);
         Func<Form, Action>[] register =
         {
             Click<common.form.MenuForm>("LicenceDataInputButton"),
-            On<ElectronicApplicationSupport.tourokuhk.TourokuHkLicenceRegisterDialog>(f =>
-            {
-                f.comboBoxTourokuNo.SelectedIndex = (int)ElectronicApplicationSupport.common.Constants.LicenceHeadNm.関登K第;
-                f.txtTourokuNoGou.Text = number;
-                f.btnRegist.PerformClick();
-            }),
+            On<ElectronicApplicationSupport.tourokuhk.TourokuHkLicenceRegisterDialog>(f => f.btnRegist.PerformClick()),
             Result(),
         };
         Run(word, new[]

@@ -1,6 +1,8 @@
+using ElectronicApplicationSupport.common;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;
+using System;
 using System.Collections.Generic;
 
 namespace ElectronicApplicationSupport.tourokuhk
@@ -22,6 +24,21 @@ namespace ElectronicApplicationSupport.tourokuhk
             : base(dm)
         {
             InitializeComponent();
+        }
+
+        /// <summary>
+        /// フォームにデータをセット（登録番号はかがみの登録の番号）
+        /// </summary>
+        protected override void SetItems(int i)
+        {
+            base.SetItems(i);
+            Dictionary<string, FormField> kagami = this.WordData.Kagami;
+            Constants.LicenceHeadNm head;
+            if (Enum.TryParse(StringUtil.ToHalfCharacter(kagami["登録の番号地方部"].ValueStr + kagami["登録の番号区分"].ValueStr) + "第", out head))
+            {
+                this.comboBoxTourokuNo.SelectedValue = (int)head;
+            }
+            this.txtTourokuNoGou.Text = kagami["登録の番号連番部"].ValueStr;
         }
 
         #region 登録処理
