@@ -894,21 +894,6 @@ namespace ElectronicApplicationSupport.common.check {
             return true;
         }
 
-        /// <summary>
-        /// フィールドのチェック
-        /// 文書の1番目のフィールド（テンプレート名）が様式のテンプレート名か確認する
-        /// </summary>
-        /// <param name="wordApp">Word</param>
-        /// <param name="template">様式のテンプレート名</param>
-        /// <returns>エラーメッセージ（正常時は空文字）</returns>
-        public static string CheckField(Microsoft.Office.Interop.Word.Application wordApp, string template) {
-            Microsoft.Office.Interop.Word.FormFields fields = wordApp.ActiveDocument.FormFields;
-            if (fields.Count == 0 || !StringUtil.Equals(StringUtil.Trim(fields[1].Result), template)) {
-                return MessageUtil.GetMessage("MSG143_E", template);
-            }
-            return string.Empty;
-        }
-
         public static string CheckWordVersion(Microsoft.Office.Interop.Word.Application wordApp) {
             string wordVer = string.Empty;
             // Word 2000 through 2007 (9.0 to 12.0) get a message. Later and unrecognised versions
