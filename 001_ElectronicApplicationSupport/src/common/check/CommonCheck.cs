@@ -2,6 +2,7 @@ using ElectronicApplicationSupport.common.form;
 using static ElectronicApplicationSupport.common.form.Page;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;
+using Microsoft.Office.Interop.Word;
 using System;
 using System.Collections.Generic;
 using System.IO;
