@@ -18,6 +18,10 @@ namespace ElectronicApplicationSupport
         private static readonly Dictionary<string, Type> MenuForms = new Dictionary<string, Type>
         {
             { "cr", typeof(CRForm) },
+            { "kensa", typeof(kensa.KensaForm) },
+            { "kobetsu", typeof(kobetsu.KobetsuForm) },
+            { "houkatsu", typeof(houkatsu.HoukatsuForm) },
+            { "tourokujteisei", typeof(tourokujteisei.TourokujteiseiForm) },
         };
 
         /// <summary>

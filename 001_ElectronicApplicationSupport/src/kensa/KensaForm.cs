@@ -1,0 +1,98 @@
+using System;
+using System.Windows.Forms;
+using static ElectronicApplicationSupport.common.Constants;
+using ElectronicApplicationSupport.common.form;
+using ElectronicApplicationSupport.common.util;
+using common.form;
+using FormInitializeInformations = common.form.FormInitializeInformations;
+
+namespace ElectronicApplicationSupport.kensa
+{
+    /// <summary>
+    /// 検査関係の届出（工事落成届・変更工事等完了届・点検実施報告）のメニューフォーム
+    /// </summary>
+    public class KensaForm : MenuForm
+    {
+        private readonly KensaService service = new KensaService();
+
+        protected override YOSHIKI GetYoshiki()
+        {
+            return YOSHIKI.KENSA2019A;
+        }
+
+        protected override string GetMyFileNameConst()
+        {
+            return TemplateFileName.KENSA;
+        }
+
+        protected override BaseMapping GetMapping()
+        {
+            // かがみへ転記する前のマッピング
+            return new KensaMapping(true);
+        }
+
+        protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // データのコピーは届け1からかがみへのみ
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBoxKagamiCopyCheckBox.Text = "届け1の届出者と代理人をかがみにコピーする";
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBoxJikosyoCopyCheckBox.IsVisible = false;
+        }
+
+        /// <summary>
+        /// 届け1の届出者・代理人をかがみへ写す（申請書XMLの代理人情報はかがみから読む）
+        /// </summary>
+        /// <returns>文書は書き換えないので、再読込の要らないfalse</returns>
+        protected override bool CopyPersonalInfo()
+        {
+            service.TodokeDataCopyToKagami(WordData);
+            MessageUtil.ShowMessage(MessageUtil.MessageKbn.Info, "MSG002_I");
+            return false;
+        }
+
+        protected override void HandleDataCheckButtonClick(object sender, EventArgs e)
+        {
+            var dialog = new KensaDataCheckDialog();
+            dialog.WordData = WordData;
+            dialog.KagamiCheckBoxText = "届け1";
+            dialog.JikosyoSekkeisyoCheckBoxText = new string[] { "届け2" };
+            dialog.StartPosition = FormStartPosition.CenterParent;
+            dialog.ShowDialog();
+            dialog.Dispose();
+        }
+
+        protected override void HandleApplicationXMLCreateButtonClick(object sender, EventArgs e)
+        {
+            try
+            {
+                // 代理人情報はかがみから読むので、届け1をかがみへ写してから作る
+                if (WordData.Kagami == null)
+                {
+                    service.TodokeDataCopyToKagami(WordData);
+                }
+                // 申請名で様式を選ぶ
+                switch (WordData.Todoke1["申請名"].DropDownShort)
+                {
+                    case 2: // 工事落成届
+                        new XMLYoshiki101701OutputService(WordData).Create();
+                        break;
+                    case 3: // 変更工事等完了届
+                        new XMLYoshiki104401OutputService(WordData).Create();
+                        break;
+                    case 4: // 点検実施報告
+                    case 5: // 検査実施報告
+                        new XMLYoshiki107501OutputService(WordData).Create();
+                        break;
+                    default:
+                        MessageUtil.ShowMessage(MessageUtil.MessageKbn.Error, MessageUtil.GetMessage("MSG043_E", "申請名"));
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                // 読み込み中に止まった場合も進捗バーを閉じる
+                WaitBar.Close();
+                MessageBox.Show(ex.ToString());
+            }
+        }
+    }
+}

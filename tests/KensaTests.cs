@@ -1,0 +1,378 @@
+// 検査 (kensa), 個別 (kobetsu), 包括 (houkatsu) and 登録状訂正 (tourokujteisei): each job through the family's menu form
+// as the add-in's start (ThisAddIn) opens it on a document made from the family's first template, in the Word stand-in.
+// The forms are modal, so a timer on the UI thread plays the user: each step waits until the form it acts on is on top.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
+using System.Windows.Forms;
+using ElectronicApplicationSupport;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+// Windows Forms (libgdiplus under Mono) must not run on two test threads at once: run after the parallel tests.
+[CollectionDefinition("KensaForms", DisableParallelization = true)]
+public class KensaFormsCollection { }
+
+[Collection("KensaForms")]
+public class KensaTests
+{
+    static readonly string BuildDir = Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location);
+
+    // The admin menu (with the XML tab) needs rmkstation.ini beside the host program; under the runner that is the
+    // runner's folder, so the add-in is pointed at the one beside it. The addresses used are known to the area look-up.
+    static KensaTests()
+    {
+        typeof(ThisAddIn).Assembly.GetType("ElectronicApplicationSupport.common.util.INIFuleUtil")
+            .GetField("INI_FILE_PATH", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, Path.Combine(BuildDir, "rmkstation.ini"));
+        AddArea("13101", "東京都", "東京都千代田区");
+    }
+
+    /// <summary>Texts of the message boxes and result dialogs the run answered, in order.</summary>
+    readonly List<string> seen = new List<string>();
+
+    void Run(Word.Application word, params Func<Form, bool>[] steps)
+    {
+        var queue = new Queue<Func<Form, bool>>(steps);
+        var timer = new Timer { Interval = 50 };
+        DateTime last = DateTime.Now;
+        timer.Tick += (s, e) =>
+        {
+            var forms = Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList();
+            if (forms.Count == 0) return;
+            if (queue.Count > 0 && queue.Peek()(forms.Last()))
+            {
+                queue.Dequeue();
+                last = DateTime.Now;
+            }
+            else if (DateTime.Now - last > TimeSpan.FromSeconds(30))
+            {
+                // stuck: close everything so that the test fails instead of hanging
+                timer.Stop();
+                foreach (var f in Enumerable.Reverse(forms)) f.Close();
+            }
+        };
+        timer.Start();
+        try
+        {
+            new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
+        }
+        finally
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+        Assert.True(queue.Count == 0, "steps left: " + queue.Count + "; seen: " + string.Join(" / ", seen));
+    }
+
+    static object Get(object o, string name)
+    {
+        for (var t = o.GetType(); t != null; t = t.BaseType)
+        {
+            var f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (f != null) return f.GetValue(o);
+            var p = t.GetProperty(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (p != null) return p.GetValue(o);
+        }
+        throw new MissingFieldException(o.GetType().Name, name);
+    }
+
+    /// <summary>On a form whose type is named so: do the action (posted, so the step returns at once).</summary>
+    static Func<Form, bool> On(string type, Action<Form> action)
+        => f => { if (f.GetType().Name != type) return false; f.BeginInvoke(action, f); return true; };
+
+    /// <summary>On a form whose type is named so: brings the button's tab to the front and clicks it.</summary>
+    static Func<Form, bool> Click(string type, string button)
+        => On(type, f => Press(f, button));
+
+    static void Press(Form f, string button) => Press(f, (Button)Get(f, button));
+
+    static void Press(Form f, Button b)
+    {
+        for (Control c = b; c != null; c = c.Parent)
+        {
+            if (c is TabPage page) ((TabControl)page.Parent).SelectedTab = page;
+        }
+        // as a click does, whether or not the tab has been drawn yet
+        typeof(Button).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(b, new object[] { EventArgs.Empty });
+    }
+
+    /// <summary>Notes the text of the message box or result dialog on top and closes it with the given answer.</summary>
+    Func<Form, bool> Answer(DialogResult result = DialogResult.OK)
+        => f =>
+        {
+            string text;
+            if (f.GetType().Name == "MessageDialog") text = ((TextBox)Get(f, "textBox1")).Text;
+            else if (f.GetType().Name.Contains("MessageBox")) text = (string)Get(f, "msgbox_text");
+            else return false;
+            seen.Add(text);
+            f.BeginInvoke(new Action(() => { f.DialogResult = result; f.Close(); }));
+            return true;
+        };
+
+    /// <summary>Types the path into the save dialog on top and saves.</summary>
+    static Func<Form, bool> SaveAs(string path)
+        => f =>
+        {
+            var owner = f.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as SaveFileDialog;
+            if (owner == null) return false;
+            f.BeginInvoke(new Action(() =>
+            {
+                ((ComboBox)Get(owner, "fileNameComboBox")).Text = path;
+                Press(f, (Button)Get(owner, "openSaveButton"));
+            }));
+            return true;
+        };
+
+    static Func<Form, bool> Close(string type) => On(type, f => f.Close());
+
+    /// <summary>
+    /// A new document from the family's template, its fields set by their label (the name before "："); a name
+    /// "2/NAME" is the field of that name on the second page.
+    /// </summary>
+    static Word.Application NewDocument(string template, params (string name, object value)[] values)
+    {
+        var word = new Word.Application();
+        var document = word.Documents.Add(Path.Combine(BuildDir, "templates", template));
+        var names = new List<string>();
+        string page = "";
+        foreach (var line in File.ReadLines(Path.Combine(BuildDir, "templates", template)).TakeWhile(l => !l.StartsWith("@autotext")))
+        {
+            if (line == "@page") page = "2/";
+            foreach (Match m in Regex.Matches(line, @"(\S+)：\[\[")) names.Add(page + m.Groups[1].Value);
+        }
+        foreach (var (name, value) in values)
+        {
+            int pos = names.IndexOf(name) + 1;
+            Assert.True(pos > 0, name);
+            var field = document.FormFields[pos];
+            if (value is int i) field.DropDown.Value = i;
+            else if (value is bool b) field.CheckBox.Value = b;
+            else field.Result = (string)value;
+        }
+        return word;
+    }
+
+    /// <summary>What the XML button asks of a document: its sheets data-checked, a client and an agent registered.</summary>
+    static Word.Application Checked(Word.Application word, params string[] sheets)
+    {
+        var variables = word.ActiveDocument.Variables;
+        variables.Add("PageCheck", string.Concat(sheets.Select(s => s + "=済み\r\n")));
+        variables.Add("ClientID", "1");
+        variables.Add("AgentID", "1");
+        return word;
+    }
+
+    /// <summary>An area code the address look-up (TM_AreaCode of rmkstationCenter) finds.</summary>
+    static void AddArea(string code, string ken, string address)
+    {
+        var addin = typeof(ThisAddIn).Assembly;
+        var ini = File.ReadAllLines(Path.Combine(BuildDir, "rmkstation.ini")).Where(l => l.Contains("="))
+            .ToDictionary(l => l.Split('=')[0], l => l.Split('=')[1]);
+        var con = Activator.CreateInstance(addin.GetType("System.Data.OleDb.OleDbConnection"),
+            $"Provider=SQLOLEDB;Data Source={ini["server"]};Initial Catalog=rmkstationCenter;User ID={ini["username"]};Password={ini["password"]}");
+        con.GetType().GetMethod("Open").Invoke(con, null);
+        try
+        {
+            foreach (var (sql, args) in new[] {
+                ("DELETE FROM TM_AreaCode WHERE code = ?", new object[] { code }),
+                ("INSERT INTO TM_AreaCode (code, ken, address) VALUES (?, ?, ?)", new object[] { code, ken, address }) })
+            {
+                var cmd = Activator.CreateInstance(addin.GetType("System.Data.OleDb.OleDbCommand"), sql, con);
+                var parameters = (System.Collections.IList)Get(cmd, "Parameters");
+                foreach (var a in args)
+                {
+                    var p = Activator.CreateInstance(addin.GetType("System.Data.OleDb.OleDbParameter"));
+                    p.GetType().GetProperty("Value").SetValue(p, a);
+                    parameters.Add(p);
+                }
+                cmd.GetType().GetMethod("ExecuteNonQuery").Invoke(cmd, null);
+            }
+        }
+        finally
+        {
+            ((IDisposable)con).Dispose();
+        }
+    }
+
+    static readonly (string, object)[] Applicant =
+    {
+        ("かがみ宛先", 4), ("申請者区分", 2), ("届出者郵便番号前3桁", "100"), ("届出者郵便番号後4桁", "0001"),
+        ("届出者住所", "東京都千代田区千代田１－１"), ("届出者名前フリガナ", "ケンサムセン"), ("届出者名前", "検査無線株式会社"),
+        ("届出者代表者役職", "代表取締役"), ("届出者代表者姓フリガナ", "ケンサ"), ("届出者代表者名フリガナ", "タロウ"),
+        ("届出者代表者姓", "検査"), ("届出者代表者名", "太郎"),
+    };
+
+    static readonly (string, object)[] Agent =
+    {
+        ("代理人郵便番号前3桁", "100"), ("代理人郵便番号後4桁", "0002"), ("代理人住所", "東京都千代田区皇居外苑１－１"),
+        ("代理人名前フリガナ", "ダイリ"), ("代理人名前", "代理無線"),
+    };
+
+    // ---- start ----
+
+    [Theory]
+    [InlineData("kensa2019a.dotx", "KensaForm", "届け1,届け2")]
+    [InlineData("kobetsu2019a.dotx", "KobetsuForm", "かがみ,別紙")]
+    [InlineData("houkatsu2019a.dotx", "HoukatsuForm", "かがみ,別紙")]
+    [InlineData("tourokujteisei2019a.dotx", "TourokujteiseiForm", "かがみ")]
+    public void StartOpensTheFamilyMenuForm(string template, string form, string pages)
+    {
+        string shown = null;
+        Run(NewDocument(template), On(form, f =>
+        {
+            shown = string.Join(",", ((ListBox)Get(f, "PageListLabel")).Items.Cast<string>());
+            f.Close();
+        }));
+        Assert.Equal(pages, shown);
+    }
+
+    // ---- 検査 ----
+
+    // 届け1 without 申請名, 届け2 without 検査の有無: both sheets' checks report them.
+    [Fact]
+    public void KensaDataCheckReportsTodoke1AndTodoke2()
+    {
+        var word = NewDocument("kensa2019a.dotx", Applicant.Concat(new (string, object)[] { ("無線局の種別", 3), ("局数", "1"), ("2/無線局の種別", 3), ("2/識別信号", "JA1ZZZ") }).ToArray());
+        Run(word,
+            Click("KensaForm", "DataCheckButton"),
+            On("KensaDataCheckDialog", f =>
+            {
+                ((CheckBox)Get(f, "ClientCheckBox")).Checked = false;
+                ((CheckBox)Get(f, "AgentCheckBox")).Checked = false;
+                Press(f, "ExecuteButton");
+            }),
+            Answer(),
+            Close("KensaDataCheckDialog"),
+            Close("KensaForm"));
+        Assert.Contains("申請名を指定してください。", seen[0]);
+        Assert.Contains("届け2（2ページ）の検査の有無を指定してください。", seen[0]);
+    }
+
+    // データのコピー: 届け1's applicant and agent become the かがみ the XML services read.
+    [Fact]
+    public void KensaCopiesTodoke1ToKagami()
+    {
+        object kagami = null;
+        Run(NewDocument("kensa2019a.dotx", Applicant.Concat(Agent).ToArray()),
+            On("KensaForm", f =>
+            {
+                ((CheckBox)Get(f, "DataCopyGroupBoxKagamiCopyCheckBox")).Checked = true;
+                Press(f, "DataCopyExecuteButton");
+            }),
+            Answer(),
+            On("KensaForm", f => { kagami = Get(Get(f, "WordData"), "Kagami"); f.Close(); }));
+        Assert.Equal(new[] { "正常に終了しました。" }, seen);
+        var fields = (System.Collections.IDictionary)kagami;
+        Assert.Equal("代理無線", Get(fields["代理人名前"], "Value"));
+        Assert.Equal("検査無線株式会社", Get(fields["届出者名前"], "Value"));
+    }
+
+    // 申請名 picks the form: 工事落成届 101701 (K001), 変更工事等完了届 104401 (K002), 点検実施報告 107501 (K003);
+    // the agent comes from 届け1 through かがみ.
+    [Theory]
+    [InlineData(2, "K001", "101701")]
+    [InlineData(3, "K002", "104401")]
+    [InlineData(4, "K003", "107501")]
+    public void KensaApplicationXml(int title, string procedure, string form)
+    {
+        var path = Path.Combine(Path.GetTempPath(), "kensa" + title + ".xml");
+        File.Delete(path);
+        var word = NewDocument("kensa2019a.dotx", Applicant.Concat(Agent).Concat(new (string, object)[] {
+            ("申請名", title), ("局数", "1"), ("2/検査の有無", 3), ("2/無線局の種別", 3), ("2/識別信号", "JA1ZZZ"),
+            ("2/点検年月日元号", 2), ("2/点検年月日年", "6"), ("2/点検年月日月", "4"), ("2/点検年月日日", "1"),
+            ("2/点検を行った場所都道府県", "東京都"), ("2/点検を行った場所市区町村", "千代田区"), ("2/点検を行った場所その他", "千代田１－１"),
+            ("2/登録検査等事業者名", "点検株式会社"), ("2/登録番号先頭部", 2), ("2/登録番号記号部", 2), ("2/登録番号数値部", "123") }).ToArray());
+        Run(Checked(word, "届け1", "届け2_2"),
+            Click("KensaForm", "ApplicationXMLCreateButton"),
+            SaveAs(path),
+            Answer(),
+            Close("KensaForm"));
+        string xml = File.ReadAllText(path);
+        Assert.Contains("<m:手続ID>" + procedure + "</m:手続ID>", xml);
+        Assert.Contains("<m:申請書様式ID>" + form + "</m:申請書様式ID>", xml);
+        Assert.Contains("<氏名又は名称>代理無線</氏名又は名称>", xml);
+        Assert.Contains("<年号>R</年号>", xml);
+    }
+
+    // A place of inspection the area look-up does not know: the output stops with the code's message.
+    [Fact]
+    public void KensaXmlRefusesAnUnknownPlaceOfInspection()
+    {
+        var word = NewDocument("kensa2019a.dotx", Applicant.Concat(new (string, object)[] {
+            ("申請名", 2), ("2/検査の有無", 3), ("2/点検を行った場所都道府県", "どこか"), ("2/識別信号", "JA1ZZZ") }).ToArray());
+        Run(Checked(word, "届け1", "届け2_2"),
+            Click("KensaForm", "ApplicationXMLCreateButton"),
+            Answer(),
+            Close("KensaForm"));
+        Assert.Contains("点検を行った場所が異常です。", seen.Single());
+    }
+
+    // ---- 個別 ----
+
+    // Both 設置場所 chosen: the check of かがみ and 別紙 reports them as entered together.
+    [Fact]
+    public void KobetsuDataCheckReportsBothPlaces()
+    {
+        var word = NewDocument("kobetsu2019a.dotx", Applicant.Concat(new (string, object)[] {
+            ("申請名", 2), ("申請理由", 2), ("無線設備の設置場所1", 4), ("無線設備の設置場所2", 4), ("同一のため記載を省略します", true),
+            ("2/開設の目的1", 2), ("2/無線設備の常置場所住所", "東京都千代田区"), ("2/無線設備の常置場所コード", "13101") }).ToArray());
+        Run(word,
+            Click("KobetsuForm", "DataCheckButton"),
+            On("KobetsuDataCheckDialog", f =>
+            {
+                ((CheckBox)Get(f, "ClientCheckBox")).Checked = false;
+                ((CheckBox)Get(f, "AgentCheckBox")).Checked = false;
+                Press(f, "ExecuteButton");
+            }),
+            Answer(),
+            Close("KobetsuDataCheckDialog"),
+            Close("KobetsuForm"));
+        Assert.Contains("無線設備の設置場所又は移動範囲1と無線設備の設置場所又は移動範囲2が同時に入力されています。", seen[0]);
+    }
+
+    // ---- 包括 ----
+
+    // 包括登録 N057 with the frequencies of the chosen places; 包括再登録 N058 without them.
+    [Theory]
+    [InlineData(2, "N057", true)]
+    [InlineData(3, "N058", false)]
+    public void HoukatsuApplicationXml(int title, string procedure, bool frequencies)
+    {
+        var path = Path.Combine(Path.GetTempPath(), "houkatsu" + title + ".xml");
+        File.Delete(path);
+        var word = NewDocument("houkatsu2019a.dotx", Applicant.Concat(new (string, object)[] {
+            ("申請名", title), ("無線設備の設置場所1", 13), ("同一のため記載を省略します", true), ("備考見込み開設局数", "3"),
+            ("2/開設の目的1", 2) }).ToArray());
+        Run(Checked(word, "かがみ", "別紙_2"),
+            Click("HoukatsuForm", "ApplicationXMLCreateButton"),
+            SaveAs(path),
+            Answer(),
+            Close("HoukatsuForm"));
+        string xml = File.ReadAllText(path);
+        Assert.Contains("<m:手続ID>" + procedure + "</m:手続ID>", xml);
+        Assert.Equal(frequencies, xml.Contains("<周波数_始>351200000</周波数_始>"));
+        Assert.Equal(frequencies ? 11 : 0, Regex.Matches(xml, "<総合通信局>").Count);
+    }
+
+    // ---- 登録状訂正 ----
+
+    [Fact]
+    public void TourokujteiseiApplicationXml()
+    {
+        var path = Path.Combine(Path.GetTempPath(), "tourokujteisei.xml");
+        File.Delete(path);
+        var word = NewDocument("tourokujteisei2019a.dotx", Applicant.Concat(new (string, object)[] {
+            ("申請名", 2), ("訂正を受ける箇所及び訂正を受ける理由", "住所の誤記") }).ToArray());
+        Run(Checked(word, "かがみ"),
+            Click("TourokujteiseiForm", "ApplicationXMLCreateButton"),
+            SaveAs(path),
+            Answer(),
+            Close("TourokujteiseiForm"));
+        string xml = File.ReadAllText(path);
+        Assert.Contains("<m:手続ID>N006</m:手続ID>", xml);
+        Assert.Contains("住所の誤記", xml);
+    }
+}
