@@ -10,11 +10,14 @@ namespace ElectronicApplicationSupport.fb
     {
         public FormField AntennaNum { get; set; }
         public FormField AntennaNumFor { get; set; }
+        public FormField AntennaName { get; set; }
         public FormField SendReceiveCode { get; set; }
         public FormField BaseCode { get; set; }
         public FormField BaseCodeFree { get; set; }
         public FormField OptionCode { get; set; }
         public FormField PolarizationPlaneCode { get; set; }
+        public FormField SDCode { get; set; }
+        public FormField SDInterval { get; set; }
         public FormField SeaHeight { get; set; }
         public FormField GroundHeight { get; set; }
         public FormField Gain { get; set; }
@@ -35,6 +38,7 @@ namespace ElectronicApplicationSupport.fb
         public FormField OtherLossReceive { get; set; }
         public FormField SendFrequency { get; set; }
         public FormField ReceiveFrequency { get; set; }
+        public FormField ConditionCode { get; set; }
 
     }
 }
