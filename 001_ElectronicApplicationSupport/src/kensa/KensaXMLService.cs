@@ -43,7 +43,7 @@ namespace ElectronicApplicationSupport.kensa
             // Corporation and GROUP1 applicants take the entity name plus a representative; any
             // other category leaves the representative fields null.
             if (clientKbn == Constants.CLIENT_KBN.CORPORATION
-                || clientKbn == Constants.CLIENT_KBN.GROUP1)
+                || clientKbn == Constants.CLIENT_KBN.GROUP)
             {
                 name = todoke["届出者名前"].ValueStr;
                 nameHurigana = todoke["届出者名前フリガナ"].ValueStr;
@@ -164,7 +164,7 @@ namespace ElectronicApplicationSupport.kensa
                     {
                         Algorithm = "http://www.w3.org/TR/2001/REC-xml-c14n-20010315"
                     },
-                    SignatureMethod = "http://www.w3.org/2000/09/xmldsig#rsa-sha1",
+                    SignatureMethod = new SignatureMethod() { Algorithm = "http://www.w3.org/2000/09/xmldsig#rsa-sha1" },
                     Reference = new Reference()
                     {
                         Transforms = new Transforms()

@@ -5,6 +5,9 @@ using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.service.xml.common;
 using ElectronicApplicationSupport.common.service.xml._107501K003;
+using 申請データ = ElectronicApplicationSupport.common.service.xml._107501K003.申請データ;
+using 申請書 = ElectronicApplicationSupport.common.service.xml._107501K003.申請書;
+using 都道府県_市区町村 = ElectronicApplicationSupport.common.service.xml.common.都道府県_市区町村;
 using ElectronicApplicationSupport.common.util;
 using ElectronicApplicationSupport.common;
 
@@ -24,13 +27,13 @@ namespace ElectronicApplicationSupport.kensa
             DataReader reader = new DataReader();
             if (wordData.Pages.TODOKE1_COUNT > 0)
             {
-                reader.ReadTopSection(wordData, common.Constants.TODOKE1);
+                reader.ReadTopSection(wordData, common.Constants.PaperName.Todoke1);
             }
             if (wordData.Pages.TODOKE2_COUNT > 0)
             {
                 for (int i = 0; i < wordData.getTodoke2Count(); i++)
                 {
-                    reader.ReadFollowSection(wordData, common.Constants.TODOKE2, i, Constants.Shinsei.Nothing);
+                    reader.ReadFollowSection(wordData, common.Constants.PaperName.Todoke2, i, Constants.Shinsei.Nothing);
                 }
             }
 
