@@ -51,7 +51,7 @@ namespace ElectronicApplicationSupport.fb
             }
             Dictionary<string, FormField> jikosyo1 = wordData.Jikosyo1[i];
             Dictionary<string, FormField> jikosyo2 = wordData.Jikosyo2[i];
-            Dictionary<string, string> mapping = wordData.Mapping;
+            BaseMapping mapping = wordData.Mapping;
 
             string errMsg = string.Empty;
 
