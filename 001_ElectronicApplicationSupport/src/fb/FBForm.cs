@@ -5,7 +5,6 @@ using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;
 using common.form;
 using FormInitializeInformations = common.form.FormInitializeInformations;
-using Word = Microsoft.Office.Interop.Word;
 using static ElectronicApplicationSupport.common.Constants;
 
 namespace ElectronicApplicationSupport.fb
@@ -28,12 +27,9 @@ namespace ElectronicApplicationSupport.fb
 
         public FBForm()
         {
-            InitializeComponent();
             // The template the active document is attached to picks the FB layouts.
-            if (Globals.ThisAddIn != null && Globals.ThisAddIn.Application.Documents.Count > 0)
-            {
-                tempType = ((Word.Template)Globals.ThisAddIn.Application.ActiveDocument.AttachedTemplate).Name;
-            }
+            tempType = Globals.ThisAddIn.Application.ActiveDocument.AttachedTemplate.Name;
+            InitializeComponent();
             // The constructor also makes the 附款 settings FBService.GetFRI* read; both start off.
             service = new FBService();
         }
@@ -73,37 +69,34 @@ namespace ElectronicApplicationSupport.fb
 
         protected override BaseMapping GetMapping()
         {
-            return new FBMapping(GetMyFileNameConst());
+            return new FBMapping(tempType);
         }
 
         protected override void UpdateInitTabPageInfo(User user, FormInitializeInformations ini)
         {
             // Execution stays disabled until a mode radio button is chosen.
             ini.InitTabPageInfo.InitExecuteButton.IsEnabled = false;
-            ini.InitTabPageInfo.ModeRenewalRadioButton.IsVisible = false;
-            ini.InitTabPageInfo.ModeRenewalRadioButton.IsEnabled = false;
             // Pages are added and deleted either as whole sets or as single 工事設計書1 pages.
             ini.InitTabPageInfo.JikosyoRadioButton.Text = "事項書＋工事設計書";
             ini.InitTabPageInfo.SekkeisyoRadioButton.IsVisible = true;
             ini.InitTabPageInfo.SekkeisyoRadioButton.IsEnabled = true;
             ini.InitTabPageInfo.SekkeisyoRadioButton.Text = "工事設計書1のみ";
+            ini.InitTabPageInfo.SekkeisyoLabel.IsVisible = true;
+            ini.InitTabPageInfo.SekkeisyoLabel.IsEnabled = true;
+            ini.InitTabPageInfo.SekkeisyoLabel.Text = "工事設計書を利用する";
+        }
+
+        protected override void HandleModeRadioButtonCheckedChanged()
+        {
+            // The base records the chosen mode; initialisation waits for the execute button.
+            base.HandleModeRadioButtonCheckedChanged();
+            shinsei = WordData.Shinsei;
+            InitExecuteButton.Enabled = shinsei != Shinsei.Nothing;
         }
 
         protected override void HandleInitExecuteButtonClick(object sender, EventArgs e)
         {
             SetPage();
-        }
-
-        private void ModeNewRadioButton_CheckedChanged(object sender, EventArgs e)
-        {
-            shinsei = Shinsei.Shinsetsu;
-            InitExecuteButton.Enabled = true;
-        }
-
-        private void ModeUpdateRadioButton_CheckedChanged(object sender, EventArgs e)
-        {
-            shinsei = Shinsei.Henkou;
-            InitExecuteButton.Enabled = true;
         }
 
         private void SetPage()
@@ -113,6 +106,9 @@ namespace ElectronicApplicationSupport.fb
             {
                 case Shinsei.Shinsetsu:
                     check = "新規";
+                    break;
+                case Shinsei.Saimen:
+                    check = "再免許";
                     break;
                 case Shinsei.Henkou:
                     check = "変更";
@@ -191,8 +187,7 @@ namespace ElectronicApplicationSupport.fb
         protected override void UpdateXMLTabPageInfo(User user, FormInitializeInformations ini)
         {
             // Non-admin users have the XML tab hidden. Admin users get the create buttons and the
-            // 附款 group (its digital check box stays disabled, as SetFukanGroupBoxVisible leaves
-            // it); no 附款 setting dialog exists, so the setting button stays hidden.
+            // two 附款 check boxes; no 附款 setting dialog exists, so its button stays hidden.
             if (user == User.Admin)
             {
                 ini.XMLTabPageInfo.XMLTabPage.IsVisible = true;
@@ -202,6 +197,7 @@ namespace ElectronicApplicationSupport.fb
                 ini.XMLTabPageInfo.CancellationXMLCreateButton.IsVisible = true;
                 ini.XMLTabPageInfo.CancellationXMLCreateButton.IsEnabled = true;
                 ini.XMLTabPageInfo.SetFukanGroupBoxVisible(true);
+                ini.XMLTabPageInfo.DigitalFukanCheckBox.IsEnabled = true;
                 ini.XMLTabPageInfo.FukanSettingButton.IsVisible = false;
                 ini.XMLTabPageInfo.FukanSettingButton.IsEnabled = false;
             }
@@ -317,14 +313,6 @@ namespace ElectronicApplicationSupport.fb
         private void InitializeComponent()
         {
             this.SuspendLayout();
-            // 
-            // ModeUpdateRadioButton
-            // 
-            this.ModeUpdateRadioButton.CheckedChanged += new System.EventHandler(this.ModeUpdateRadioButton_CheckedChanged);
-            // 
-            // ModeNewRadioButton
-            // 
-            this.ModeNewRadioButton.CheckedChanged += new System.EventHandler(this.ModeNewRadioButton_CheckedChanged);
             // 
             // FBForm
             // 
