@@ -1,12 +1,18 @@
 namespace ElectronicApplicationSupport.mlmp
 {
     /// <summary>
-    /// The 附款 (licence condition) settings chosen on the XML tab: whether the fire-service
-    /// radio analog and digital notes are put into the application XML.
+    /// 附款の設定状態
     /// </summary>
-    class FukanSettingStatusModel
+    public class FukanSettingStatusModel
     {
+        /// <summary>
+        /// 附款（アナログ）
+        /// </summary>
         public bool FRIAnalog { get; set; }
+
+        /// <summary>
+        /// 附款（デジタル）
+        /// </summary>
         public bool FRIDigital { get; set; }
     }
 }
