@@ -828,6 +828,7 @@ namespace ElectronicApplicationSupport.common.service
             string 技術基準適合証明番号1 = null;
             string 技術基準適合証明番号2 = null;
             string 技術基準適合証明番号3 = null;
+            string 技術基準適合証明番号 = null;
 
             if (!string.IsNullOrEmpty(sekkeisho1["検定番号"].Value))
             {
@@ -835,7 +836,7 @@ namespace ElectronicApplicationSupport.common.service
             }
             if (!string.IsNullOrEmpty(sekkeisho1["技術基準適合証明番号"].Value))
             {
-                string 技術基準適合証明番号 = sekkeisho1["技術基準適合証明番号"].Value;
+                技術基準適合証明番号 = sekkeisho1["技術基準適合証明番号"].Value;
                 Constants.GitekiOrShonin gitekiOrShonin = CommonUtil.GetGitekiOrShoninNew(技術基準適合証明番号).GitekiOrShonin;
                 
                 // Unlike the equipment-class method, this switch places a certification number
@@ -1464,7 +1465,7 @@ namespace ElectronicApplicationSupport.common.service
             {
                 製造番号 = sekkeisho1["製造番号"].Value;
             }
-            string 技術基準適合証明番号 = null;
+            技術基準適合証明番号 = null;
             // A certification number is used only when no approval number is set; otherwise the
             // approval number takes precedence.
             if (!string.IsNullOrEmpty(技術基準適合証明番号1) && string.IsNullOrEmpty(技術基準適合証明番号2) && string.IsNullOrEmpty(技術基準適合証明番号3))
@@ -3304,10 +3305,10 @@ namespace ElectronicApplicationSupport.common.service
             string 共有設備で放送を行う事業者名 = null;
 
             //有料放送の時間帯
-            string 有料放送の時間帯 = null;
+            xml._101101ALL.有料放送の時間帯 有料放送の時間帯 = null;
 
             //船舶又は航空機の所有者_設置場所又は常置場所とする場合
-            string 船舶又は航空機の所有者_設置場所又は常置場所とする場合 = null;
+            xml._101101ALL.船舶又は航空機の所有者_設置場所又は常置場所とする場合 船舶又は航空機の所有者_設置場所又は常置場所とする場合 = null;
 
             //転出先地方局
             string 転出先地方局 = null;
@@ -3581,13 +3582,13 @@ namespace ElectronicApplicationSupport.common.service
                     識別信号情報List.Add(識別信号情報1);
                 }
             }
-            xml._101101ALL.識別信号 識別信号 = new xml._101101ALL.識別信号
+            xml._101101ALL.識別信号 識別信号Result = new xml._101101ALL.識別信号
             {
                 識別信号情報 = 識別信号情報List,
                 放送局等の名称 = null,
                 人工衛星の名称 = null
             };
-            return 識別信号;
+            return 識別信号Result;
         }
 
         //＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝
