@@ -378,9 +378,8 @@ namespace ElectronicApplicationSupport
                 // With no page set matching pageNo, splash keeps 1 and the page is checked, so
                 // unmatched pages are never skipped silently.
                 int splash=1;
-                // Page sets are read with keys 1 to Count here, while Jikosyo2 below is read with
-                // j - 1, so the two collections are offset by one for the same set.
-                for (int j = 1; j <=wordData.Pages.PageSets.Count; j++)
+                // Page set 0 is the かがみ, so set j holds Jikosyo2[j - 1].
+                for (int j = 1; j < wordData.Pages.PageSets.Count; j++)
                 {
                     bool flag = false;
                     // A page matches a set if it is any of that set's Sekkeisyo1 pages, its

@@ -37,7 +37,7 @@ namespace ElectronicApplicationSupport.fx {
         /// </summary>
         public override bool SetCopyDefaultSekkeisyo1(ref Dictionary<string, FormField> sekkeisyo1)
         {
-            base.SetCopyDefaultSekkeisyo2(ref sekkeisyo1);
+            base.SetCopyDefaultSekkeisyo1(ref sekkeisyo1);
 
             #region 設計1
             // 運用34
