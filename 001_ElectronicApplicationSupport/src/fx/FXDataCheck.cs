@@ -4,6 +4,7 @@ namespace ElectronicApplicationSupport.fx
     using common.form;
     using common.model;
     using common.util;
+    using fb;
     using System;
     using System.Linq;
     using System.Collections.Generic;

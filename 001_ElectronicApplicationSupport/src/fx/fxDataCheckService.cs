@@ -3,6 +3,7 @@ using ElectronicApplicationSupport.common.check;
 using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.common.service;
 using ElectronicApplicationSupport.common.util;
+using ElectronicApplicationSupport.fb;
 using System;
 using System.Collections.Generic;
 using System.Linq;
