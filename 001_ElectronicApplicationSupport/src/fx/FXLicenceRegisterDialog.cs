@@ -87,7 +87,7 @@ namespace ElectronicApplicationSupport.fx
             // 項番をインデックスに、トラフィック情報の無線局事項書1、無線局事項書2を取得する
             Dictionary<string, FormField> jikosyo1 = wordData.Jikosyo1[i];
             Dictionary<string, FormField> jikosyo2 = wordData.Jikosyo2[i];
-            Dictionary<string, object> mapping = wordData.Mapping;
+            BaseMapping mapping = wordData.Mapping;
 
             string errString = string.Empty;
 
