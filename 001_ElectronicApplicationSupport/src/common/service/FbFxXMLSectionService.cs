@@ -835,8 +835,8 @@ namespace ElectronicApplicationSupport.common.service
             }
             if (!string.IsNullOrEmpty(sekkeisho1["技術基準適合証明番号"].Value))
             {
-                string 技術基準適合証明番号 = sekkeisho1["技術基準適合証明番号"].Value;
-                Constants.GitekiOrShonin gitekiOrShonin = CommonUtil.GetGitekiOrShoninNew(技術基準適合証明番号).GitekiOrShonin;
+                string 適合証明番号 = sekkeisho1["技術基準適合証明番号"].Value;
+                Constants.GitekiOrShonin gitekiOrShonin = CommonUtil.GetGitekiOrShoninNew(適合証明番号).GitekiOrShonin;
                 
                 // Unlike the equipment-class method, this switch places a certification number
                 // only in slot 1. So exactly one slot is filled, or none if the class is
@@ -844,13 +844,13 @@ namespace ElectronicApplicationSupport.common.service
                 switch (gitekiOrShonin)
                 {
                     case Constants.GitekiOrShonin.SYONIN:
-                        技術基準適合証明番号2 = 技術基準適合証明番号;
+                        技術基準適合証明番号2 = 適合証明番号;
                         break;
                     case Constants.GitekiOrShonin.SYONIN_NEW:
-                        技術基準適合証明番号3 = 技術基準適合証明番号;
+                        技術基準適合証明番号3 = 適合証明番号;
                         break;
                     case Constants.GitekiOrShonin.GITEKI:
-                        技術基準適合証明番号1 = 技術基準適合証明番号;
+                        技術基準適合証明番号1 = 適合証明番号;
                         break;
                 }
             }
@@ -3304,10 +3304,10 @@ namespace ElectronicApplicationSupport.common.service
             string 共有設備で放送を行う事業者名 = null;
 
             //有料放送の時間帯
-            string 有料放送の時間帯 = null;
+            xml._101101ALL.有料放送の時間帯 有料放送の時間帯 = null;
 
             //船舶又は航空機の所有者_設置場所又は常置場所とする場合
-            string 船舶又は航空機の所有者_設置場所又は常置場所とする場合 = null;
+            xml._101101ALL.船舶又は航空機の所有者_設置場所又は常置場所とする場合 船舶又は航空機の所有者_設置場所又は常置場所とする場合 = null;
 
             //転出先地方局
             string 転出先地方局 = null;
@@ -3581,13 +3581,13 @@ namespace ElectronicApplicationSupport.common.service
                     識別信号情報List.Add(識別信号情報1);
                 }
             }
-            xml._101101ALL.識別信号 識別信号 = new xml._101101ALL.識別信号
+            xml._101101ALL.識別信号 識別信号データ = new xml._101101ALL.識別信号
             {
                 識別信号情報 = 識別信号情報List,
                 放送局等の名称 = null,
                 人工衛星の名称 = null
             };
-            return 識別信号;
+            return 識別信号データ;
         }
 
         //＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝
