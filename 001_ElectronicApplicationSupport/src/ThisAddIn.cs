@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using common.form;
 using ElectronicApplicationSupport.cr;
+using ElectronicApplicationSupport.fx;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace ElectronicApplicationSupport
@@ -18,6 +19,7 @@ namespace ElectronicApplicationSupport
         private static readonly Dictionary<string, Type> MenuForms = new Dictionary<string, Type>
         {
             { "cr", typeof(CRForm) },
+            { "fx", typeof(FXForm) },
         };
 
         /// <summary>

@@ -54,7 +54,7 @@ namespace ElectronicApplicationSupport.fx
         private void SetHukanStatus(Dictionary<string, FormField> jikosho1, Dictionary<string, FormField> jikosho2)
         {
             // 備考3にチェックが入っているか
-            if (jikosho2["事項書備考3"].DropDownShort == 1 && "FDA".Equals(jikosho1["通信事項コード1"].Value))
+            if (jikosho2["事項書備考3"].DropDownShort == 1 && "FDA".Equals(jikosho1["通信事項コード1"].ValueStr))
             {
                 // Only non-empty frequency fields 1 to 10 are checked. The flags build up across
                 // them, so one matching frequency is enough to set a flag for the whole form.
@@ -653,7 +653,7 @@ namespace ElectronicApplicationSupport.fx
             // 備考3にチェックが入っているか
             if (jikosho2["事項書備考3"].DropDownShort == 1)
             {
-                if ("FDA".Equals(jikosho1["通信事項コード1"].Value))
+                if ("FDA".Equals(jikosho1["通信事項コード1"].ValueStr))
                 {
                     // Uses Bureau.ML here, while SetHukanStatus uses Bureau.FX. The flags and the
                     // per-frequency result can therefore come from different checks.
