@@ -828,7 +828,6 @@ namespace ElectronicApplicationSupport.common.service
             string 技術基準適合証明番号1 = null;
             string 技術基準適合証明番号2 = null;
             string 技術基準適合証明番号3 = null;
-            string 技術基準適合証明番号 = null;
 
             if (!string.IsNullOrEmpty(sekkeisho1["検定番号"].Value))
             {
@@ -836,8 +835,8 @@ namespace ElectronicApplicationSupport.common.service
             }
             if (!string.IsNullOrEmpty(sekkeisho1["技術基準適合証明番号"].Value))
             {
-                技術基準適合証明番号 = sekkeisho1["技術基準適合証明番号"].Value;
-                Constants.GitekiOrShonin gitekiOrShonin = CommonUtil.GetGitekiOrShoninNew(技術基準適合証明番号).GitekiOrShonin;
+                string 適合証明番号 = sekkeisho1["技術基準適合証明番号"].Value;
+                Constants.GitekiOrShonin gitekiOrShonin = CommonUtil.GetGitekiOrShoninNew(適合証明番号).GitekiOrShonin;
                 
                 // Unlike the equipment-class method, this switch places a certification number
                 // only in slot 1. So exactly one slot is filled, or none if the class is
@@ -845,13 +844,13 @@ namespace ElectronicApplicationSupport.common.service
                 switch (gitekiOrShonin)
                 {
                     case Constants.GitekiOrShonin.SYONIN:
-                        技術基準適合証明番号2 = 技術基準適合証明番号;
+                        技術基準適合証明番号2 = 適合証明番号;
                         break;
                     case Constants.GitekiOrShonin.SYONIN_NEW:
-                        技術基準適合証明番号3 = 技術基準適合証明番号;
+                        技術基準適合証明番号3 = 適合証明番号;
                         break;
                     case Constants.GitekiOrShonin.GITEKI:
-                        技術基準適合証明番号1 = 技術基準適合証明番号;
+                        技術基準適合証明番号1 = 適合証明番号;
                         break;
                 }
             }
@@ -1465,7 +1464,7 @@ namespace ElectronicApplicationSupport.common.service
             {
                 製造番号 = sekkeisho1["製造番号"].Value;
             }
-            技術基準適合証明番号 = null;
+            string 技術基準適合証明番号 = null;
             // A certification number is used only when no approval number is set; otherwise the
             // approval number takes precedence.
             if (!string.IsNullOrEmpty(技術基準適合証明番号1) && string.IsNullOrEmpty(技術基準適合証明番号2) && string.IsNullOrEmpty(技術基準適合証明番号3))
@@ -3582,13 +3581,13 @@ namespace ElectronicApplicationSupport.common.service
                     識別信号情報List.Add(識別信号情報1);
                 }
             }
-            xml._101101ALL.識別信号 識別信号Result = new xml._101101ALL.識別信号
+            xml._101101ALL.識別信号 識別信号データ = new xml._101101ALL.識別信号
             {
                 識別信号情報 = 識別信号情報List,
                 放送局等の名称 = null,
                 人工衛星の名称 = null
             };
-            return 識別信号Result;
+            return 識別信号データ;
         }
 
         //＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝＝
