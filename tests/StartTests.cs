@@ -14,7 +14,7 @@ public class StartTests
 {
     [Theory]
     [InlineData("cr2019a.dotx", "CRForm")]
-    [InlineData("fb2019a.dotx", null)]
+    [InlineData("Normal.dotm", null)]
     public void StartOpensTheFamilyMenuForm(string template, string menu)
     {
         var word = new Word.Application();

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using common.form;
 using ElectronicApplicationSupport.cr;
+using ElectronicApplicationSupport.fb;
 using ElectronicApplicationSupport.fx;
 using Word = Microsoft.Office.Interop.Word;
 
@@ -19,6 +20,7 @@ namespace ElectronicApplicationSupport
         private static readonly Dictionary<string, Type> MenuForms = new Dictionary<string, Type>
         {
             { "cr", typeof(CRForm) },
+            { "fb", typeof(FBForm) },
             { "fx", typeof(FXForm) },
         };
 
