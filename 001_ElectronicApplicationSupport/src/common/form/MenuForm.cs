@@ -1321,7 +1321,7 @@ namespace common.form
                 // データコピー（TabControl）
                 this.DataCopyTabControl.Visible = ini.DataCheckInputTabPageInfo.DataCopyTabControl.IsVisible;
                 this.DataCopyTabControl.Enabled = ini.DataCheckInputTabPageInfo.DataCopyTabControl.IsEnabled;
-                if (this.DataCopyTabControl.Visible)
+                if (ini.DataCheckInputTabPageInfo.DataCopyTabControl.IsVisible)
                 {
                     // かがみから事項書1へコピー（TabPage）
                     if (!ini.DataCheckInputTabPageInfo.KagamiCopyTabPage.IsVisible)
@@ -1424,9 +1424,9 @@ namespace common.form
                 // When the copy tab control is hidden or has no tabs left, the agent group box is
                 // moved up into the empty space: to the configured position if the copy group box
                 // is showing, or into the copy group box's own place if it is not.
-                if (!this.DataCopyTabControl.Visible || this.DataCopyTabControl.TabPages.Count == 0)
+                if (!ini.DataCheckInputTabPageInfo.DataCopyTabControl.IsVisible || this.DataCopyTabControl.TabPages.Count == 0)
                 {
-                    if (this.DataCopyGroupBox.Visible)
+                    if (ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsVisible)
                     {
                         this.AgentGroupBox.Location = new System.Drawing.Point(
                         ini.DataCheckInputTabPageInfo.AgentGroupBox.HorizontalPos,
