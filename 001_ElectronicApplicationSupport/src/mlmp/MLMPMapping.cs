@@ -26,6 +26,11 @@ namespace ElectronicApplicationSupport.mlmp
             {
                 KagamiMapping = ConvertToItem(typeof(KagamiMLMPKey), typeof(MLMPMapping.Kagami2019b));
             }
+            else if ("mlmp2019c.dotx".Equals(tempType))
+            {
+                // mlmp2019c adds the four 備考XW fields to the 2019b layout.
+                KagamiMapping = ConvertToItem(typeof(KagamiMLMPKey), typeof(MLMPMapping.Kagami2019c));
+            }
             else
             {
                 // Every other name gets the layout without 免許の有効期間. That includes null, since

@@ -64,7 +64,7 @@ namespace ElectronicApplicationSupport.saimen
             // first tab.
             this.tabControl1.TabPages.Remove(this.tabPage2);
 
-            Dictionary<string, FormField> word = this.wordData.Mapping;
+            var word = this.wordData.Mapping;
             //枝番がないため空にする
             string newLicenceCount = string.Empty;
 
