@@ -5,20 +5,10 @@ namespace ElectronicApplicationSupport.mlmp
     class MLMPService : CommonService
     {
         /// <summary>
-        /// Shared by every instance: each constructor call replaces it with a new model, so
-        /// creating another MLMPService discards settings made through earlier instances.
+        /// 附款の設定状態（インスタンス間で共有）
         /// </summary>
-        private static FukanSettingStatusModel fukanSettingStatus;
+        private static FukanSettingStatusModel fukanSettingStatus = new FukanSettingStatusModel();
 
-        public MLMPService()
-        {
-            fukanSettingStatus = new FukanSettingStatusModel();
-        }
-
-        /// <summary>
-        /// Static getters read the shared model; they fail if no MLMPService has been constructed
-        /// yet.
-        /// </summary>
         public static bool GetFRIAnalog()
         {
             return fukanSettingStatus.FRIAnalog;
