@@ -18,6 +18,9 @@ namespace ElectronicApplicationSupport
         private static readonly Dictionary<string, Type> MenuForms = new Dictionary<string, Type>
         {
             { "cr", typeof(CRForm) },
+            { "mlmp", typeof(mlmp.MLMPForm) },
+            { "saimen", typeof(saimen.SaimenForm) },
+            { "mca", typeof(mca.MCAForm) },
         };
 
         /// <summary>

@@ -301,7 +301,7 @@ namespace ElectronicApplicationSupport.common.util
         /// </summary>
         /// <param name="dateTimeFormat"></param>
         /// <returns></returns>
-        public static string ConvertDateTimeFormat(string convertTarget, string dateTimeFormat)
+        public static string ConvertDateTimeFormat(this string convertTarget, string dateTimeFormat)
         {
             var convertDate = new DateTime();
             //各種変換リスト
@@ -374,7 +374,7 @@ namespace ElectronicApplicationSupport.common.util
         /// </summary>
         /// <param name="wareki">和暦日付</param>
         /// <returns>変換後西暦日付</returns>
-        public static string ConvertSeirekiFromWareki(DateTime wareki)
+        public static string ConvertSeirekiFromWareki(this DateTime wareki)
         {
             DateTimeFormatInfo dtInfo = new DateTimeFormatInfo();
             dtInfo.Calendar = new GregorianCalendar();
