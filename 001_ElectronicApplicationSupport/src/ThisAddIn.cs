@@ -22,6 +22,9 @@ namespace ElectronicApplicationSupport
             { "cr", typeof(CRForm) },
             { "fb", typeof(FBForm) },
             { "fx", typeof(FXForm) },
+            { "mlmp", typeof(mlmp.MLMPForm) },
+            { "saimen", typeof(saimen.SaimenForm) },
+            { "mca", typeof(mca.MCAForm) },
         };
 
         /// <summary>
