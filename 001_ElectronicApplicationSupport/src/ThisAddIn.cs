@@ -25,6 +25,10 @@ namespace ElectronicApplicationSupport
             { "mlmp", typeof(mlmp.MLMPForm) },
             { "saimen", typeof(saimen.SaimenForm) },
             { "mca", typeof(mca.MCAForm) },
+            { "kaisetsu", typeof(kaisetsu.KaisetsuForm) },
+            { "haishi", typeof(haishi.HaishiForm) },
+            { "rental", typeof(rental.RentalForm) },
+            { "tourokuhk", typeof(tourokuhk.TourokuHkForm) },
         };
 
         /// <summary>
