@@ -14,7 +14,7 @@ public class StartTests
 {
     [Theory]
     [InlineData("cr2019a.dotx", "CRForm")]
-    [InlineData("fb2019a.dotx", null)]
+    [InlineData("Normal.dotm", null)]
     public void StartOpensTheFamilyMenuForm(string template, string menu)
     {
         var word = new Word.Application();
@@ -22,6 +22,7 @@ public class StartTests
         document.AttachedTemplate = template;
 
         var seen = new List<string>();
+        int ticks = 0;
         var timer = new Timer { Interval = 300 };
         timer.Tick += (sender, e) =>
         {
@@ -33,6 +34,11 @@ public class StartTests
             Form form = Application.OpenForms[Application.OpenForms.Count - 1];
             if (form is MenuForm)
             {
+                // the load may still be running (a tick during its message loop): wait for its labels
+                if (++ticks < 20 && form.Controls.Find("DocumentNameLabel", true)[0].Text != document.Name)
+                {
+                    return;
+                }
                 var pages = (ListBox)form.Controls.Find("PageListLabel", true)[0];
                 seen.Add(form.GetType().Name + ":" + form.Controls.Find("DocumentNameLabel", true)[0].Text
                     + ":" + string.Join(",", pages.Items.Cast<string>()));

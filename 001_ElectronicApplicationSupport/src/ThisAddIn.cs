@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using common.form;
 using ElectronicApplicationSupport.cr;
+using ElectronicApplicationSupport.fb;
+using ElectronicApplicationSupport.fx;
 using Word = Microsoft.Office.Interop.Word;
 
 namespace ElectronicApplicationSupport
@@ -18,6 +20,15 @@ namespace ElectronicApplicationSupport
         private static readonly Dictionary<string, Type> MenuForms = new Dictionary<string, Type>
         {
             { "cr", typeof(CRForm) },
+            { "fb", typeof(FBForm) },
+            { "fx", typeof(FXForm) },
+            { "mlmp", typeof(mlmp.MLMPForm) },
+            { "saimen", typeof(saimen.SaimenForm) },
+            { "mca", typeof(mca.MCAForm) },
+            { "kaisetsu", typeof(kaisetsu.KaisetsuForm) },
+            { "haishi", typeof(haishi.HaishiForm) },
+            { "rental", typeof(rental.RentalForm) },
+            { "tourokuhk", typeof(tourokuhk.TourokuHkForm) },
             { "kensa", typeof(kensa.KensaForm) },
             { "kobetsu", typeof(kobetsu.KobetsuForm) },
             { "houkatsu", typeof(houkatsu.HoukatsuForm) },

@@ -931,7 +931,7 @@ namespace ElectronicApplicationSupport.common.check {
         /// <param name="myFileNameConst">対象の様式（cr2019a.dotx等）</param>
         /// <returns>エラーメッセージ、正常は空文字</returns>
         public static string CheckField(Microsoft.Office.Interop.Word.Application wordApp, string myFileNameConst) {
-            Document document = wordApp.ActiveDocument;
+            Microsoft.Office.Interop.Word.Document document = wordApp.ActiveDocument;
             string templateName = document.AttachedTemplate.Name;
             if (document.FormFields.Count == 0 || templateName != myFileNameConst) {
                 return MessageUtil.GetMessage("MSG186_E");
