@@ -274,6 +274,7 @@ namespace ElectronicApplicationSupport.common.form
             // finish, so the re-marking after warnings (below) needs to know what was originally
             // selected.
             var target = GetCheckTarget();
+            this.HandleExecuteButtonClick(sender, e);
 
             //対象がない
             if (!KagamiCheckBox.Checked

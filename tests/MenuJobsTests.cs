@@ -1,0 +1,142 @@
+// The menu form's shared jobs, each through the CR menu form as ThisAddIn opens it on a document made from
+// templates/cr2019a.dotx (MenuDriver plays the user).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Text;
+using System.Windows.Forms;
+using common.form;
+using Xunit;
+
+public class MenuJobsTests
+{
+    private static string[] Pages(MenuForm menu)
+    {
+        return MenuDriver.Find<ListBox>(menu, "PageListLabel").Items.Cast<string>().ToArray();
+    }
+
+    [Fact]
+    public void InitialSetupWritesTheDefaults()
+    {
+        var driver = new MenuDriver();
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "ModeNewRadioButton");
+            MenuDriver.Click(menu, "InitExecuteButton");
+        });
+        Assert.Equal(2, driver.Seen.Count);
+        Assert.StartsWith("確認:このWordファイルを「新規」用に設定します。", driver.Seen[0]);
+        Assert.Equal("CR2019:申請書を「新規」用に設定しました。", driver.Seen[1]);
+        // 申請名 and 申請理由 (drop-downs) now 新設
+        Assert.Equal("新設", driver.Result(2));
+        Assert.Equal("新設", driver.Result(9));
+    }
+
+    [Fact]
+    public void PagesAreAddedDeletedAndListed()
+    {
+        var driver = new MenuDriver();
+        var lists = new List<string>();
+        driver.Answers["AddPageDialog"] = (form, n) => MenuDriver.Click(form, "ExecuteButton");
+        driver.Answers["DeletePageDialog"] = (form, n) => MenuDriver.Click(form, "ExecuteButton");
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "PageAddButton");
+            lists.Add(string.Join(",", Pages(menu)));
+            MenuDriver.Click(menu, "PageDeleteButton");
+            lists.Add(string.Join(",", Pages(menu)));
+            MenuDriver.Click(menu, "PageListUpdateButton");
+            lists.Add(string.Join(",", Pages(menu)));
+        });
+        Assert.Equal(new[]
+        {
+            "かがみ,無線局事項書,工事設計書,無線局事項書,工事設計書",
+            "かがみ,無線局事項書,工事設計書",
+            "かがみ,無線局事項書,工事設計書",
+        }, lists);
+        Assert.Equal(new[] { "メッセージ:無線局 事項書 及び 工事 設計書のセットを1セット追加しました。",
+            "メッセージ:4ページから始まる無線局 事項書 及び 工事 設計書のセットを削除しました。", "メッセージ:正常に終了しました。" }, driver.Seen);
+    }
+
+    private static void NoteMessages(MenuDriver driver)
+    {
+        driver.Answers["MessageDialog"] = (form, n) =>
+        {
+            driver.Seen.Add("dialog:" + MenuDriver.Find<TextBox>(form, "textBox1").Text);
+            form.Close();
+        };
+    }
+
+    [Fact]
+    public void ProtectUnprotectUnlockAndBlanking()
+    {
+        var driver = new MenuDriver();
+        var states = new List<string>();
+        driver.Document.Variables.Add("PageCheck", "かがみ=済");
+        driver.Document.Variables.Add("ClientID", "5");
+        driver.Document.FormFields[15].Result = "電波商事株式会社";
+        driver.Run(menu =>
+        {
+            foreach (string button in new[] { "FromProtectButton", "FormUnprotectButton", "FromProtectButton", "FormUnlockButton" })
+            {
+                MenuDriver.Click(menu, button);
+                states.Add(driver.Document.ProtectionType.ToString());
+            }
+            MenuDriver.Click(menu, "SystemAreaBlankButton");
+            states.Add("PageCheck=" + driver.Document.Variables["PageCheck"].Value);
+            driver.Document.Variables["PageCheck"].Value = "かがみ=済";
+            MenuDriver.Click(menu, "FormBlankButton");
+            states.Add("PageCheck=" + driver.Document.Variables["PageCheck"].Value + " ClientID=" + driver.Document.Variables["ClientID"].Value
+                + " 届出者名前=" + driver.Result(15));
+        });
+        Assert.Equal(new[]
+        {
+            "wdAllowOnlyFormFields", "wdNoProtection", "wdAllowOnlyFormFields", "wdAllowOnlyFormFields",
+            "PageCheck=", "PageCheck= ClientID=0 届出者名前=",
+        }, states);
+        Assert.Equal(new[] { "メッセージ:フォームを保護しました。", "メッセージ:フォームの保護を解除しました。", "メッセージ:フォームを保護しました。",
+            "メッセージ:ロックを解除しました", "メッセージ:システム欄を空欄にしました。", "メッセージ:フォームを白紙に戻しました。" },
+            driver.Seen.Where(m => !m.StartsWith("確認:")));
+    }
+
+    [Fact]
+    public void CancellationXmlIsWritten()
+    {
+        string file = Path.Combine(Path.GetTempPath(), "menujobs-cancel.xml");
+        File.Delete(file);
+        var driver = new MenuDriver();
+        driver.Document.FormFields[15].Result = "電波商事株式会社";
+        driver.Document.Variables.Add("ClientID", "1");
+        driver.Document.Variables.Add("AgentID", "1");
+        NoteMessages(driver);
+        driver.Answers["CancelXmlDialog"] = (form, n) =>
+        {
+            if (n == 0)
+            {
+                MenuDriver.Find<TextBox>(form, "ApplicationNo1TextBox").Text = "a12";
+                MenuDriver.Find<TextBox>(form, "ApplicationNo2TextBox").Text = "1234567";
+                MenuDriver.Find<TextBox>(form, "ApplicationNo3TextBox").Text = "b";
+                MenuDriver.Find<TextBox>(form, "CancelReasonTextBox").Text = "重複申請のため";
+                MenuDriver.Click(form, "CreateButton");
+            }
+            else
+            {
+                form.Close();
+            }
+        };
+        driver.Answers["DialogForm"] = (form, n) => MenuDriver.AnswerFileDialog(form, file);
+        driver.Run(menu => MenuDriver.Click(menu, "CancellationXMLCreateButton"));
+        Assert.Equal(new[] { "メッセージ:正常に終了しました。" }, driver.Seen);
+        // the values are kept in the document, half-width upper case, and written into the XML
+        Assert.Equal(new[] { "A12", "1234567", "B", "重複申請のため" },
+            new[] { "RequestYear", "RequestNum", "RequestCat", "Reason" }.Select(v => driver.Document.Variables[v].Value));
+        string xml = File.ReadAllText(file);
+        Assert.Contains("<m:手続名称>取下げ願</m:手続名称>", xml);
+        Assert.Contains("<年部>A12</年部>", xml);
+        Assert.Contains("<番号部>1234567</番号部>", xml);
+        Assert.Contains("<カテゴリ部>B</カテゴリ部>", xml);
+        Assert.Contains("<取下げの理由>重複申請のため</取下げの理由>", xml);
+    }
+
+}
