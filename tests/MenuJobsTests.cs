@@ -69,6 +69,77 @@ public class MenuJobsTests
     }
 
     [Fact]
+    public void DataCheckKeepsItsResultAndGatesTheCheckedJobs()
+    {
+        var driver = new MenuDriver();
+        NoteMessages(driver);
+        driver.Answers["CRDataCheckDialog"] = (form, n) =>
+        {
+            if (n == 0)
+            {
+                // the cover page only; the client and agent matching (database dialogs) left for later
+                MenuDriver.Click(form, "KagamiCheckBox");
+                MenuDriver.Find<CheckBox>(form, "ClientCheckBox").Checked = false;
+                MenuDriver.Find<CheckBox>(form, "AgentCheckBox").Checked = false;
+                MenuDriver.Click(form, "ExecuteButton");
+            }
+            else
+            {
+                form.Close();
+            }
+        };
+        driver.Answers["LicenceNoListDialog"] = (form, n) => { driver.Seen.Add("form:LicenceNoListDialog"); form.Close(); };
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "LisenceNoButton");
+            driver.Seen.Add("check");
+            MenuDriver.Click(menu, "DataCheckButton");
+            driver.Seen.Add("checked:" + string.Join(";", driver.Document.Variables.Cast<Microsoft.Office.Interop.Word.Variable>().Select(v => v.Name + "=" + v.Value)));
+            MenuDriver.Click(menu, "LisenceNoButton");
+        });
+        // before: no check done; after: the checked pages are kept in the document and only the matching is missing
+        Assert.StartsWith("dialog:[エラー] データチェックを実施してください。", driver.Seen[0]);
+        Assert.Equal("メッセージ:データチェックが完了しました。", driver.Seen[2]);
+        Assert.Contains("かがみ=済み\r\n無線局事項書_2=済み\r\n工事設計書_3=済み\r\nかがみと事項書の整合性=済み\r\n免許人のつきあわせ=未\r\n", driver.Seen[3]);
+        Assert.StartsWith("dialog:[エラー] 以下のチェックが済んでいません。\r\n免許人のつきあわせ\r\n代理人のつきあわせ\r\n", driver.Seen[4]);
+        Assert.Equal(5, driver.Seen.Count);
+    }
+
+    [Fact]
+    public void TextExportImportRoundTrips()
+    {
+        string dir = Path.Combine(Path.GetTempPath(), "menujobs-text");
+        Directory.CreateDirectory(dir);
+        string first = Path.Combine(dir, "first.txt"), second = Path.Combine(dir, "second.txt");
+        File.Delete(first);
+        File.Delete(second);
+        var driver = new MenuDriver();
+        driver.Document.FormFields[15].Result = "電波商事株式会社";
+        Encoding sjis = Encoding.GetEncoding("Shift_JIS");
+        int dialogs = 0;
+        driver.Answers["DialogForm"] = (form, n) =>
+        {
+            if (dialogs == 1)
+            {
+                // between export and import: the user edits a value in the text
+                File.WriteAllText(first, File.ReadAllText(first, sjis).Replace("電波商事株式会社", "電波工業株式会社"), sjis);
+            }
+            MenuDriver.AnswerFileDialog(form, dialogs++ == 2 ? second : first);
+        };
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "TextWriteButton");
+            MenuDriver.Click(menu, "TextReadButton");
+            MenuDriver.Click(menu, "TextWriteButton");
+        });
+        Console.WriteLine(string.Join("\n", driver.Seen));
+        Assert.Equal("電波工業株式会社", driver.Result(15));
+        string[] before = File.ReadAllLines(first, sjis), after = File.ReadAllLines(second, sjis);
+        Assert.Contains("[かがみ]", before);
+        Assert.Equal(before, after);
+    }
+
+    [Fact]
     public void ProtectUnprotectUnlockAndBlanking()
     {
         var driver = new MenuDriver();
@@ -139,4 +210,49 @@ public class MenuJobsTests
         Assert.Contains("<取下げの理由>重複申請のため</取下げの理由>", xml);
     }
 
+    [Fact]
+    public void DataIsCopiedFromKagamiAndFromTheFirstJikosyo()
+    {
+        var driver = new MenuDriver();
+        driver.Document.FormFields[10].DropDown.Value = 2; // 申請者区分: 法人
+        driver.Document.FormFields[13].Result = "東京都千代田区霞が関1-1";
+        driver.Document.FormFields[15].Result = "電波商事株式会社";
+        driver.Document.FormFields[129].Result = "東京都港区芝公園4-2"; // 事項書1: 設置場所又は常置場所
+        var values = new List<string>();
+        driver.Answers["AddPageDialog"] = (form, n) => MenuDriver.Click(form, "ExecuteButton");
+        driver.Answers["CrDataCopyDialog"] = (form, n) =>
+        {
+            if (n == 0)
+            {
+                MenuDriver.Click(form, "ExecuteButton"); // it opens with every item ticked
+            }
+            else
+            {
+                form.Close();
+            }
+        };
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "DataCopyGroupBoxKagamiCopyCheckBox");
+            MenuDriver.Click(menu, "DataCopyExecuteButton");
+            values.Add(driver.Result(100) + "|" + driver.Result(106));
+            // a copy to later pages with no later page: refused
+            MenuDriver.Find<CheckBox>(menu, "DataCopyGroupBoxKagamiCopyCheckBox").Checked = false;
+            MenuDriver.Click(menu, "DataCopyGroupBoxJikosyoCopyCheckBox");
+            MenuDriver.Click(menu, "DataCopyExecuteButton");
+            MenuDriver.Click(menu, "PageAddButton");
+            MenuDriver.Click(menu, "DataCopyExecuteButton");
+        });
+        Assert.Equal(new[]
+        {
+            "メッセージ:かがみの免許人の名前と住所を事項書にコピーしました。",
+            "エラー:コピーできません。コピー先のページを追加してください。",
+            "メッセージ:無線局 事項書 及び 工事 設計書のセットを1セット追加しました。",
+            "メッセージ:無線局事項書の1枚目の内容を2枚目以降にコピーしました。",
+        }, driver.Seen);
+        // かがみ's 届出者住所/名前 into 事項書1's 免許人住所/法人又は団体の名前
+        Assert.Equal("東京都千代田区霞が関1-1|電波商事株式会社", values[0]);
+        // the second set's 事項書 (a set is 117 fields) got the first one's place
+        Assert.Equal("東京都港区芝公園4-2", driver.Result(129 + 117));
+    }
 }
