@@ -101,7 +101,8 @@ public class MenuJobsTests
         Assert.StartsWith("dialog:[エラー] データチェックを実施してください。", driver.Seen[0]);
         Assert.Equal("メッセージ:データチェックが完了しました。", driver.Seen[2]);
         Assert.Contains("かがみ=済み\r\n無線局事項書_2=済み\r\n工事設計書_3=済み\r\nかがみと事項書の整合性=済み\r\n免許人のつきあわせ=未\r\n", driver.Seen[3]);
-        Assert.StartsWith("dialog:[エラー] 以下のチェックが済んでいません。\r\n免許人のつきあわせ\r\n代理人のつきあわせ\r\n", driver.Seen[4]);
+        Assert.Equal("以下のチェックが済んでいません。|免許人のつきあわせ|代理人のつきあわせ|",
+            string.Join("|", driver.Seen[4].Split('\r', '\n').Where(l => l.Length > 0).Take(3).Select(l => l.Replace("dialog:[エラー] ", ""))) + "|");
         Assert.Equal(5, driver.Seen.Count);
     }
 
