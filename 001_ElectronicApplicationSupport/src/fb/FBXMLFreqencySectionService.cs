@@ -39,7 +39,7 @@ namespace ElectronicApplicationSupport.fb
             // Get周波数の注 and Get附款_入力欄 add no licence-condition text.
             if (jikosho2["事項書備考3"].DropDownShort == 1)
             {
-                if ("FDA".Equals(jikosho1["通信事項コード1"].Value))
+                if ("FDA".Equals(jikosho1["通信事項コード1"].ValueStr))
                 {
                     List<String> listFreq = Get周波数List(jikosho1);
                     foreach (String freq in listFreq)
@@ -918,7 +918,7 @@ namespace ElectronicApplicationSupport.fb
             // With either condition unmet, the result is always null.
             if (!FBForm.sekkeiLock && jikosho2["事項書備考3"].DropDownShort == 1)
             {
-                if ("FDA".Equals(jikosho1["通信事項コード1"].Value))
+                if ("FDA".Equals(jikosho1["通信事項コード1"].ValueStr))
                 {
                     ResultCheckHukanFreq hukanResult = CommonUtil.checkHukanFreq(Constants.Bureau.FB, jikosho2["無線設備の設置場所1"].Value, 周波数);
 
