@@ -1,0 +1,219 @@
+// The CR family's jobs through CRForm as the add-in's start opens it (ThisAddIn on a cr2019a document filled here).
+// A timer plays the user: each step waits for its form to be in front, then acts on it (a click that opens a modal
+// form returns only when that form closes, so later steps run inside it).
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElectronicApplicationSupport;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+public class CRTests
+{
+    // a filled application: かがみ, 事項書 and 工事設計書 of one station (section, field name, value)
+    static readonly string[,] Filled =
+    {
+        { "K", "申請名", "2" }, { "K", "記入年月日年", "6" }, { "K", "記入年月日月", "4" }, { "K", "記入年月日日", "1" },
+        { "K", "かがみ宛先", "4" }, { "K", "申請理由", "3" }, { "K", "申請者区分", "2" },
+        { "K", "届出者郵便番号前3桁", "100" }, { "K", "届出者郵便番号後4桁", "0001" }, { "K", "届出者住所", "東京都千代田区千代田1-1" },
+        { "K", "届出者名前フリガナ", "カブシキガイシャテスト" }, { "K", "届出者名前", "株式会社テスト" }, { "K", "届出者代表者役職", "代表取締役" },
+        { "K", "届出者代表者姓フリガナ", "ヤマダ" }, { "K", "届出者代表者名フリガナ", "タロウ" }, { "K", "届出者代表者姓", "山田" }, { "K", "届出者代表者名", "太郎" },
+        { "K", "電波法第5条に規定する欠格事由無", "C" }, { "K", "無線局の局数", "2" }, { "K", "識別信号アナログ", "とうきょうＡＢ１～２" },
+        { "K", "電波利用料の前納の申出の有無無", "C" },
+        { "J", "無線局の数", "2" }, { "J", "申請の区分開設", "C" }, { "J", "無線局種別コード", "2" }, { "J", "開設、継続開設又は変更を必要とする理由1", "2" },
+        { "J", "法人団体個人の別法人", "C" }, { "J", "免許人住所フリガナ", "トウキョウトチヨダクチヨダ" }, { "J", "免許人都道府県市区町村コード", "13101" },
+        { "J", "免許人住所", "東京都千代田区千代田1-1" }, { "J", "免許人郵便番号前3桁", "100" }, { "J", "免許人郵便番号後4桁", "0001" },
+        { "J", "免許人電話番号", "03-0000-0000" }, { "J", "法人又は団体フリガナ", "カブシキガイシャテスト" }, { "J", "法人又は団体の名前", "株式会社テスト" },
+        { "J", "個人又は法人・団体代表者名フリガナ姓", "ヤマダ" }, { "J", "個人又は法人・団体代表者名フリガナ名", "タロウ" },
+        { "J", "個人又は法人・団体代表者名姓", "山田" }, { "J", "個人又は法人・団体代表者名名", "太郎" },
+        { "J", "無線設備の設置場所又は常置場所", "東京都千代田区千代田1-1" }, { "J", "通信の相手方", "2" },
+        { "J", "識別信号アナログ", "とうきょうＡＢ１～２" },
+        { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲1", "F3E 154.45MHz" },
+        { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲2", "5波" },
+        { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲9", "5W" },
+        { "S", "ATIS番号", "100005" }, { "S", "備考1", "2" }, { "S", "備考10", "1" },
+    };
+
+    // The add-in reads rmkstation.ini from the application's folder (Word's, here the test's build/): the admin menu.
+    static CRTests()
+    {
+        typeof(ThisAddIn).Assembly.GetType("ElectronicApplicationSupport.common.util.INIFuleUtil")
+            .GetField("INI_FILE_PATH", BindingFlags.NonPublic | BindingFlags.Static)
+            .SetValue(null, Path.Combine(Path.GetDirectoryName(typeof(CRTests).Assembly.Location), "rmkstation.ini"));
+    }
+
+    static Word.Application word;
+    static Dictionary<string, int> fields;
+    static Word.Document document;
+
+    // A new document from templates/cr2019a.dotx with these fields filled (field positions read off the template).
+    static void NewDocument(string[,] values)
+    {
+        word = new Word.Application();
+        document = word.Documents.Add("cr2019a.dotx");
+        fields = new Dictionary<string, int>();
+        string section = "K";
+        int n = 0;
+        foreach (string line in File.ReadLines(Path.Combine(Path.GetDirectoryName(typeof(CRTests).Assembly.Location), "templates", "cr2019a.dotx")))
+        {
+            if (line.StartsWith("@autotext")) break;
+            if (line == "@page") section = section == "K" ? "J" : "S";
+            if (!line.Contains("[[")) continue;
+            string name = line.Substring(line.IndexOf(' ') + 1, line.IndexOf('：') - line.IndexOf(' ') - 1);
+            fields[section + name] = ++n;
+        }
+        for (int i = 0; i < values.GetLength(0); i++)
+        {
+            Word.FormField field = document.FormFields[fields[values[i, 0] + values[i, 1]]];
+            string value = values[i, 2];
+            if (field.Type == Word.WdFieldType.wdFieldFormCheckBox) field.CheckBox.Value = value == "C";
+            else if (field.Type == Word.WdFieldType.wdFieldFormDropDown) field.DropDown.Value = int.Parse(value);
+            else field.Result = value;
+        }
+    }
+
+    static string[,] With(params string[] changes)
+    {
+        var list = new List<string[]>();
+        for (int i = 0; i < Filled.GetLength(0); i++) list.Add(new[] { Filled[i, 0], Filled[i, 1], Filled[i, 2] });
+        for (int i = 0; i < changes.Length; i += 3)
+        {
+            list.RemoveAll(v => v[0] == changes[i] && v[1] == changes[i + 1]);
+            if (changes[i + 2] != null) list.Add(new[] { changes[i], changes[i + 1], changes[i + 2] });
+        }
+        var result = new string[list.Count, 3];
+        for (int i = 0; i < list.Count; i++) for (int j = 0; j < 3; j++) result[i, j] = list[i][j];
+        return result;
+    }
+
+    // A step: the front form's type name (or "message" for a message box), then what to do with it.
+    class Step
+    {
+        public string Form;
+        public Action<Form> Act;
+    }
+
+    static Step On(string form, Action<Form> act) => new Step { Form = form, Act = act };
+
+    static readonly List<string> Seen = new List<string>();
+
+    static T Find<T>(Form f, string name) where T : Control => (T)f.Controls.Find(name, true)[0];
+
+    static void Click(Form f, string button) => Find<Button>(f, button).PerformClick();
+
+    static string MessageText(Form f) =>
+        (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+
+    // answers a message box: notes its text, presses the button of this result
+    static Action<Form> Answer(DialogResult result) => f =>
+    {
+        Seen.Add(MessageText(f));
+        Button b = f.Controls.OfType<Button>().FirstOrDefault(x => x.DialogResult == result);
+        if (b != null) b.PerformClick();
+        else { f.DialogResult = result; f.Close(); }
+    };
+
+    // Opens the add-in on the document and plays the steps; the menu form is closed after the last one.
+    static void Run(params Step[] steps)
+    {
+        Seen.Clear();
+        int next = 0;
+        int ticks = 0;
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (sender, e) =>
+        {
+            if (Application.OpenForms.Count == 0) return;
+            Form front = Application.OpenForms[Application.OpenForms.Count - 1];
+            if (++ticks > 100)
+            {
+                Seen.Add("closed: " + front.GetType().Name + " " + front.Text + (front.GetType().Name == "MessageBoxForm" ? " " + MessageText(front) : ""));
+                front.Close();
+                return;
+            }
+            string name = front.GetType().Name == "MessageBoxForm" ? "message" : front.GetType().Name;
+            if (front.GetType().Name == "CRForm" && ticks < 20 && Find<Control>(front, "DocumentNameLabel").Text != document.Name) return;
+            if (next < steps.Length && steps[next].Form == name)
+            {
+                Step step = steps[next++];
+                // posted, so this tick returns: Mono fires no tick while one runs (a modal form opened here would stall)
+                front.BeginInvoke(step.Act, front);
+            }
+            else if (next >= steps.Length && name == "CRForm")
+            {
+                front.Close();
+            }
+        };
+        timer.Start();
+        new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
+        timer.Stop();
+        timer.Dispose();
+        Assert.True(next == steps.Length, "steps done: " + next + " of " + steps.Length + "; seen: " + string.Join(" | ", Seen));
+    }
+
+    static void Tab(Form f, string page)
+    {
+        TabControl tabs = f.Controls.OfType<TabControl>().First();
+        tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(p => p.Name == page);
+    }
+
+    static string Field(int pos) => document.FormFields[pos].Result;
+
+    [Fact]
+    public void InitialSettingWritesTheDefaultsForANewApplication()
+    {
+        NewDocument(new string[0, 3]);
+        Run(On("CRForm", f => { Find<RadioButton>(f, "ModeNewRadioButton").Checked = true; Click(f, "InitExecuteButton"); }),
+            On("message", Answer(DialogResult.Yes)),
+            On("message", Answer(DialogResult.OK)));
+        Assert.Equal(MessageTextOf("MSG017_I", "「新規」"), Seen[1]);
+        // 理由1 of the 事項書 gets its default for a new application (CRJikosyo: 2)
+        Assert.Equal(2, document.FormFields[fields["J開設、継続開設又は変更を必要とする理由1"]].DropDown.Value);
+    }
+
+    // the state a data check, a client and an agent registration leave in the document
+    static void Checked()
+    {
+        document.Variables.Add("ClientID", "1");
+        document.Variables.Add("AgentID", "1");
+        document.Variables.Add("PageCheck", "かがみ=済み\r\n無線局事項書_2=済み\r\n工事設計書_3=済み");
+    }
+
+    [Fact]
+    public void DataCheckListsTheUnselectedApplicationName()
+    {
+        NewDocument(With("K", "申請名", null));
+        string text = null;
+        Run(On("CRForm", f => { Tab(f, "DataCheckInputTabPage"); Click(f, "DataCheckButton"); }),
+            On("CRDataCheckDialog", f => { Find<CheckBox>(f, "KagamiCheckBox").Checked = true; Find<ListView>(f, "DocumentList").Items.Cast<ListViewItem>().ToList().ForEach(i => i.Checked = true); Click(f, "ExecuteButton"); }),
+            On("MessageDialog", f => { text = Find<TextBox>(f, "textBox1").Text; Click(f, "CloseButton"); }),
+            On("CRDataCheckDialog", f => Click(f, "CloseButton")));
+        Assert.Contains("申請名", text);
+        Assert.Contains("エラー", text);
+    }
+
+    [Fact]
+    public void ApplicationXmlIsWrittenToTheChosenFile()
+    {
+        NewDocument(Filled);
+        Checked();
+        string file = Path.Combine(Path.GetTempPath(), "cr-application.xml");
+        File.Delete(file);
+        Run(On("CRForm", f => { Tab(f, "XMLTabPage"); Click(f, "ApplicationXMLCreateButton"); }),
+            On("DialogForm", f =>
+            {
+                // Mono's save dialog: the file name box and the save button
+                var controls = f.Controls.Cast<Control>().ToList();
+                controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                controls.OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("保存")).PerformClick();
+            }),
+            On("message", Answer(DialogResult.OK)));
+        Assert.True(File.Exists(file), string.Join(" | ", Seen));
+        Assert.Contains("株式会社テスト", File.ReadAllText(file));
+    }
+
+    static string MessageTextOf(string id, params object[] args) =>
+        ElectronicApplicationSupport.common.util.MessageUtil.GetMessage(id, args);
+}
