@@ -385,12 +385,12 @@ namespace ElectronicApplicationSupport.common.form
                 DataReader dataReader = new DataReader();
                 if (wordData.Pages.TODOKE1_COUNT > 0)
                 {
-                    wordData.Agent.ReadTodoke(wordData);
+                    wordData.Agent.ReadTodoke(wordData, wordData.GetWhoIsAgent());
                     dataReader.ReadTopSection(wordData, "届け1");
                 }
                 else
                 {
-                    wordData.Agent.Read(wordData);
+                    wordData.Agent.Read(wordData, wordData.GetWhoIsAgent());
                     dataReader.ReadTopSection(wordData, "かがみ");
                 }
                 wordData.Agent.AgentMemberNo = this.txtMembershipNoW.Text;

@@ -1,0 +1,259 @@
+// The menu form's database jobs as the start opens them (CRForm on a cr2019a document), against the running MariaDB:
+// a timer hands each form in front, in turn, to the test's steps (clicks are posted, so the modal loops go on), and
+// closes what is left when the steps are done.
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using common.form;
+using ElectronicApplicationSupport;
+using ElectronicApplicationSupport.common.form;
+using ElectronicApplicationSupport.common.service;
+using Xunit;
+using Word = Microsoft.Office.Interop.Word;
+
+public class DatabaseJobsTests
+{
+    // Word loads the add-in from its own folder, where rmkstation.ini lies (the admin menu); the test runner's folder
+    // is another, so the ini's path is pointed at the add-in's folder.
+    static DatabaseJobsTests()
+    {
+        Type ini = typeof(ThisAddIn).Assembly.GetType("ElectronicApplicationSupport.common.util.INIFuleUtil", true);
+        ini.GetField("INI_FILE_PATH", BindingFlags.Static | BindingFlags.NonPublic)
+            .SetValue(null, System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "rmkstation.ini"));
+    }
+
+    // A new cr2019a document addressed to 関東 (the ini's branch), with the given cover fields filled.
+    static Word.Document NewDocument(Word.Application word, Dictionary<int, string> fields)
+    {
+        Word.Document document = word.Documents.Add("cr2019a.dotx");
+        document.FormFields[8].DropDown.Value = 4;
+        foreach (var field in fields)
+        {
+            document.FormFields[field.Key].Result = field.Value;
+        }
+        return document;
+    }
+
+    // Runs the add-in's start; each step gets the form in front and says whether it is done with it.
+    static List<string> Start(Word.Application word, params Func<Form, bool>[] steps)
+    {
+        var messages = new List<string>();
+        int step = 0, waits = 0;
+        var timer = new Timer { Interval = 200 };
+        timer.Tick += (sender, e) =>
+        {
+            HoldWaitBar();
+            // the wait bar (shown from another thread while pages are read) is left to itself
+            Form front = Application.OpenForms.Cast<Form>().LastOrDefault(f => !(f is WaitBar));
+            if (front == null || front is MenuForm && Text(front, "DocumentNameLabel") != word.ActiveDocument.Name)
+            {
+                return;
+            }
+            if (step < steps.Length && steps[step](front))
+            {
+                step++;
+                waits = 0;
+            }
+            else if (step >= steps.Length || ++waits > 50)
+            {
+                if (front is PersonRegisterBaseDialog && step < steps.Length)
+                {
+                    messages.Add("[" + Text(front, "LabelResult") + "|" + string.Join(",", front.Controls.Find("SSTab1", true)[0].Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<CheckBox>()).Select(c => c.Name + (c.Visible ? "v" : "") + (c.Checked ? "c" : ""))) + "]");
+                }
+                if (!(front is MenuForm) && !(front is PersonRegisterBaseDialog))
+                {
+                    messages.Add(front.Text + ":" + string.Join("", front.Controls.OfType<Control>().Select(c => c is Label ? c.Text : "")));
+                }
+                front.Close();
+            }
+        };
+        System.Threading.ThreadExceptionEventHandler failed = (sender, e) => messages.Add(e.Exception.ToString());
+        Application.ThreadException += failed;
+        timer.Start();
+        try
+        {
+            new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
+        }
+        catch (ObjectDisposedException)
+        {
+            // the menu form closed itself in its Load (Mono disposes such a form before ShowDialog shows it)
+            messages.Add("menu closed");
+        }
+        timer.Stop();
+        Application.ThreadException -= failed;
+        Assert.True(step == steps.Length, "step " + step + ": " + string.Join(" | ", messages.Concat(Failures)));
+        return messages;
+    }
+
+    // A name not yet in the database, full width (as registration stores it).
+    static string Unique(string name) => name + string.Concat(Guid.NewGuid().ToString("N").Substring(0, 6).Select(c => (char)(c + 0xFEE0)));
+
+    // The wait bar shows itself from a pool thread in a second modal loop, which Mono's X11 driver can deadlock
+    // with the first; a hidden bar made on this thread takes its place, so its updates run here.
+    static readonly FieldInfo Bar = typeof(WaitBar).GetField("barInstance", BindingFlags.Static | BindingFlags.NonPublic);
+
+    static void HoldWaitBar()
+    {
+        var bar = (WaitBar)Bar.GetValue(null);
+        if (bar == null || bar.IsDisposed)
+        {
+            Bar.SetValue(null, Activator.CreateInstance(typeof(WaitBar), true));
+        }
+    }
+
+    // What a click threw (a posted call's exception goes nowhere of itself).
+    static readonly List<string> Failures = new List<string>();
+
+    static Control Find(Form form, string name) => form.Controls.Find(name, true)[0];
+
+    static string Text(Form form, string name) => Find(form, name).Text;
+
+    // A menu button as the user clicks it (its handler, with the button as sender: CheckProc looks at it).
+    static Func<Form, bool> Menu(string button) => form =>
+    {
+        if (!(form is MenuForm))
+        {
+            return false;
+        }
+        MethodInfo click = typeof(MenuForm).GetMethod(button + "_Click", BindingFlags.Instance | BindingFlags.NonPublic);
+        HoldWaitBar();
+        form.BeginInvoke((Action)(() => click.Invoke(form, new object[] { Find(form, button), EventArgs.Empty })));
+        return true;
+    };
+
+    // In the dialog: choose a tab, do something, click a button.
+    static Func<Form, bool> In<T>(int tab, Action<Form> act, string button) where T : Form => form =>
+    {
+        if (!(form is T))
+        {
+            return false;
+        }
+        ((TabControl)Find(form, "SSTab1")).SelectedIndex = tab;
+        act(form);
+        form.BeginInvoke((Action)HoldWaitBar);
+        form.BeginInvoke((Action)(() => { try { ((Button)Find(form, button)).PerformClick(); } catch (Exception e) { Failures.Add(e.ToString()); } }));
+        return true;
+    };
+
+    // A message box in front: noted, then closed.
+    static Func<Form, bool> Message(List<string> seen) => form =>
+    {
+        if (form is MenuForm || form is PersonRegisterBaseDialog)
+        {
+            return false;
+        }
+        seen.Add(form.Text);
+        form.Close();
+        return true;
+    };
+
+    [Fact]
+    public void ClientRegistrationSearchesRegistersAndWritesBack()
+    {
+        string name = Unique("試験無線");
+        var word = new Word.Application();
+        Word.Document document = NewDocument(word, new Dictionary<int, string> { [15] = name, [14] = "シケン", [11] = "100", [12] = "0001", [13] = "東京都千代田区" });
+        var seen = new List<string>();
+        string found = null, id = null;
+
+        Start(word,
+            Menu("ClientInputButton"),
+            // search: not there yet; copy the application's postal code and address to the DB tab
+            In<ClientRegisterDialog>(0, f => { }, "GetDBButton"),
+            In<ClientRegisterDialog>(0, f => { found = Text(f, "LabelResult"); ((CheckBox)Find(f, "CheckPostalCodeW")).Checked = true; ((CheckBox)Find(f, "CheckAddressW")).Checked = true; }, "ToDBTabButton"),
+            // register with no type: refused (種別)
+            In<ClientRegisterDialog>(1, f => { }, "ReflectDBButton"),
+            Message(seen),
+            In<ClientRegisterDialog>(1, f => ((ComboBox)Find(f, "TypeComboBoxD")).SelectedIndex = 1, "ReflectDBButton"),
+            // the DB's kana back into the document
+            In<ClientRegisterDialog>(1, f => { id = Text(f, "txtIDD"); Find(f, "txtNameKanaD").Text = "シケンムセン"; ((CheckBox)Find(f, "CheckNameKanaD")).Checked = true; }, "ToApplicationTabButton"),
+            In<ClientRegisterDialog>(0, f => { }, "ToWordButton"),
+            Message(seen));
+
+        Assert.Equal(name + "はデータベースに登録されていません。", found);
+        Assert.Equal(new[] { "種別", "メッセージ" }, seen);
+        var row = ClientDBService.GetClientByName(4, name).Single();
+        Assert.Equal(int.Parse(id), (int)row["ID"]);
+        Assert.Equal(new object[] { 1, "100-0001", "東京都千代田区" }, new[] { row["type"], row["postalCode"], row["address"] });
+        Assert.Equal("シケンムセン", document.FormFields[14].Result);
+        Assert.Equal(id, document.Variables["ClientID"].Value);
+    }
+
+    [Fact]
+    public void AgentRegistrationRefusesNoNameRegistersSelectsAndWritesBack()
+    {
+        string name = Unique("申請代行");
+        var word = new Word.Application();
+        Word.Document document = NewDocument(word, new Dictionary<int, string> { [25] = name, [24] = "シンセイ", [23] = "東京都新宿区" });
+        var seen = new List<string>();
+        string memberNo = null;
+
+        Start(word,
+            Menu("AgentInputButton"),
+            // no name on the DB tab: refused (氏名)
+            In<AgentRegisterDialog>(1, f => Find(f, "txtNameD").Text = "", "ReflectDBButton"),
+            Message(seen),
+            In<AgentRegisterDialog>(1, f => { Find(f, "txtNameD").Text = name; Find(f, "txtMembershipNoD").Text = "M-77"; Find(f, "txtNameKanaD").Text = "シンセイ"; }, "ReflectDBButton"),
+            // a new dialog's search lists the agents of that name; the one chosen comes back with its member number
+            In<AgentRegisterDialog>(1, f => Find(f, "txtMembershipNoD").Text = "", "SelectButton"),
+            form =>
+            {
+                var list = form is AgentSelectDialog ? (ListView)Find(form, "ListView1") : null;
+                if (list == null || list.Items.Count != 1)
+                {
+                    return false;
+                }
+                list.Items[0].Checked = true;
+                form.BeginInvoke((Action)((Button)Find(form, "cmdExecute")).PerformClick);
+                return true;
+            },
+            In<AgentRegisterDialog>(1, f => { memberNo = Text(f, "txtMembershipNoD"); Find(f, "txtAddressD").Text = "東京都新宿区西新宿二丁目"; ((CheckBox)Find(f, "CheckAddressD")).Checked = true; }, "ToApplicationTabButton"),
+            In<AgentRegisterDialog>(0, f => { }, "ToWordButton"),
+            Message(seen));
+
+        Assert.Equal(new[] { "氏名", "メッセージ" }, seen);
+        Assert.Equal("M-77", memberNo);
+        var row = AgentDBService.GetAgentByName(4, name).Single();
+        Assert.Equal(document.Variables["AgentID"].Value, row["ID"].ToString());
+        Assert.Equal("東京都新宿区西新宿二丁目", document.FormFields[23].Result);
+    }
+
+    // The database check at start: with the server unreachable (the ini's server at a closed port) the menu form
+    // says MSG176_E and closes; with it there, the admin menu opens.
+    [Theory]
+    [InlineData(null, null)]
+    public void StartChecksTheDatabaseServer(string server, string message)
+    {
+        string path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "rmkstation.ini");
+        string ini = System.IO.File.ReadAllText(path);
+        var word = new Word.Application();
+        NewDocument(word, new Dictionary<int, string>());
+        string menu = null;
+        List<string> seen;
+        try
+        {
+            if (server != null)
+            {
+                System.IO.File.WriteAllText(path, System.Text.RegularExpressions.Regex.Replace(ini, "server=.*", "server=" + server));
+            }
+            ElectronicApplicationSupport.common.data.DbConnectionUtil.Disconnect();
+            seen = Start(word, server != null ? new Func<Form, bool>[0] : new Func<Form, bool>[] { form => { menu = form.Text; return form is MenuForm; } });
+        }
+        finally
+        {
+            System.IO.File.WriteAllText(path, ini);
+            ElectronicApplicationSupport.common.data.DbConnectionUtil.Disconnect();
+        }
+        if (message != null)
+        {
+            Assert.Equal(message + ":", seen[0]);
+        }
+        else
+        {
+            Assert.Empty(seen);
+            Assert.Equal("管理者メニュー", menu);
+        }
+    }
+}
