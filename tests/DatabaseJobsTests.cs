@@ -62,7 +62,7 @@ public class DatabaseJobsTests
                 {
                     messages.Add("[" + Text(front, "LabelResult") + "|" + string.Join(",", front.Controls.Find("SSTab1", true)[0].Controls.Cast<Control>().SelectMany(p => p.Controls.OfType<CheckBox>()).Select(c => c.Name + (c.Visible ? "v" : "") + (c.Checked ? "c" : ""))) + "]");
                 }
-                if (!(front is MenuForm) && !(front is PersonRegisterBaseDialog))
+                if (front.GetType().Assembly != typeof(MenuForm).Assembly)
                 {
                     messages.Add(front.Text + ":" + string.Join("", front.Controls.OfType<Control>().Select(c => c is Label ? c.Text : "")));
                 }
@@ -137,10 +137,22 @@ public class DatabaseJobsTests
         return true;
     };
 
+    // In a dialog with no tabs: do something, click a button.
+    static Func<Form, bool> In<T>(Action<Form> act, string button) where T : Form => form =>
+    {
+        if (!(form is T))
+        {
+            return false;
+        }
+        act(form);
+        form.BeginInvoke((Action)(() => { try { ((Button)Find(form, button)).PerformClick(); } catch (Exception e) { Failures.Add(e.ToString()); } }));
+        return true;
+    };
+
     // A message box in front: noted, then closed.
     static Func<Form, bool> Message(List<string> seen) => form =>
     {
-        if (form is MenuForm || form is PersonRegisterBaseDialog)
+        if (form.GetType().Assembly == typeof(MenuForm).Assembly)
         {
             return false;
         }
@@ -255,5 +267,45 @@ public class DatabaseJobsTests
             Assert.Empty(seen);
             Assert.Equal("管理者メニュー", menu);
         }
+    }
+
+    // Branch setting: with no branch chosen it is refused (MSG175_E); the chosen branch is kept (HKCU\OBLAREN database,
+    // read before the ini's) and becomes the menu's database. Kanto, the ini's own, so other checkouts see no change.
+    [Fact]
+    public void ConfigurationKeepsTheChosenBranch()
+    {
+        Func<Microsoft.Win32.RegistryKey> key = () => Microsoft.Win32.Registry.CurrentUser.CreateSubKey("OBLAREN");
+        object before = key().GetValue("database");
+        var word = new Word.Application();
+        NewDocument(word, new Dictionary<int, string>());
+        var seen = new List<string>();
+        string saved = null;
+        try
+        {
+            Start(word,
+                Menu("ConfigurationButton"),
+                In<ConfigurationDialog>(f => ((RadioButton)Find(f, "KantoRadioButton")).Checked = false, "SettingButton"),
+                Message(seen),
+                In<ConfigurationDialog>(f => ((RadioButton)Find(f, "KantoRadioButton")).Checked = true, "SettingButton"),
+                Message(seen),
+                form =>
+                {
+                    saved = (string)key().GetValue("database");
+                    return form is MenuForm;
+                });
+        }
+        finally
+        {
+            if (before == null)
+            {
+                key().DeleteValue("database", false);
+            }
+            else
+            {
+                key().SetValue("database", before);
+            }
+        }
+        Assert.Equal(new[] { "エラー", "メッセージ" }, seen);
+        Assert.Equal("rmkstationKanto", saved);
     }
 }
