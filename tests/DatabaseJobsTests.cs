@@ -308,4 +308,61 @@ public class DatabaseJobsTests
         Assert.Equal(new[] { "エラー", "メッセージ" }, seen);
         Assert.Equal("rmkstationKanto", saved);
     }
+
+    // Runs a statement on a database through the add-in's own OleDb (its types are made by name: they shadow
+    // System.Data's), with the connection the ini gives.
+    static void Execute(string database, string sql)
+    {
+        Assembly addin = typeof(ThisAddIn).Assembly;
+        var ini = System.IO.File.ReadAllLines(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(addin.Location), "rmkstation.ini"))
+            .Where(l => l.Contains("=")).ToDictionary(l => l.Split('=')[0], l => l.Split('=')[1]);
+        object con = Activator.CreateInstance(addin.GetType("System.Data.OleDb.OleDbConnection", true),
+            $"Provider=SQLOLEDB;Data Source={ini["server"]};Initial Catalog={database};User ID={ini["username"]};Password={ini["password"]}");
+        con.GetType().GetMethod("Open").Invoke(con, null);
+        object command = Activator.CreateInstance(addin.GetType("System.Data.OleDb.OleDbCommand", true), sql, con);
+        command.GetType().GetMethod("ExecuteNonQuery").Invoke(command, null);
+        con.GetType().GetMethod("Close").Invoke(con, null);
+    }
+
+    static Func<Form, bool> Answer(List<string> seen, DialogResult answer) => form =>
+    {
+        if (form.GetType().Assembly == typeof(MenuForm).Assembly)
+        {
+            return false;
+        }
+        seen.Add(form.Text);
+        // Mono's message box names its buttons by the answer
+        Button button = form.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == answer || b.Text == answer.ToString());
+        if (button == null)
+        {
+            return false;
+        }
+        form.BeginInvoke((Action)button.PerformClick);
+        return true;
+    };
+
+    // Municipality-code check (TM_AreaCode): a notice address whose code is wrong is offered the code of its
+    // municipality (MSG019_C), and on yes the code goes into the document; an address of no known municipality
+    // stops the check (MSG174_E).
+    [Theory]
+    [InlineData("東京都千代田区丸の内１", "13-999", new[] { "市区町村コードの修正", "メッセージ" }, "13101")]
+    [InlineData("東京都架空市１", "13-999", new[] { "エラー" }, "13-999")]
+    public void MunicipalityCodeCheck(string address, string code, string[] messages, string written)
+    {
+        Execute("rmkstationCenter", "INSERT INTO TM_AreaCode (code, ken, address) SELECT '13101', '東京都', '東京都千代田区' FROM DUAL"
+            + " WHERE NOT EXISTS (SELECT 1 FROM TM_AreaCode WHERE code = '13101')");
+        var word = new Word.Application();
+        Word.Document document = NewDocument(word, new Dictionary<int, string> { [78] = address, [75] = code, [80] = "経理部" });
+        var seen = new List<string>();
+        var steps = new List<Func<Form, bool>> { Menu("MunicipalityCodeButton"), In<MunicipalityCodeDialog>(f => { }, "ConfirmButton") };
+        steps.Add(messages.Length > 1 ? Answer(seen, DialogResult.Yes) : Message(seen));
+        if (messages.Length > 1)
+        {
+            steps.Add(Message(seen));
+        }
+        Start(word, steps.ToArray());
+
+        Assert.Equal(messages, seen);
+        Assert.Equal(written, document.FormFields[75].Result);
+    }
 }
