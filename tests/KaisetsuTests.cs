@@ -23,35 +23,7 @@ public class KaisetsuTests
     /// <summary>Messages of the message boxes the run answered, in order.</summary>
     readonly List<string> messages = new List<string>();
 
-    // Mono's WinForms keeps one X connection: every form of these tests is made on this one thread.
-    static readonly System.Collections.Concurrent.BlockingCollection<Action> UiWork = StartUiThread();
-
-    static System.Collections.Concurrent.BlockingCollection<Action> StartUiThread()
-    {
-        var work = new System.Collections.Concurrent.BlockingCollection<Action>();
-        var thread = new Thread(() => { foreach (var a in work.GetConsumingEnumerable()) a(); }) { IsBackground = true };
-        thread.SetApartmentState(ApartmentState.STA);
-        thread.Start();
-        return work;
-    }
-
     void Run(Word.Application word, params Func<Form, Action>[] steps)
-    {
-        Exception error = null;
-        using (var done = new ManualResetEventSlim())
-        {
-            UiWork.Add(() =>
-            {
-                try { RunOnUiThread(word, steps); }
-                catch (Exception e) { error = e; }
-                finally { done.Set(); }
-            });
-            done.Wait();
-        }
-        if (error != null) throw new Exception(error.Message, error);
-    }
-
-    void RunOnUiThread(Word.Application word, Func<Form, Action>[] steps)
     {
         // Word loads the add-in from its own folder, where rmkstation.ini lies (the admin menu); under the runner
         // the application folder is the runner's.
