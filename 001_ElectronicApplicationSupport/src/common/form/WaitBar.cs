@@ -64,9 +64,10 @@ namespace ElectronicApplicationSupport.common.form
 				// Calls from other threads therefore go through Invoke.
 				new Action(ShowProcess).BeginInvoke(null, null);
 
-				// Spins until that thread has assigned a live instance, because the setters below
-				// do nothing while the bar is null.
-				while (barInstance == null || barInstance.IsDisposed)
+				// Spins until that thread has assigned a live instance with its window, because the
+				// setters below do nothing while the bar is null, and go through Invoke only once the
+				// window exists.
+				while (barInstance == null || barInstance.IsDisposed || !barInstance.IsHandleCreated)
 				{ }
 
 				SetProgressBarMax(maxBar);
