@@ -70,7 +70,7 @@ public class KaisetsuTests
         timer.Start();
         try
         {
-            ShowWaitBar();
+            FreshWaitBar();
             new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
         }
         finally
@@ -82,16 +82,15 @@ public class KaisetsuTests
     }
 
     /// <summary>
-    /// The add-in's progress bar runs its own dialog on a pool thread and is touched from both threads before that
-    /// dialog has a window; under Mono's X11 driver that race leaves a broken bar. Opening it before the start, and
-    /// waiting for its window, lets the add-in find it ready.
+    /// The add-in's progress bar (WaitBar) runs its own modal loop on a pool thread; Mono's X11 driver copes badly
+    /// with a second UI thread coming and going (zombie windows, deadlocks on close). A bar left by an earlier run is
+    /// closed, and a fresh one is opened before the start, so the add-in finds one ready.
     /// </summary>
-    static void ShowWaitBar()
+    static void FreshWaitBar()
     {
         var type = typeof(ElectronicApplicationSupport.common.form.WaitBar);
+        type.GetMethod("Close", BindingFlags.Static | BindingFlags.Public).Invoke(null, null);
         type.GetMethod("ShowProgressBer").Invoke(null, null);
-        var bar = (Form)type.GetField("barInstance", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
-        for (int i = 0; i < 100 && !(bar.IsHandleCreated && bar.Visible); i++) Thread.Sleep(20);
     }
 
     static T Get<T>(object o, string name) where T : class
