@@ -29,6 +29,8 @@ public class KaisetsuTests
         // the application folder is the runner's.
         typeof(ThisAddIn).Assembly.GetType("ElectronicApplicationSupport.common.util.INIFuleUtil")
             .GetField("INI_FILE_PATH", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, Path.Combine(BuildDir, "rmkstation.ini"));
+        // the add-in runs on Japanese Windows (era dates are parsed in the current culture)
+        var culture = Thread.CurrentThread.CurrentCulture;
         Thread.CurrentThread.CurrentCulture = new CultureInfo("ja-JP");
         var queue = new Queue<Func<Form, Action>>(steps);
         var timer = new System.Windows.Forms.Timer { Interval = 50 };
@@ -42,7 +44,6 @@ public class KaisetsuTests
             Form top = forms.Last();
             // a form is played only once it has stayed on top for a tick (its modal loop runs by then)
             if (top != seen) { seen = top; return; }
-            if (Environment.GetEnvironmentVariable("KTRACE") != null) File.AppendAllText("/tmp/kgen/trace.log", string.Join(",", Application.OpenForms.Cast<Form>().Select(x => x.GetType().Name + (x.Visible ? "" : "(hidden)"))) + " q" + queue.Count + " " + string.Join("/", messages) + " top:" + GetText(top) + "\n");
             Action action = queue.Count > 0 ? queue.Peek()(top) : null;
             bool step = action != null;
             // a report or a message with only OK, which no step waits for, is kept and closed
@@ -77,6 +78,7 @@ public class KaisetsuTests
         {
             timer.Stop();
             timer.Dispose();
+            Thread.CurrentThread.CurrentCulture = culture;
         }
         Assert.True(queue.Count == 0, "steps left: " + queue.Count + "; messages: " + string.Join(" / ", messages));
     }
