@@ -50,7 +50,12 @@ internal sealed class MenuDriver
             {
                 return;
             }
-            Form form = Application.OpenForms[Application.OpenForms.Count - 1];
+            // the form in front on this thread (the add-in's wait bar runs on a thread of its own)
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => !f.InvokeRequired);
+            if (form == null)
+            {
+                return;
+            }
             if (!form.Visible)
             {
                 return;
@@ -90,10 +95,15 @@ internal sealed class MenuDriver
                 form.DialogResult = buttons.Any(b => b != null && b.DialogResult == DialogResult.Yes) ? Confirm : DialogResult.OK;
                 return;
             }
+            // a dialog is answered from the tick after it came in front (its showing is over by then)
+            if (n == 0)
+            {
+                return;
+            }
             Action<Form, int> answer;
             if (Answers.TryGetValue(form.GetType().Name, out answer))
             {
-                Post(form, () => answer(form, n));
+                Post(form, () => answer(form, n - 1));
             }
             else
             {

@@ -256,4 +256,56 @@ public class MenuJobsTests
         // the second set's 事項書 (a set is 117 fields) got the first one's place
         Assert.Equal("東京都港区芝公園4-2", driver.Result(129 + 117));
     }
+
+    [Fact]
+    public void AgentRoleIsSetAndRemoved()
+    {
+        var driver = new MenuDriver();
+        var roles = new List<string>();
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "AgentCheckBox");
+            MenuDriver.Click(menu, "ClientRadioButton");
+            MenuDriver.Click(menu, "AgentSettingButton");
+            roles.Add(driver.Document.Variables["WhoIsAgent"].Value);
+            MenuDriver.Click(menu, "AgentRemovalButton");
+            roles.Add(driver.Document.Variables["WhoIsAgent"].Value);
+        });
+        // kept in the document: Client (the licensee acts for itself), then back to Agent
+        Assert.Equal(new[] { ((int)ElectronicApplicationSupport.common.Constants.WhoIsAgent.Client).ToString(),
+            ((int)ElectronicApplicationSupport.common.Constants.WhoIsAgent.Agent).ToString() }, roles);
+    }
+
+    [Fact]
+    public void PostalCodesAreListed()
+    {
+        var driver = new MenuDriver();
+        driver.Document.FormFields[11].Result = "100";
+        driver.Document.FormFields[12].Result = "8926";
+        driver.Document.FormFields[15].Result = "電波商事株式会社";
+        var rows = new List<string>();
+        driver.Answers["ZipCodeConfirmDialog"] = (form, n) =>
+        {
+            foreach (ListViewItem item in MenuDriver.Find<ListView>(form, "ZipCodeListView").Items)
+            {
+                rows.Add(string.Join("|", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(i => i.Text)));
+            }
+            form.Close();
+        };
+        driver.Run(menu => MenuDriver.Click(menu, "ZipCodeButton"));
+        Assert.Equal(new[] { "免許人|電波商事株式会社|100-8926|", "代理人||-|", "免許人 2ページ目無線局事項書||-|" }, rows);
+    }
+
+    [Fact]
+    public void UserMenuOpensAndRelinkIsRefusedWhenLinked()
+    {
+        var driver = new MenuDriver();
+        driver.Answers["CRForm"] = (form, n) => { driver.Seen.Add("menu:" + form.Text); form.Close(); };
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "UserMenuOpenButton");
+            MenuDriver.Click(menu, "ReLinkButton");
+        });
+        Assert.Equal(new[] { "menu:ユーザーメニュー", "エラー:すでに「cr2019a.dotx」とリンクしているようです。" }, driver.Seen);
+    }
 }
