@@ -67,6 +67,7 @@ namespace ElectronicApplicationSupport.common.form
             // 成功メッセージ
             MessageUtil.ShowMessage(MessageUtil.MessageKbn.Info, "MSG018_I", (string)null, PageName, PageFrom.ToString(), PageTo.ToString());
 
+            Result = true;
             // ダイアログを閉じる
             CloseForm(sender, e);
         }

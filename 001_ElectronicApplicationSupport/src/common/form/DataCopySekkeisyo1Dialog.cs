@@ -130,6 +130,7 @@ namespace ElectronicApplicationSupport.common.form
 
             // The dialog closes only on success. Every early return above leaves it open so the
             // user can change the selection and try again.
+            Result = true;
             this.CloseForm(sender, e);
         }
 

@@ -62,6 +62,7 @@ namespace ElectronicApplicationSupport.common.form
             MessageUtil.ShowMessage(MessageUtil.MessageKbn.Info, "MSG018_I", null, new object[] { PageName, PageFrom.ToString(), PageTo.ToString() });
             // The dialog closes only on the success path. Every early return above leaves it open
             // so the user can retry.
+            Result = true;
             this.CloseForm(sender, e);
         }
         /// <summary>
