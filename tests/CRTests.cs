@@ -21,7 +21,7 @@ public class CRTests
         { "K", "届出者郵便番号前3桁", "100" }, { "K", "届出者郵便番号後4桁", "0001" }, { "K", "届出者住所", "東京都千代田区千代田1-1" },
         { "K", "届出者名前フリガナ", "カブシキガイシャテスト" }, { "K", "届出者名前", "株式会社テスト" }, { "K", "届出者代表者役職", "代表取締役" },
         { "K", "届出者代表者姓フリガナ", "ヤマダ" }, { "K", "届出者代表者名フリガナ", "タロウ" }, { "K", "届出者代表者姓", "山田" }, { "K", "届出者代表者名", "太郎" },
-        { "K", "電波法第5条に規定する欠格事由無", "C" }, { "K", "無線局の局数", "2" }, { "K", "識別信号アナログ", "とうきょうＡＢ１～２" },
+        { "K", "電波法第5条に規定する欠格事由無", "C" }, { "K", "無線局の局数", "2" }, { "K", "識別信号アナログ", "とうきょう101、とうきょう102" },
         { "K", "電波利用料の前納の申出の有無無", "C" },
         { "J", "無線局の数", "2" }, { "J", "申請の区分開設", "C" }, { "J", "無線局種別コード", "2" }, { "J", "開設、継続開設又は変更を必要とする理由1", "2" },
         { "J", "法人団体個人の別法人", "C" }, { "J", "免許人住所フリガナ", "トウキョウトチヨダクチヨダ" }, { "J", "免許人都道府県市区町村コード", "13101" },
@@ -30,11 +30,11 @@ public class CRTests
         { "J", "個人又は法人・団体代表者名フリガナ姓", "ヤマダ" }, { "J", "個人又は法人・団体代表者名フリガナ名", "タロウ" },
         { "J", "個人又は法人・団体代表者名姓", "山田" }, { "J", "個人又は法人・団体代表者名名", "太郎" },
         { "J", "無線設備の設置場所又は常置場所", "東京都千代田区千代田1-1" }, { "J", "通信の相手方", "2" },
-        { "J", "識別信号アナログ", "とうきょうＡＢ１～２" },
+        { "J", "識別信号アナログ", "とうきょう101、とうきょう102" },
         { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲1", "F3E 154.45MHz" },
         { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲2", "5波" },
         { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲9", "5W" },
-        { "S", "ATIS番号", "100005" }, { "S", "備考1", "2" }, { "S", "備考10", "1" },
+        { "S", "ATIS番号", "100000000005" }, { "S", "備考1", "2" }, { "S", "備考10", "1" },
     };
 
     // The add-in reads rmkstation.ini from the application's folder (Word's, here the test's build/): the admin menu.
@@ -143,6 +143,7 @@ public class CRTests
             }
             else if (next >= steps.Length && name == "CRForm")
             {
+                front.DialogResult = DialogResult.Cancel;
                 front.Close();
             }
         };
@@ -158,6 +159,8 @@ public class CRTests
         TabControl tabs = f.Controls.OfType<TabControl>().First();
         tabs.SelectedTab = tabs.TabPages.Cast<TabPage>().First(p => p.Name == page);
     }
+
+    static string AllText(Control c) => c.Text + " " + string.Join(" ", c.Controls.Cast<Control>().Select(AllText));
 
     static string Field(int pos) => document.FormFields[pos].Result;
 
@@ -212,6 +215,55 @@ public class CRTests
             On("message", Answer(DialogResult.OK)));
         Assert.True(File.Exists(file), string.Join(" | ", Seen));
         Assert.Contains("株式会社テスト", File.ReadAllText(file));
+    }
+
+    // Mono's file dialog (open or save): the file name box, then the accept button
+    static Action<Form> ChooseFile(string file) => f =>
+    {
+        var controls = f.Controls.Cast<Control>().ToList();
+        controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+        controls.OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("保存") || b.Text.Contains("Open") || b.Text.Contains("開く")).PerformClick();
+    };
+
+    [Fact]
+    public void LicenceRegistrationWritesTheStationsIntoTStation()
+    {
+        NewDocument(With("K", "免許の番号", "関K第812001号、関K第812002号", "J", "免許の番号", "関K第812001号、関K第812002号", "S", "製造番号", "1001、1002", "S", "ATIS番号", "100000000005～100000000006"));
+        Checked();
+        string result = null;
+        Run(On("CRForm", f => { Tab(f, "DBTabPage"); Click(f, "LicenceDataInputButton"); }),
+            On("CRLicenceRegisterDialog", f => Click(f, "btnRegist")),
+            On("ResultDialog", f => { result = AllText(f); f.Close(); }),
+            On("message", Answer(DialogResult.OK)));
+        Assert.Contains("関K第812002号", result);
+        // the かがみ's DB登録 is set to 登録済
+        Assert.Equal(2, document.FormFields[fields["KDB登録"]].DropDown.Value);
+    }
+
+    [Fact]
+    public void AtisCheckComparesTheApplicationWithTheWorkbook()
+    {
+        NewDocument(Filled);
+        Checked();
+        string workbook = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(CRTests).Assembly.Location), "..", "tests", "atis.xlsx"));
+        var results = new List<string>();
+        Run(On("CRForm", f => { Tab(f, "ATISTabPage"); Click(f, "ATISExcelDataSettingButton"); }),
+            On("DialogForm", ChooseFile(workbook)),
+            On("message", Answer(DialogResult.OK)),
+            On("CRForm", f => Click(f, "ATISNoCheckButton")),
+            On("CheckATISDialog", f => { results.Add(Find<TextBox>(f, "AnalogAtisNoText").Text + ":" + Find<TextBox>(f, "AnalogChannelText").Text); Click(f, "excute"); }),
+            On("ResultATISDialog", f =>
+            {
+                results.AddRange(Find<ListView>(f, "ResultListView").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "=" + i.SubItems[2].Text));
+                results.Add(Find<TextBox>(f, "ErrorMessageText").Text);
+                Click(f, "CloseButton");
+            }));
+        Assert.Equal("100000000005:5波", results[0]);
+        Assert.Contains("ATIS番号=○", results);
+        Assert.Contains("チャンネル=○", results);
+        Assert.Contains("電波の型式=○", results);
+        Assert.Contains("空中線電力=○", results);
+        Assert.Equal("", results.Last());
     }
 
     static string MessageTextOf(string id, params object[] args) =>
