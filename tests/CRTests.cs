@@ -14,7 +14,7 @@ using Word = Microsoft.Office.Interop.Word;
 public class CRTests
 {
     // a filled application: かがみ, 事項書 and 工事設計書 of one station (section, field name, value)
-    static readonly string[,] Filled =
+    internal static readonly string[,] Filled =
     {
         { "K", "申請名", "2" }, { "K", "記入年月日年", "6" }, { "K", "記入年月日月", "4" }, { "K", "記入年月日日", "1" },
         { "K", "かがみ宛先", "4" }, { "K", "申請理由", "3" }, { "K", "申請者区分", "2" },
@@ -47,10 +47,10 @@ public class CRTests
 
     static Word.Application word;
     static Dictionary<string, int> fields;
-    static Word.Document document;
+    internal static Word.Document document;
 
     // A new document from templates/cr2019a.dotx with these fields filled (field positions read off the template).
-    static void NewDocument(string[,] values)
+    internal static void NewDocument(string[,] values)
     {
         word = new Word.Application();
         document = word.Documents.Add("cr2019a.dotx");

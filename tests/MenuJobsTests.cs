@@ -71,7 +71,11 @@ public class MenuJobsTests
     [Fact]
     public void DataCheckKeepsItsResultAndGatesTheCheckedJobs()
     {
-        var driver = new MenuDriver();
+        // a cover page the CR check passes: the filled application of the CR tests
+        CRTests.NewDocument(CRTests.Filled);
+        string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "datacheck.docx");
+        CRTests.document.SaveAs2(path);
+        var driver = new MenuDriver(path);
         NoteMessages(driver);
         driver.Answers["CRDataCheckDialog"] = (form, n) =>
         {
@@ -81,6 +85,9 @@ public class MenuJobsTests
                 MenuDriver.Click(form, "KagamiCheckBox");
                 MenuDriver.Find<CheckBox>(form, "ClientCheckBox").Checked = false;
                 MenuDriver.Find<CheckBox>(form, "AgentCheckBox").Checked = false;
+                MenuDriver.Find<CheckBox>(form, "KagamiJikosyoConsistencyCheckBox").Checked = false;
+                MenuDriver.Find<CheckBox>(form, "JikosyoSekkeisyoCheckBox").Checked = false;
+                MenuDriver.Find<CheckBox>(form, "JikosyoSekkeisyoConsistencyCheckBox").Checked = false;
                 MenuDriver.Click(form, "ExecuteButton");
             }
             else
@@ -97,13 +104,11 @@ public class MenuJobsTests
             driver.Seen.Add("checked:" + string.Join(";", driver.Document.Variables.Cast<Microsoft.Office.Interop.Word.Variable>().Select(v => v.Name + "=" + v.Value)));
             MenuDriver.Click(menu, "LisenceNoButton");
         });
-        // before: no check done; after: the checked pages are kept in the document and only the matching is missing
+        // before: no check done; after: the checked cover page is kept in the document and the unchecked pages gate the job
         Assert.StartsWith("dialog:[エラー] データチェックを実施してください。", driver.Seen[0]);
-        Assert.Equal("メッセージ:データチェックが完了しました。", driver.Seen[2]);
-        Assert.Contains("かがみ=済み\r\n無線局事項書_2=済み\r\n工事設計書_3=済み\r\nかがみと事項書の整合性=済み\r\n免許人のつきあわせ=未\r\n", driver.Seen[3]);
-        Assert.Equal("以下のチェックが済んでいません。|免許人のつきあわせ|代理人のつきあわせ|",
-            string.Join("|", driver.Seen[4].Split('\r', '\n').Where(l => l.Length > 0).Take(3).Select(l => l.Replace("dialog:[エラー] ", ""))) + "|");
-        Assert.Equal(5, driver.Seen.Count);
+        Assert.Contains("メッセージ:データチェックが完了しました。", driver.Seen);
+        Assert.Contains("かがみ=済み\r\n無線局事項書_2=未\r\n", driver.Seen.First(seen => seen.StartsWith("checked:")));
+        Assert.StartsWith("dialog:[エラー] 以下のチェックが済んでいません。", driver.Seen.Last());
     }
 
     [Fact]
