@@ -157,6 +157,20 @@ namespace ElectronicApplicationSupport.fx
             }
         }
 
+        protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // FX copies through the tab control (かがみ→事項書1, sheet and set copies); the plain copy
+            // group box in its place is hidden.
+            ini.DataCheckInputTabPageInfo.DataCopyTabControl.IsVisible = true;
+            ini.DataCheckInputTabPageInfo.DataCopyTabControl.IsEnabled = true;
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsVisible = false;
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsEnabled = false;
+            if (ini.DataCheckInputTabPageInfo.AgentGroupBox.IsVisible)
+            {
+                ini.DataCheckInputTabPageInfo.SetAgentGroupBoxPosition(true, false);
+            }
+        }
+
         protected override void HandleDataCheckButtonClick(object sender, EventArgs e)
         {
             try
