@@ -92,7 +92,7 @@ public class FXTests
             ["個人又は法人・団体代表者名フリガナ姓"] = "ヤマダ", ["個人又は法人・団体代表者名フリガナ名"] = "タロウ",
             ["個人又は法人・団体代表者名姓"] = "山田", ["個人又は法人・団体代表者名名"] = "太郎",
             ["無線局の目的コード"] = "3", ["通信事項コード1"] = "10", ["識別信号"] = "ぼうさいちよだ1",
-            ["占有周波数帯幅1"] = "3", ["電波の型式1"] = "2", ["電波の型式並びに希望する周波数の範囲及び空中線電力範囲1"] = "60.1",
+            ["占有周波数帯幅1"] = "3", ["電波の型式1"] = "2", ["電波の型式並びに希望する周波数の範囲及び空中線電力範囲1"] = "274.30625",
             ["周波数単位1"] = "1", ["空中線電力1"] = "10",
         }, set);
         Fill("無線局事項書2", new Dictionary<string, string>
@@ -104,7 +104,7 @@ public class FXTests
         Fill("工事設計書1", new Dictionary<string, string>
         {
             ["無線局の区別"] = "2", ["装置番号"] = "1", ["通信方式コード1"] = "2", ["占有周波数帯幅"] = "3", ["電波の型式"] = "2",
-            ["周波数の範囲1"] = "60.1MHz", ["定格出力"] = "10", ["技術基準適合証明番号"] = "001AB1234", ["予備電源有"] = "1",
+            ["周波数の範囲1"] = "274.30625MHz", ["定格出力"] = "10", ["技術基準適合証明番号"] = "001AB1234", ["予備電源有"] = "1",
             ["空中線番号1"] = "1", ["空中線の型式名1"] = "八木", ["空中線型式等送受信の別コード1"] = "2", ["空中線型式等基本コード1"] = "3",
             ["空中線型式等偏波面コード1"] = "2", ["空中線海抜高1"] = "50", ["空中線地上高1"] = "20", ["空中線利得1"] = "7",
             ["空中線指向方向1"] = "90", ["空中線位置経度1"] = "139-45-00", ["空中線位置緯度1"] = "35-41-00",
@@ -112,7 +112,7 @@ public class FXTests
         }, set);
         Fill("工事設計書2", new Dictionary<string, string>
         {
-            ["周波数番号1"] = "1", ["占有周波数帯幅1"] = "3", ["電波の型式1"] = "2", ["周波数1"] = "60.1", ["周波数単位1"] = "1", ["空中線電力1"] = "10",
+            ["周波数番号1"] = "1", ["占有周波数帯幅1"] = "3", ["電波の型式1"] = "2", ["周波数1"] = "274.30625", ["周波数単位1"] = "1", ["空中線電力1"] = "10",
         }, set);
     }
 
@@ -140,6 +140,8 @@ public class FXTests
             "かがみと無線局事項書の整合性", "無線局事項書と工事設計書の整合性", "免許人のつきあわせ", "代理人のつきあわせ" }.Select(k => k + "=済み\r\n")));
         return licence;
     }
+
+    static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
     static Control Find(Form form, string name) => form.Controls.Find(name, true).Single();
 
@@ -297,7 +299,7 @@ public class FXTests
 
         Assert.Equal("FXCopyDialog", notes[1]);
         Assert.Equal("株式会社防災", Field("無線局事項書1", "法人又は団体の名前", 1).Result);
-        Assert.Equal("60.1MHz", Field("工事設計書1", "周波数の範囲1", 1).Result);
+        Assert.Equal("274.30625MHz", Field("工事設計書1", "周波数の範囲1", 1).Result);
         Assert.Equal(2, Field("工事設計書1", "通信方式コード1", 1).DropDown.Value);
         Assert.Equal(3, Field("工事設計書2", "占有周波数帯幅1", 1).DropDown.Value);
         Assert.Equal("", Field("工事設計書2", "周波数1", 1).Result);
@@ -344,5 +346,48 @@ public class FXTests
         var number = licence.Substring(3, 5);
         Assert.True(new TStationFBDBService("rmkstationKanto").GetStationByLicenceNo("関固", int.Parse(number)) > 0);
         Assert.Equal(2, Field("かがみ", "DB登録").DropDown.Value);
+    }
+
+    // Runs the application XML from the XML tab (after ticking the given 附款 boxes), saving where the test says.
+    string ApplicationXml(params string[] boxes)
+    {
+        MakeReady();
+        string path = Path.Combine(Path.GetTempPath(), "fx" + Guid.NewGuid().ToString("N") + ".xml");
+        Drive(
+            OnMenu("XMLTabPage", boxes.Concat(new[] { "ApplicationXMLCreateButton" }).ToArray()),
+            form =>
+            {
+                var name = All(form).OfType<ComboBox>().FirstOrDefault(c => c.Text.EndsWith(".xml"));
+                if (form is MenuForm || name == null)
+                {
+                    return null;
+                }
+                string proposed = name.Text;
+                name.Text = path;
+                All(form).OfType<Button>().First(b => b.Text == "Save" || b.Text.StartsWith("保存")).PerformClick();
+                return proposed;
+            },
+            Answer(DialogResult.OK));
+        Assert.StartsWith("株式会社防災", notes[1]);
+        return File.ReadAllText(path);
+    }
+
+    [Fact]
+    public void ApplicationXmlWritesTheApplicantCallSignAndFrequency()
+    {
+        string xml = ApplicationXml();
+
+        Assert.Contains("<氏名又は名称>株式会社防災</氏名又は名称>", xml);
+        Assert.Contains("<識別信号_名称>ぼうさいちよだ</識別信号_名称>", xml);
+        Assert.Contains("<周波数_始>274306250</周波数_始>", xml);
+        Assert.DoesNotContain("附款_入力欄>（注）", xml);
+    }
+
+    // 附款 settings: the digital check box goes to FXService, and the XML then carries the note for a fire-service
+    // digital frequency (274.30625 MHz is not Tokyo's own channel).
+    [Fact]
+    public void FukanDigitalCheckBoxPutsTheNoteIntoTheXml()
+    {
+        Assert.Contains("<附款_入力欄>（注）この周波数の使用は、広域応援又は救援時に限る。</附款_入力欄>", ApplicationXml("DigitalFukanCheckBox"));
     }
 }
