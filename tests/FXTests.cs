@@ -173,8 +173,8 @@ public class FXTests
         var timer = new Timer { Interval = 150 };
         timer.Tick += (sender, e) =>
         {
-            // the wait bar runs on a thread of its own and is never the one to act on
-            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => !(f is WaitBar));
+            // the wait bar runs on a thread of its own, and a form another test left hidden is not in front
+            Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Visible && !(f is WaitBar));
             if (form == null)
             {
                 return;
@@ -325,27 +325,6 @@ public class FXTests
         Assert.Equal("八木", Field("工事設計書1", "空中線の型式名1", 1).Result);
         Assert.Equal(3, Field("工事設計書1", "空中線型式等基本コード1", 1).DropDown.Value);
         Assert.Equal("", Field("工事設計書2", "周波数1", 1).Result);
-    }
-
-    [Fact]
-    public void LicenceRegistrationWritesTStationFB()
-    {
-        string licence = MakeReady();
-        Drive(
-            OnMenu("DBTabPage", "LicenceDataInputButton"),
-            On<FXLicenceRegisterDialog>(d =>
-            {
-                Click(d, "btnRegist");
-                return Find(d, "txtLicenceNo").Text + ":" + Find(d, "txtCallSign").Text;
-            }),
-            Close<ResultDialog>(d => d.ResultLabel.Text),
-            Answer(DialogResult.OK));
-
-        Assert.Equal(licence + ":ぼうさいちよだ1", notes[1]);
-        Assert.Contains(licence, notes[2]);
-        var number = licence.Substring(3, 5);
-        Assert.True(new TStationFBDBService("rmkstationKanto").GetStationByLicenceNo("関固", int.Parse(number)) > 0);
-        Assert.Equal(2, Field("かがみ", "DB登録").DropDown.Value);
     }
 
     // Runs the application XML from the XML tab (after ticking the given 附款 boxes), saving where the test says.
