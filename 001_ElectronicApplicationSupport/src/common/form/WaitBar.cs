@@ -28,6 +28,7 @@ namespace ElectronicApplicationSupport.common.form
 		private static extern int GetClassName(IntPtr hWnd, StringBuilder lpClassName, int nMaxCount);
 
 		private static WaitBar barInstance = null;
+		private static volatile bool barShown;
 		private delegate void delegate_SetProgressBarMax(int iMax);
 		private delegate void delegate_SetProgressBarValue(int iVal); 
 		private delegate void delegate_IncProgressBarValue();
@@ -62,11 +63,13 @@ namespace ElectronicApplicationSupport.common.form
 			{
 				// ShowProcess runs on a thread-pool thread, and its ShowDialog loop owns the form.
 				// Calls from other threads therefore go through Invoke.
+				barShown = false;
 				new Action(ShowProcess).BeginInvoke(null, null);
 
-				// Spins until that thread has assigned a live instance, because the setters below
-				// do nothing while the bar is null.
-				while (barInstance == null || barInstance.IsDisposed)
+				// Spins until that thread has assigned a live instance and shown it, because the
+				// setters below do nothing while the bar is null, and callers that count the bar
+				// among Application.OpenForms (MessageUtil's message boxes) need it there.
+				while (barInstance == null || barInstance.IsDisposed || !barShown)
 				{ }
 
 				SetProgressBarMax(maxBar);
@@ -88,6 +91,7 @@ namespace ElectronicApplicationSupport.common.form
 
 			barInstance.BringToFront();
 			barInstance.TopMost = true;
+			barInstance.Shown += (sender, e) => barShown = true;
 			barInstance.ShowDialog();
 		}
 
