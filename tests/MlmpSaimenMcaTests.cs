@@ -1,22 +1,31 @@
 // The MLMP, 再免許 (saimen) and MCA families' jobs through their menu forms, as the add-in's start opens them on a
 // document made from the family's template (the Word host's part played here, as in StartTests). A timer acts on
-// the form in front: a message box is noted and answered with its first button (Yes/OK), any other form is handed
-// to the next step of the job (the job's progress bar is let be); when no step is left the menu form is closed
-// (a dialog still in front is closed after ten seconds).
+// the form in front: a message box, check-result or result dialog is noted and answered with its first button
+// (Yes/OK/閉じる), the job's progress bar is let be, any other form is handed to the next step of the job; when no
+// step is left the menu form is closed (a form still in front after ten seconds is closed).
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using common.form;
 using ElectronicApplicationSupport;
+using ElectronicApplicationSupport.common.service;
 using Xunit;
-using Word = Microsoft.Office.Interop.Word;
+using AddIn = ElectronicApplicationSupport.common.form;
+using MCA = ElectronicApplicationSupport.mca.MCAMapping;
 using MLMP = ElectronicApplicationSupport.mlmp.MLMPMapping;
+using Saimen = ElectronicApplicationSupport.saimen.SaimenMapping.Kagami;
+using Timer = System.Windows.Forms.Timer;
+using Word = Microsoft.Office.Interop.Word;
 
 public class MlmpSaimenMcaTests
 {
+    static Exception failure;
+
     // The add-in reads rmkstation.ini beside the host program (the application base, here the test runner's):
     // point it at the one the build puts beside the add-in, so the admin menu opens on the test database.
     static MlmpSaimenMcaTests()
@@ -43,35 +52,56 @@ public class MlmpSaimenMcaTests
                 seen.Add((string)form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form));
                 form.Controls.OfType<Button>().OrderBy(b => b.Left).First().PerformClick();
             }
-            else if (form is ElectronicApplicationSupport.common.form.WaitBar)
+            else if (form is AddIn.MessageDialog || form is AddIn.ResultDialog)
             {
-                // the job's progress bar: the job is still running
+                seen.Add(Find<Control>(form, form is AddIn.ResultDialog ? "ResultLabel" : "textBox1").Text);
+                Click(form, "CloseButton");
             }
-            else if (queue.Count > 0)
+            else if (form is AddIn.WaitBar)
             {
-                if (queue.Peek()(form))
-                {
-                    queue.Dequeue();
-                }
             }
-            else if (form is MenuForm || ++idle > 50)
+            else if (queue.Count > 0 && queue.Peek()(form))
+            {
+                queue.Dequeue();
+            }
+            else if ((queue.Count == 0 && form is MenuForm) || ++idle > 50)
             {
                 form.Close();
             }
         };
         timer.Start();
         failure = null;
-        new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
-        timer.Stop();
+        // the add-in's users run Word in Japanese: dates such as 令和7年3月31日 are read as ja-JP reads them
+        var culture = Thread.CurrentThread.CurrentCulture;
+        Thread.CurrentThread.CurrentCulture = new CultureInfo("ja-JP");
+        try
+        {
+            new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
+        }
+        finally
+        {
+            Thread.CurrentThread.CurrentCulture = culture;
+            timer.Stop();
+        }
         Assert.Null(failure);
         return seen;
     }
 
-    static Exception failure;
-
     static T Find<T>(Form form, string name) where T : Control => (T)form.Controls.Find(name, true)[0];
 
-    // Clicks a button of the form as a user does: its tab page is brought to the front first.
+    static IEnumerable<Control> Walk(Control control)
+    {
+        foreach (Control child in control.Controls)
+        {
+            yield return child;
+            foreach (Control grandChild in Walk(child))
+            {
+                yield return grandChild;
+            }
+        }
+    }
+
+    // Clicks a button (ticks a check or radio button) as a user does, its tab page brought to the front first.
     static bool Click(Form form, string name)
     {
         var button = Find<ButtonBase>(form, name);
@@ -82,9 +112,13 @@ public class MlmpSaimenMcaTests
                 ((TabControl)page.Parent).SelectedTab = page;
             }
         }
-        if (button is CheckBox || button is RadioButton)
+        if (button is CheckBox box)
         {
-            button.GetType().GetProperty("Checked").SetValue(button, true);
+            box.Checked = true;
+        }
+        else if (button is RadioButton radio)
+        {
+            radio.Checked = true;
         }
         else
         {
@@ -97,7 +131,7 @@ public class MlmpSaimenMcaTests
                 }
                 catch (Exception e)
                 {
-                    // thrown past the add-in's handlers: noted, and the job's forms are closed
+                    // thrown past the add-in's own handlers: noted, and the form closed
                     failure = e;
                     form.Close();
                 }
@@ -108,30 +142,40 @@ public class MlmpSaimenMcaTests
 
     static Func<Form, bool> Menu(string name) => form => form is MenuForm && Click(form, name);
 
-    // A document made from the template with `sets` 事項書/工事設計書 sets: the template's pages, then its
-    // AutoText entries once more per extra set, as the page-add job inserts them.
+    // Word's save dialog (Mono's file dialog): the file name is typed in and Save pressed.
+    static Func<Form, bool> SaveAs(string path) => form =>
+    {
+        if (form.GetType().Name != "DialogForm")
+        {
+            return false;
+        }
+        Walk(form).OfType<ComboBox>().Single(c => c.Text.EndsWith(".xml") && !c.Text.StartsWith("XML")).Text = path;
+        Button save = Walk(form).OfType<Button>().Single(b => b.Text == "Save");
+        save.BeginInvoke((Action)save.PerformClick);
+        return true;
+    };
+
+    static string Temp(string extension) => Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + extension);
+
+    // A document made from the template with `sets` 事項書/工事設計書 sets: the template's pages, then its AutoText
+    // entries once more per extra set, as the page-add job inserts them.
     static Word.Document Open(Word.Application word, string template, int sets)
     {
-        string dir = Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location);
-        var lines = File.ReadAllLines(Path.Combine(dir, "templates", template)).ToList();
+        var lines = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "templates", template)).ToList();
         int autoText = lines.FindIndex(l => l.StartsWith("@autotext"));
         var document = new List<string> { "@template " + template };
         document.AddRange(lines.Take(autoText));
         for (int i = 1; i < sets; i++)
         {
-            foreach (var line in lines.Skip(autoText))
-            {
-                document.Add(line.StartsWith("@autotext") ? "@page" : line);
-            }
-            document.RemoveAll(l => l == "@end");
+            document.AddRange(lines.Skip(autoText).Where(l => l != "@end").Select(l => l.StartsWith("@autotext") ? "@page" : l));
         }
-        string path = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".docx");
+        string path = Temp(".docx");
         File.WriteAllLines(path, document);
         return word.Documents.Open(path);
     }
 
-    // What the data check, the client and the agent registration leave in the document: every page checked
-    // (済み), the client's and agent's IDs.
+    // What the data check and the client and agent registrations leave in the document: each page checked
+    // (済み) and the client's and agent's IDs.
     static void Checked(Word.Document document, params string[] pages)
     {
         document.Variables.Add("PageCheck", string.Concat(pages.Select(p => p + "=済み\r\n")));
@@ -141,20 +185,73 @@ public class MlmpSaimenMcaTests
 
     static Word.FormField Field(Word.Document document, int pos) => document.FormFields[pos];
 
-    [Fact]
-    public void MlmpStartAndInitialSettingWriteTheNewApplicationDefaults()
+    static readonly int MlmpJikosho = Enum.GetNames(typeof(MLMP.Kagami)).Length;
+    static readonly int MlmpSekkeisho = MlmpJikosho + Enum.GetNames(typeof(MLMP.Jikosho)).Length;
+    static readonly int McaJikosyo1 = Enum.GetNames(typeof(MCA.Kagami)).Length;
+
+    // An MLMP 陸上移動局 licence application of a corporation, addressed to 関東.
+    static Word.Document MlmpDocument(Word.Application word)
+    {
+        Word.Document document = Open(word, "mlmp2019a.dotx", 1);
+        Field(document, (int)MLMP.Kagami.申請名).DropDown.Value = 2;
+        Field(document, (int)MLMP.Kagami.かがみ宛先).DropDown.Value = 4;
+        Field(document, (int)MLMP.Kagami.申請者区分).DropDown.Value = 2;
+        Field(document, (int)MLMP.Kagami.届出者名前).Result = "株式会社テスト";
+        Field(document, (int)MLMP.Kagami.無線局の種別).DropDown.Value = 2;
+        Field(document, (int)MLMP.Kagami.免許の年月日).Result = "令和2年4月1日";
+        Field(document, (int)MLMP.Kagami.希望する免許の有効期間).Result = "令和7年3月31日";
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.申請の区分開設).CheckBox.Value = true;
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.無線局の数).Result = "1";
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.法人団体個人の別法人).CheckBox.Value = true;
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.法人又は団体の名前).Result = "株式会社テスト";
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.法人又は団体フリガナ).Result = "カブシキガイシャテスト";
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.免許人住所).Result = "東京都千代田区霞が関一丁目1番1号";
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.免許人都道府県市区町村コード).Result = "13101";
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.個人又は法人_団体代表者名姓).Result = "総務";
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.個人又は法人_団体代表者名名).Result = "太郎";
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.無線局の目的コード).DropDown.Value = 2;
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.無線設備の設置場所又は常置場所).Result = "東京都千代田区";
+        Checked(document, "かがみ", "無線局事項書_2", "工事設計書_3");
+        return document;
+    }
+
+    // A 再免許 document (かがみ only): one licence, row 1, of the station kind given.
+    static Word.Document SaimenDocument(Word.Application word, int kind, string licenceNo, string callSign)
+    {
+        Word.Document document = word.Documents.Add("saimen2019a.dotx");
+        Field(document, (int)Saimen.申請名).DropDown.Value = 3;
+        Field(document, (int)Saimen.かがみ宛先).DropDown.Value = 4;
+        Field(document, (int)Saimen.申請者区分).DropDown.Value = 2;
+        Field(document, (int)Saimen.届出者名前).Result = "株式会社テスト";
+        Field(document, (int)Saimen.届出者住所).Result = "東京都千代田区霞が関一丁目1番1号";
+        Field(document, (int)Saimen.無線局の種別1).DropDown.Value = kind;
+        Field(document, (int)Saimen.無線局の局数).Result = "1";
+        Field(document, (int)Saimen.識別信号1).Result = callSign;
+        Field(document, (int)Saimen.免許の番号1).Result = licenceNo;
+        Field(document, (int)Saimen.免許の年月日1).Result = "令和2年5月1日";
+        Field(document, (int)Saimen.希望する免許の有効期間1).Result = "令和12年3月31日";
+        Field(document, (int)Saimen.免許の有効期間満了の期日1).Result = "令和7年3月31日";
+        Checked(document, "かがみ");
+        return document;
+    }
+
+    // The start opens the family's menu form; 初期設定 in the chosen mode writes the family's defaults.
+    [Theory]
+    [InlineData("mlmp2019a.dotx", "MLMPForm", "ModeNewRadioButton", "「新規」", (int)MLMP.Kagami.申請名, 2)]
+    [InlineData("saimen2019a.dotx", "SaimenForm", "ModeRenewalRadioButton", "「再免許」", (int)Saimen.かがみ宛先, 4)]
+    [InlineData("mca2019a.dotx", "MCAForm", "ModeRenewalRadioButton", "「再免許」", 66 + (int)MCA.Jikosyo1.開設_継続開設又は変更を必要とする理由1, 3)]
+    public void StartAndInitialSettingWriteTheFamilyDefaults(string template, string menu, string mode, string modeName, int pos, int value)
     {
         var word = new Word.Application();
-        Word.Document document = word.Documents.Add("mlmp2019a.dotx");
-        int jikosho = Enum.GetNames(typeof(MLMP.Kagami)).Length;
+        Word.Document document = word.Documents.Add(template);
+        string opened = null;
 
-        var seen = Start(word, Menu("ModeNewRadioButton"), Menu("InitExecuteButton"));
+        var seen = Start(word, form => (opened = form.GetType().Name) != null && Click(form, mode), Menu("InitExecuteButton"));
 
+        Assert.Equal(menu, opened);
         Assert.Equal(2, seen.Count);
-        Assert.Contains("「新規」", seen[1]);
-        Assert.Equal(2, Field(document, (int)MLMP.Kagami.申請名).DropDown.Value);
-        Assert.True(Field(document, jikosho + (int)MLMP.Jikosho.申請の区分開設).CheckBox.Value);
-        Assert.Equal(2, Field(document, jikosho + (int)MLMP.Jikosho.無線局種別コード).DropDown.Value);
+        Assert.Contains(modeName, seen[1]);
+        Assert.Equal(value, Field(document, pos).DropDown.Value);
     }
 
     [Fact]
@@ -162,56 +259,161 @@ public class MlmpSaimenMcaTests
     {
         var word = new Word.Application();
         Word.Document document = Open(word, "mlmp2019a.dotx", 2);
-        int kagami = Enum.GetNames(typeof(MLMP.Kagami)).Length;
-        int set = Enum.GetNames(typeof(MLMP.Jikosho)).Length + Enum.GetNames(typeof(MLMP.Sekkeisho)).Length;
-        Field(document, kagami + (int)MLMP.Jikosho.免許人住所).Result = "東京都千代田区霞が関一丁目1番1号";
-        Field(document, kagami + (int)MLMP.Jikosho.無線局の数).Result = "3";
+        int set = MlmpSekkeisho + Enum.GetNames(typeof(MLMP.Sekkeisho)).Length - MlmpJikosho;
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.免許人住所).Result = "東京都千代田区霞が関一丁目1番1号";
 
         var seen = Start(word, Menu("DataCopyGroupBoxJikosyoCopyCheckBox"), Menu("DataCopyExecuteButton"),
             form => form is ElectronicApplicationSupport.mlmp.MLMPDataCopyDialog && Click(form, "ExecuteButton"));
 
         Assert.Single(seen);
-        Assert.Equal("東京都千代田区霞が関一丁目1番1号", Field(document, kagami + set + (int)MLMP.Jikosho.免許人住所).Result);
+        Assert.Equal("東京都千代田区霞が関一丁目1番1号", Field(document, MlmpJikosho + set + (int)MLMP.Jikosho.免許人住所).Result);
     }
 
-    // The registration dialog's result dialog: its text is noted and it is closed.
-    static Func<Form, bool> Result(List<string> seen) => form =>
-    {
-        if (!(form is ElectronicApplicationSupport.common.form.ResultDialog))
-        {
-            return false;
-        }
-        seen.Add(Find<Control>(form, "ResultLabel").Text);
-        return Click(form, "CloseButton");
-    };
-
-    // A licence with a product number is registered in T_StationML; without one (a product number for each
-    // licence number is required) the dialog refuses with MSG099_E and registers nothing.
+    // A licence with its product number is registered in T_StationML; without one (each licence number needs a
+    // product number) the dialog refuses with MSG099_E and registers nothing.
     [Theory]
     [InlineData("A0001", "登録しました")]
-    [InlineData("", "製造番号")]
+    [InlineData("", "免許番号の数と製造番号の数があっていません")]
     public void MlmpLicenceRegistrationWritesTStationML(string productNo, string message)
     {
         var word = new Word.Application();
-        Word.Document document = Open(word, "mlmp2019a.dotx", 1);
-        int kagami = Enum.GetNames(typeof(MLMP.Kagami)).Length;
-        int sekkeisho = kagami + Enum.GetNames(typeof(MLMP.Jikosho)).Length;
+        Word.Document document = MlmpDocument(word);
         int number = new Random().Next(10000, 99999);
-        Field(document, (int)MLMP.Kagami.かがみ宛先).DropDown.Value = 4;
-        Field(document, (int)MLMP.Kagami.免許の年月日).Result = "令和2年4月1日";
-        Field(document, (int)MLMP.Kagami.希望する免許の有効期間).Result = "令和7年3月31日";
-        Field(document, kagami + (int)MLMP.Jikosho.免許の番号).Result = "関移第" + number + "号";
-        Field(document, kagami + (int)MLMP.Jikosho.無線局の目的コード).DropDown.Value = 2;
-        Field(document, kagami + (int)MLMP.Jikosho.無線設備の設置場所又は常置場所).Result = "東京都千代田区";
-        Field(document, sekkeisho + (int)MLMP.Sekkeisho.製造番号).Result = productNo;
-        Checked(document, "かがみ", "無線局事項書_2", "工事設計書_3");
-        var results = new List<string>();
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.免許の番号).Result = "関移第" + number + "号";
+        Field(document, MlmpSekkeisho + (int)MLMP.Sekkeisho.製造番号).Result = productNo;
 
+        // a refused registration leaves the dialog open: it is closed with 終了
         var seen = Start(word, Menu("LicenceDataInputButton"),
             form => form is ElectronicApplicationSupport.mlmp.MLMPLicenceRegisterDialog && Click(form, "btnRegist"),
-            productNo == "" ? (form => form.Close() is object) : Result(results));
+            form => form is ElectronicApplicationSupport.mlmp.MLMPLicenceRegisterDialog && Click(form, "btnClose") || form is MenuForm);
 
-        Assert.Contains(message, string.Concat(seen.Concat(results)));
-        Assert.Equal(productNo != "", new ElectronicApplicationSupport.common.service.TStationMLDBService("rmkstationKanto").GetStationByLicenceNo("関移", number) > 0);
+        Assert.Contains(message, string.Concat(seen));
+        Assert.Equal(productNo != "", new TStationMLDBService("rmkstationKanto").GetStationByLicenceNo("関移", number) > 0);
+    }
+
+    // The application XML of a new licence (D051); with 附款 (analog) ticked, a 158.35MHz frequency of
+    // communication code FDA gets its licence condition.
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void MlmpApplicationXmlWithAndWithoutTheAnalogFukan(bool fukan)
+    {
+        var word = new Word.Application();
+        Word.Document document = MlmpDocument(word);
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.通信事項コード1).DropDown.Value = 2;
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.電波の型式並びに希望する周波数の範囲及び空中線電力範囲2).DropDown.Value = 3;
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.電波の型式並びに希望する周波数の範囲及び空中線電力範囲4).Result = "158.35";
+        string xml = Temp(".xml");
+
+        Start(word, form => form is MenuForm && (!fukan || Click(form, "AnalogFukanCheckBox")),
+            Menu("ApplicationXMLCreateButton"), SaveAs(xml));
+
+        string text = File.ReadAllText(xml);
+        Assert.Contains("手続ID>D051</", text);
+        Assert.Contains("<周波数_始>158350000</周波数_始>", text);
+        Assert.Equal(fukan, text.Contains("他の防災関係機関所属の無線局と通信を行う場合に限る"));
+    }
+
+    // 無線局の種別 picks the bureau and the dialog: 簡易無線局 (CR) registers in T_Station through the CR/ML
+    // dialog, 基地局 (FB) in T_StationFB through the FB/FX one. The renewed licence's issue date is the day after
+    // the expiry; with 5年後を登録する the date entered (CR/ML) or five years after it (FB/FX).
+    [Theory]
+    [InlineData(2, "関K", false, "txtIssueDateAfter2", "令和7/4/1")]
+    [InlineData(2, "関K", true, "txtIssueDateAfter2", "令和2年5月1日")]
+    [InlineData(6, "関基", false, "txtIssueDate", "令和7/4/1")]
+    [InlineData(6, "関基", true, "txtIssueDate", "令和7/5/1")]
+    public void SaimenLicenceRegistrationByStationKind(int kind, string head, bool after5Years, string dateBox, string date)
+    {
+        var word = new Word.Application();
+        int number = new Random().Next(10000, 99999);
+        SaimenDocument(word, kind, head + "第" + number + "号", "ﾃｽﾄ1");
+        string issueDate = null;
+
+        var seen = Start(word, form => form is MenuForm && (!after5Years || Click(form, "After5YearsRegistCheckBox")),
+            Menu("LicenceDataInputButton"),
+            form => form is AddIn.LicenceRegisterDialogBaseCrmlFbFx && (issueDate = Find<Control>(form, dateBox).Text) != null && Click(form, "btnRegist"));
+
+        Assert.Equal(date, issueDate);
+        Assert.Contains("登録しました", string.Concat(seen));
+        Assert.True(kind == 2
+            ? new TStationDBService("rmkstationKanto").GetStationByLicenceNo("関Ｋ", number) > 0
+            : new TStationFBDBService("rmkstationKanto").GetStationByLicenceNo(head, number) > 0);
+    }
+
+    // A call sign for each licence number: two call signs for one licence are refused (MSG099_E).
+    [Fact]
+    public void SaimenLicenceRegistrationRefusesCallSignsNotMatchingTheLicences()
+    {
+        var word = new Word.Application();
+        int number = new Random().Next(10000, 99999);
+        SaimenDocument(word, 2, "関K第" + number + "号", "ﾃｽﾄ1、ﾃｽﾄ2");
+
+        var seen = Start(word, Menu("LicenceDataInputButton"),
+            form => form is AddIn.LicenceRegisterDialogBaseCrmlFbFx && Click(form, "btnRegist"),
+            form => form is AddIn.LicenceRegisterDialogBaseCrmlFbFx && Click(form, "btnClose") || form is MenuForm);
+
+        Assert.Contains("識別信号の数", string.Concat(seen));
+        Assert.False(new TStationDBService("rmkstationKanto").GetStationByLicenceNo("関Ｋ", number) > 0);
+    }
+
+    // The application XML of a 再免許 (D052), from the かがみ.
+    [Fact]
+    public void SaimenApplicationXml()
+    {
+        var word = new Word.Application();
+        SaimenDocument(word, 2, "関K第12345号", "ﾃｽﾄ1");
+        string xml = Temp(".xml");
+
+        Start(word, Menu("ApplicationXMLCreateButton"), SaveAs(xml));
+
+        string text = File.ReadAllText(xml);
+        Assert.Contains("手続ID>D052</", text);
+        Assert.Contains("<申請区分>BA</申請区分>", text);
+        Assert.Contains("<免許の番号_連続部>12345</免許の番号_連続部>", text);
+    }
+
+    // The 包括免許 application XML (H051) from the かがみ and 事項書1/2; with no applicant name the menu's check
+    // refuses it and no file is written.
+    [Theory]
+    [InlineData("株式会社テスト")]
+    [InlineData("")]
+    public void McaApplicationXml(string name)
+    {
+        var word = new Word.Application();
+        Word.Document document = word.Documents.Add("mca2019a.dotx");
+        int jikosyo2 = McaJikosyo1 + Enum.GetNames(typeof(MCA.Jikosyo1)).Length;
+        Field(document, (int)MCA.Kagami.申請名).DropDown.Value = 2;
+        Field(document, (int)MCA.Kagami.かがみ宛先).DropDown.Value = 4;
+        Field(document, (int)MCA.Kagami.申請者区分).DropDown.Value = 2;
+        Field(document, (int)MCA.Kagami.届出者名前).Result = name;
+        Field(document, (int)MCA.Kagami.届出者住所).Result = "東京都千代田区霞が関一丁目1番1号";
+        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間元号).DropDown.Value = 3;
+        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間年).Result = "12";
+        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間月).Result = "3";
+        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間日).Result = "31";
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.申請の区分開設).CheckBox.Value = true;
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.法人団体個人の別法人).CheckBox.Value = true;
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.法人又は団体の名前).Result = "株式会社テスト";
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.免許人住所).Result = "東京都千代田区霞が関一丁目1番1号";
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.免許人都道府県市区町村コード).Result = "13101";
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.最大運用数).Result = "100";
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.電波の型式並びに希望する周波数の範囲及び空中線電力範囲1).DropDown.Value = 2;
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.電波の型式並びに希望する周波数の範囲及び空中線電力範囲2).DropDown.Value = 2;
+        Field(document, jikosyo2 + (int)MCA.Jikosyo2.MCA制御局の免許人).Result = "一般財団法人移動無線センター";
+        Checked(document, "かがみ", "無線局事項書1_2", "無線局事項書2_3");
+        string xml = Temp(".xml");
+
+        var seen = Start(word, Menu("ApplicationXMLCreateButton"), form => SaveAs(xml)(form) || form is MenuForm);
+
+        if (name == "")
+        {
+            Assert.Contains("届出者名前", string.Concat(seen));
+            Assert.False(File.Exists(xml));
+            return;
+        }
+        string text = File.ReadAllText(xml);
+        Assert.Contains("手続ID>H051</", text);
+        Assert.Contains("<最大運用数>100</最大運用数>", text);
+        Assert.Contains("<空中線電力>2</空中線電力>", text);
     }
 }

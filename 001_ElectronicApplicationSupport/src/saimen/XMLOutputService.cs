@@ -1386,9 +1386,10 @@ namespace ElectronicApplicationSupport.saimen
                 };
                 p10wValues.Add(a2w);
             }
-            if (!string.IsNullOrEmpty(kagami["備考1．2W単価"].Value)
+            // The 1.2W row exists only in the 2023 かがみ (Kagami2023a); the older layout has none.
+            if (kagami.ContainsKey("備考1．2W単価") && (!string.IsNullOrEmpty(kagami["備考1．2W単価"].Value)
                 || !string.IsNullOrEmpty(kagami["備考1．2W小計"].Value)
-                || !string.IsNullOrEmpty(kagami["備考1．2W数量"].Value))
+                || !string.IsNullOrEmpty(kagami["備考1．2W数量"].Value)))
             {
                 申請手数料情報 a1_2w = new 申請手数料情報
                 {
