@@ -22,6 +22,13 @@ namespace ElectronicApplicationSupport
             { "cr", typeof(CRForm) },
             { "fb", typeof(FBForm) },
             { "fx", typeof(FXForm) },
+            { "mlmp", typeof(mlmp.MLMPForm) },
+            { "saimen", typeof(saimen.SaimenForm) },
+            { "mca", typeof(mca.MCAForm) },
+            { "kaisetsu", typeof(kaisetsu.KaisetsuForm) },
+            { "haishi", typeof(haishi.HaishiForm) },
+            { "rental", typeof(rental.RentalForm) },
+            { "tourokuhk", typeof(tourokuhk.TourokuHkForm) },
         };
 
         /// <summary>
