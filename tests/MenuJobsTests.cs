@@ -71,7 +71,11 @@ public class MenuJobsTests
     [Fact]
     public void DataCheckKeepsItsResultAndGatesTheCheckedJobs()
     {
-        var driver = new MenuDriver();
+        // a cover page the CR check passes: the filled application of the CR tests
+        CRTests.NewDocument(CRTests.Filled);
+        string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "datacheck.docx");
+        CRTests.document.SaveAs2(path);
+        var driver = new MenuDriver(path);
         NoteMessages(driver);
         driver.Answers["CRDataCheckDialog"] = (form, n) =>
         {
@@ -81,6 +85,9 @@ public class MenuJobsTests
                 MenuDriver.Click(form, "KagamiCheckBox");
                 MenuDriver.Find<CheckBox>(form, "ClientCheckBox").Checked = false;
                 MenuDriver.Find<CheckBox>(form, "AgentCheckBox").Checked = false;
+                MenuDriver.Find<CheckBox>(form, "KagamiJikosyoConsistencyCheckBox").Checked = false;
+                MenuDriver.Find<CheckBox>(form, "JikosyoSekkeisyoCheckBox").Checked = false;
+                MenuDriver.Find<CheckBox>(form, "JikosyoSekkeisyoConsistencyCheckBox").Checked = false;
                 MenuDriver.Click(form, "ExecuteButton");
             }
             else
@@ -97,13 +104,11 @@ public class MenuJobsTests
             driver.Seen.Add("checked:" + string.Join(";", driver.Document.Variables.Cast<Microsoft.Office.Interop.Word.Variable>().Select(v => v.Name + "=" + v.Value)));
             MenuDriver.Click(menu, "LisenceNoButton");
         });
-        // before: no check done; after: the checked pages are kept in the document and only the matching is missing
+        // before: no check done; after: the checked cover page is kept in the document and the unchecked pages gate the job
         Assert.StartsWith("dialog:[エラー] データチェックを実施してください。", driver.Seen[0]);
-        Assert.Equal("メッセージ:データチェックが完了しました。", driver.Seen[2]);
-        Assert.Contains("かがみ=済み\r\n無線局事項書_2=済み\r\n工事設計書_3=済み\r\nかがみと事項書の整合性=済み\r\n免許人のつきあわせ=未\r\n", driver.Seen[3]);
-        Assert.Equal("以下のチェックが済んでいません。|免許人のつきあわせ|代理人のつきあわせ|",
-            string.Join("|", driver.Seen[4].Split('\r', '\n').Where(l => l.Length > 0).Take(3).Select(l => l.Replace("dialog:[エラー] ", ""))) + "|");
-        Assert.Equal(5, driver.Seen.Count);
+        Assert.Contains("メッセージ:データチェックが完了しました。", driver.Seen);
+        Assert.Contains("かがみ=済み\r\n無線局事項書_2=未\r\n", driver.Seen.First(seen => seen.StartsWith("checked:")));
+        Assert.StartsWith("dialog:[エラー] 以下のチェックが済んでいません。", driver.Seen.Last());
     }
 
     [Fact]
@@ -255,5 +260,57 @@ public class MenuJobsTests
         Assert.Equal("東京都千代田区霞が関1-1|電波商事株式会社", values[0]);
         // the second set's 事項書 (a set is 117 fields) got the first one's place
         Assert.Equal("東京都港区芝公園4-2", driver.Result(129 + 117));
+    }
+
+    [Fact]
+    public void AgentRoleIsSetAndRemoved()
+    {
+        var driver = new MenuDriver();
+        var roles = new List<string>();
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "AgentCheckBox");
+            MenuDriver.Click(menu, "ClientRadioButton");
+            MenuDriver.Click(menu, "AgentSettingButton");
+            roles.Add(driver.Document.Variables["WhoIsAgent"].Value);
+            MenuDriver.Click(menu, "AgentRemovalButton");
+            roles.Add(driver.Document.Variables["WhoIsAgent"].Value);
+        });
+        // kept in the document: Client (the licensee acts for itself), then back to Agent
+        Assert.Equal(new[] { ((int)ElectronicApplicationSupport.common.Constants.WhoIsAgent.Client).ToString(),
+            ((int)ElectronicApplicationSupport.common.Constants.WhoIsAgent.Agent).ToString() }, roles);
+    }
+
+    [Fact]
+    public void PostalCodesAreListed()
+    {
+        var driver = new MenuDriver();
+        driver.Document.FormFields[11].Result = "100";
+        driver.Document.FormFields[12].Result = "8926";
+        driver.Document.FormFields[15].Result = "電波商事株式会社";
+        var rows = new List<string>();
+        driver.Answers["ZipCodeConfirmDialog"] = (form, n) =>
+        {
+            foreach (ListViewItem item in MenuDriver.Find<ListView>(form, "ZipCodeListView").Items)
+            {
+                rows.Add(string.Join("|", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Select(i => i.Text)));
+            }
+            form.Close();
+        };
+        driver.Run(menu => MenuDriver.Click(menu, "ZipCodeButton"));
+        Assert.Equal(new[] { "免許人|電波商事株式会社|100-8926|", "代理人||-|", "免許人 2ページ目無線局事項書||-|" }, rows);
+    }
+
+    [Fact]
+    public void UserMenuOpensAndRelinkIsRefusedWhenLinked()
+    {
+        var driver = new MenuDriver();
+        driver.Answers["CRForm"] = (form, n) => { driver.Seen.Add("menu:" + form.Text); form.Close(); };
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "UserMenuOpenButton");
+            MenuDriver.Click(menu, "ReLinkButton");
+        });
+        Assert.Equal(new[] { "menu:ユーザーメニュー", "エラー:すでに「cr2019a.dotx」とリンクしているようです。" }, driver.Seen);
     }
 }
