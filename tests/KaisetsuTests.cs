@@ -1,7 +1,7 @@
 // 開設 (kaisetsu), 廃止 (haishi), rental and 登録局変更 (tourokuhk): each job through the family's menu form as the
 // add-in's start (ThisAddIn) opens it on a document made from the family's template, in the Word stand-in.
 // The forms are modal, so a timer on the UI thread plays the user: each step gets the topmost open form and
-// returns false until the form it waits for is on top.
+// gives no action until the form it waits for is on top. One class a family, so each runs in a runner of its own.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -14,16 +14,17 @@ using ElectronicApplicationSupport;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
 
-public class KaisetsuTests
+/// <summary>Plays the user on a family's menu form as ThisAddIn opens it (helpers of the four test classes below).</summary>
+public abstract class FamilyFormDriver
 {
-    static readonly string BuildDir = Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location);
+    protected static readonly string BuildDir = Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location);
 
     // ---- the user ----
 
     /// <summary>Messages of the message boxes the run answered, in order.</summary>
-    readonly List<string> messages = new List<string>();
+    protected readonly List<string> messages = new List<string>();
 
-    void Run(Word.Application word, params Func<Form, Action>[] steps)
+    protected void Run(Word.Application word, params Func<Form, Action>[] steps)
     {
         // Word loads the add-in from its own folder, where rmkstation.ini lies (the admin menu); under the runner
         // the application folder is the runner's.
@@ -71,7 +72,6 @@ public class KaisetsuTests
         timer.Start();
         try
         {
-            FreshWaitBar();
             new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
         }
         finally
@@ -83,19 +83,7 @@ public class KaisetsuTests
         Assert.True(queue.Count == 0, "steps left: " + queue.Count + "; messages: " + string.Join(" / ", messages));
     }
 
-    /// <summary>
-    /// The add-in's progress bar (WaitBar) runs its own modal loop on a pool thread; Mono's X11 driver copes badly
-    /// with a second UI thread coming and going (zombie windows, deadlocks on close). A bar left by an earlier run is
-    /// closed, and a fresh one is opened before the start, so the add-in finds one ready.
-    /// </summary>
-    static void FreshWaitBar()
-    {
-        var type = typeof(ElectronicApplicationSupport.common.form.WaitBar);
-        type.GetMethod("Close", BindingFlags.Static | BindingFlags.Public).Invoke(null, null);
-        type.GetMethod("ShowProgressBer").Invoke(null, null);
-    }
-
-    static T Get<T>(object o, string name) where T : class
+    protected static T Get<T>(object o, string name) where T : class
     {
         for (var t = o.GetType(); t != null; t = t.BaseType)
         {
@@ -106,11 +94,11 @@ public class KaisetsuTests
     }
 
     /// <summary>On a form of the given type: the action.</summary>
-    static Func<Form, Action> On<TForm>(Action<TForm> action) where TForm : Form
+    protected static Func<Form, Action> On<TForm>(Action<TForm> action) where TForm : Form
         => f => f is TForm t ? () => action(t) : (Action)null;
 
     /// <summary>Clicks a button of the form, bringing its tab to the front first as the user would.</summary>
-    static Func<Form, Action> Click<TForm>(string button) where TForm : Form => On<TForm>(f =>
+    protected static Func<Form, Action> Click<TForm>(string button) where TForm : Form => On<TForm>(f =>
     {
         var b = Get<Button>(f, button);
         for (Control c = b; c != null; c = c.Parent)
@@ -125,7 +113,7 @@ public class KaisetsuTests
     });
 
     /// <summary>Answers the message box on top with the given button, keeping its text.</summary>
-    Func<Form, Action> Answer(DialogResult result = DialogResult.OK)
+    protected Func<Form, Action> Answer(DialogResult result = DialogResult.OK)
         => f => !f.GetType().Name.Contains("MessageBox") ? null : (Action)(() =>
         {
             messages.Add(GetText(f));
@@ -135,12 +123,12 @@ public class KaisetsuTests
         });
 
     /// <summary>Keeps the data check's report (MessageDialog) or a message box with only OK, and closes it.</summary>
-    Func<Form, Action> Report()
+    protected Func<Form, Action> Report()
         => f => f.GetType().Name == "MessageDialog" ? () => { messages.Add(Get<TextBox>(f, "textBox1").Text); f.Close(); }
             : f.GetType().Name.Contains("MessageBox") && AllControls(f).OfType<Button>().Count(b => b.Visible) == 1 ? Answer()(f) : (Action)null;
 
     /// <summary>The data check dialog: leaves the database matching (client, agent) unticked and runs the checks.</summary>
-    static Func<Form, Action> RunDataCheck()
+    protected static Func<Form, Action> RunDataCheck()
         => On<ElectronicApplicationSupport.common.form.DataCheckDialog>(f =>
         {
             Get<CheckBox>(f, "ClientCheckBox").Checked = false;
@@ -148,15 +136,15 @@ public class KaisetsuTests
             Get<Button>(f, "ExecuteButton").PerformClick();
         });
 
-    static string GetText(Form f)
+    protected static string GetText(Form f)
     {
         var field = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
         return field == null ? "" : (string)field.GetValue(f);
     }
 
-    static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
+    protected static IEnumerable<Control> AllControls(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(AllControls(x)));
 
-    static Func<Form, Action> Close<TForm>() where TForm : Form => On<TForm>(f => f.Close());
+    protected static Func<Form, Action> Close<TForm>() where TForm : Form => On<TForm>(f => f.Close());
 
     // ---- the document ----
 
@@ -164,7 +152,7 @@ public class KaisetsuTests
     /// A new document from the family's template, its fields filled by name (the label before "："); "name#2" is the
     /// second field of that name (a 別紙's where かがみ has one too).
     /// </summary>
-    static Word.Application NewDocument(string template, params (string name, object value)[] values)
+    protected static Word.Application NewDocument(string template, params (string name, object value)[] values)
     {
         var word = new Word.Application();
         var document = word.Documents.Add(Path.Combine(BuildDir, "templates", template));
@@ -188,7 +176,7 @@ public class KaisetsuTests
     // ---- the database ----
 
     /// <summary>Runs SQL with positional parameters through the add-in's OleDb stand-in, as the add-in's DAOs do.</summary>
-    static List<Dictionary<string, object>> Sql(string database, string sql, params object[] values)
+    protected static List<Dictionary<string, object>> Sql(string database, string sql, params object[] values)
     {
         var addin = typeof(ThisAddIn).Assembly;
         Func<string, object[], object> make = (type, args) => Activator.CreateInstance(addin.GetType("System.Data.OleDb." + type), args);
@@ -224,7 +212,7 @@ public class KaisetsuTests
     }
 
     /// <summary>千代田区 in the area codes (TM_AreaCode), which the address checks look up.</summary>
-    static void AreaCodes()
+    protected static void AreaCodes()
     {
         if (Sql("rmkstationCenter", "SELECT code FROM TM_AreaCode WHERE code = ?", "13101").Count == 0)
         {
@@ -233,7 +221,7 @@ public class KaisetsuTests
     }
 
     /// <summary>The filer (かがみ): a company in 千代田区, sent to 関東.</summary>
-    static readonly (string, object)[] Filer =
+    protected static readonly (string, object)[] Filer =
     {
         ("記入年月日年", "7"), ("記入年月日月", "4"), ("記入年月日日", "10"), ("かがみ宛先", 4), ("申請者区分", 2),
         ("届出者郵便番号前3桁", "100"), ("届出者郵便番号後4桁", "0013"), ("届出者住所", "東京都千代田区霞が関１－１－１"),
@@ -245,7 +233,7 @@ public class KaisetsuTests
     /// The client and agent set for the document and already matched with the database (its variables, as the menu's
     /// client/agent jobs leave them), a fresh client each time.
     /// </summary>
-    static int Registered(Word.Application word, bool matched = true)
+    protected static int Registered(Word.Application word, bool matched = true)
     {
         int cID = new Random().Next(100000, int.MaxValue);
         word.ActiveDocument.Variables.Add("ClientID", cID.ToString());
@@ -255,7 +243,7 @@ public class KaisetsuTests
     }
 
     /// <summary>Answers the save dialog (Mono's own form) with the path: types it and presses Save.</summary>
-    static Func<Form, Action> SaveAs(string path)
+    protected static Func<Form, Action> SaveAs(string path)
         => f => f.GetType().Name != "DialogForm" ? null : (Action)(() =>
         {
             AllControls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
@@ -263,7 +251,7 @@ public class KaisetsuTests
         });
 
     /// <summary>The application XML made through the menu's XML tab (after a clean data check), as a document.</summary>
-    System.Xml.Linq.XDocument ApplicationXml(Word.Application word, params Func<Form, Action>[] before)
+    protected System.Xml.Linq.XDocument ApplicationXml(Word.Application word, params Func<Form, Action>[] before)
     {
         string path = Path.Combine(Path.GetTempPath(), "kaisetsu-test-" + Guid.NewGuid().ToString("N") + ".xml");
         Run(word, before.Concat(new[]
@@ -285,12 +273,15 @@ public class KaisetsuTests
         }
     }
 
-    static string[] Values(System.Xml.Linq.XDocument xml, string name) => xml.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Value).ToArray();
+    protected static string[] Values(System.Xml.Linq.XDocument xml, string name) => xml.Descendants().Where(e => e.Name.LocalName == name).Select(e => e.Value).ToArray();
 
     /// <summary>Keeps the result dialog's text and closes it.</summary>
-    Func<Form, Action> Result()
+    protected Func<Form, Action> Result()
         => On<ElectronicApplicationSupport.common.form.ResultDialog>(f => { messages.Add(f.ResultLabel.Text); f.Close(); });
+}
 
+public class KaisetsuTests : FamilyFormDriver
+{
     // ---- 開設 (kaisetsu) ----
 
     /// <summary>A 27条の34 opening of two stations, valid for the data check.</summary>
@@ -404,7 +395,10 @@ public class KaisetsuTests
         Assert.Contains("[エラー] 無線局事項書 2ページ目　申請日は運用開始の期日・変更の日から15日以", messages[0]);
         Assert.DoesNotContain("データチェックが完了しました。", messages);
     }
+}
 
+public class HaishiTests : FamilyFormDriver
+{
     // ---- 廃止 (haishi) ----
 
     /// <summary>The closure of two CR stations (analog), valid for the data check.</summary>
@@ -491,7 +485,10 @@ public class KaisetsuTests
         Assert.Single(messages);
         Assert.Contains("[エラー] 免許の番号の総数", messages[0]);
     }
+}
 
+public class RentalTests : FamilyFormDriver
+{
     // ---- rental (非常時運用人の届出) ----
 
     /// <summary>A new notice for one operator (別紙 1) with two radios, valid for the data check.</summary>
@@ -574,7 +571,10 @@ public class KaisetsuTests
         Assert.Equal(new[] { "D036" }, Values(xml, "手続ID"));
         Assert.Equal(new[] { "Ａ００１", "Ａ００２" }, Values(xml, "無線設備の製造番号"));
     }
+}
 
+public class TourokuHkTests : FamilyFormDriver
+{
     // ---- 登録局変更 (tourokuhk) ----
 
     /// <summary>A change of the moving area of a registered digital simple radio station (個別), valid for the data check.</summary>
