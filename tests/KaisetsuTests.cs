@@ -472,18 +472,20 @@ public class HaishiTests : FamilyFormDriver
         Assert.Equal(new[] { "N", "N" }, Values(xml, "識別信号_区分"));
     }
 
-    // A harmless mistake the check knows: the licence numbers must add up to 局数.
-    [Fact]
-    public void HaishiDataCheckFindsAStationCountOff()
+    // Harmless mistakes the check knows: the licence numbers must add up to 局数; 局種 must be chosen.
+    [Theory]
+    [InlineData("局数", "3", "[エラー] 免許の番号の総数")]
+    [InlineData("局種", 1, "[エラー] 局種")]
+    public void HaishiDataCheckFindsAMistake(string field, object value, string error)
     {
         AreaCodes();
-        Run(HaishiDocument(("局数", "3")),
+        Run(HaishiDocument((field, value)),
             Click<common.form.MenuForm>("DataCheckButton"),
             RunDataCheck(),
             Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
             Close<common.form.MenuForm>());
         Assert.Single(messages);
-        Assert.Contains("[エラー] 免許の番号の総数", messages[0]);
+        Assert.Contains(error, messages[0]);
     }
 }
 

@@ -67,6 +67,7 @@ namespace ElectronicApplicationSupport.haishi
         private void Set局種()
         {
             FormField cFF = HaishiService.Get局種(MyKagami);
+            cFF.ErrName = cFF.Name;
             cFF.DB = true;
             cFF.DataSets = true;
         }
@@ -74,6 +75,7 @@ namespace ElectronicApplicationSupport.haishi
         private void Set局数()
         {
             FormField cFF = HaishiService.Get局数(MyKagami);
+            cFF.ErrName = cFF.Name;
             int number;
             try
             {
@@ -142,19 +144,24 @@ namespace ElectronicApplicationSupport.haishi
         }
 
         /// <summary>
-        /// These setters are empty, so these fields keep whatever base setup gave them.
+        /// The closure date setters only name their fields for the check's messages; the reason and
+        /// the new-station date keep whatever base setup gave them.
         /// </summary>
         private void Set廃止する年月日年号()
         {
+            HaishiService.Get廃止する年月日年号(MyKagami).ErrName = "廃止する年月日年号";
         }
         private void Set廃止する年月日年()
         {
+            HaishiService.Get廃止する年月日年(MyKagami).ErrName = "廃止する年月日年";
         }
         private void Set廃止する年月日月()
         {
+            HaishiService.Get廃止する年月日月(MyKagami).ErrName = "廃止する年月日月";
         }
         private void Set廃止する年月日日()
         {
+            HaishiService.Get廃止する年月日日(MyKagami).ErrName = "廃止する年月日日";
         }
         private void Set廃止する理由()
         {
@@ -175,6 +182,7 @@ namespace ElectronicApplicationSupport.haishi
         private void Set免許の番号(FormField cFF)
         {
             string errMsg = null;
+            cFF.ErrName = cFF.Name;
             cFF.CSV = "";
             cFF.Count = 0;
             cFF.CountSet = 0;
@@ -236,6 +244,7 @@ namespace ElectronicApplicationSupport.haishi
         private void Set免許の年月日(FormField cFF)
         {
             string errMsg = null;
+            cFF.ErrName = cFF.Name;
             cFF.CSV = "";
             cFF.Count = 0;
             cFF.CountSet = 0;
