@@ -114,12 +114,6 @@ public class FBTests
     static string Message(Form f) =>
         f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string ?? f.Text;
 
-    static bool Close(Form f)
-    {
-        f.Close();
-        return true;
-    }
-
     static T Find<T>(Form f, string name) where T : Control => (T)f.Controls.Find(name, true)[0];
 
     // Clicked after the tick returns, so a dialog the click opens runs its own loop with the timer still ticking.
@@ -268,7 +262,11 @@ public class FBTests
                 Find<CheckBox>(d, "AgentCheckBox").Checked = false;
                 Click(d, "ExecuteButton");
             }),
-            f => f.GetType().Name == "MessageDialog" && (result = Find<Label>(f, "label1").Text) != null && Close(f),
+            Named("MessageDialog", d =>
+            {
+                result = Find<Label>(d, "label1").Text;
+                d.Close();
+            }),
             Answer("No"),
             On<FBDataCheckDialog>(d => d.Close()));
         Assert.StartsWith("データチェックが完了しました。（エラー: 0 /", result);
