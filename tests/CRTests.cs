@@ -176,6 +176,43 @@ public class CRTests
         Assert.Equal(2, document.FormFields[fields["J開設、継続開設又は変更を必要とする理由1"]].DropDown.Value);
     }
 
+    // the menu's start on a document filled here (MenuDriver plays the user)
+    static MenuDriver Driver(string[,] values)
+    {
+        NewDocument(values);
+        string path = Path.Combine(Path.GetTempPath(), "crtests.docx");
+        document.SaveAs2(path);
+        return new MenuDriver(path);
+    }
+
+    [Fact]
+    public void InitialSettingForAChangeTicksTheChangeCategory()
+    {
+        MenuDriver driver = Driver(new string[0, 3]);
+        driver.Run(menu => { MenuDriver.Click(menu, "ModeUpdateRadioButton"); MenuDriver.Click(menu, "InitExecuteButton"); });
+        Assert.Equal("CR2019:" + MessageTextOf("MSG017_I", "「変更」"), driver.Seen[1]);
+        // かがみ 申請名 4:変更; 事項書 申請の区分 変更 ticked, 開設 not
+        Assert.Equal(4, driver.Document.FormFields[fields["K申請名"]].DropDown.Value);
+        Assert.True(driver.Document.FormFields[fields["J申請の区分変更"]].CheckBox.Value);
+        Assert.False(driver.Document.FormFields[fields["J申請の区分開設"]].CheckBox.Value);
+    }
+
+    [Fact]
+    public void CommunicatingPartyIsWrittenIntoEachJikosyo()
+    {
+        MenuDriver driver = Driver(Filled);
+        driver.Answers["AddPageDialog"] = (form, n) => MenuDriver.Click(form, "ExecuteButton");
+        driver.Answers["CommunicatingCompanyDialog"] = (form, n) =>
+        {
+            MenuDriver.Find<TextBox>(form, "CompanyNameTextBox").Text = "東京消防庁所属の陸上移動局";
+            MenuDriver.Click(form, "ExecuteButton");
+        };
+        driver.Run(menu => { MenuDriver.Click(menu, "PageAddButton"); MenuDriver.Click(menu, "CommunicatingCompanyButton"); });
+        // both sets' 事項書 (a set is 117 fields)
+        Assert.Equal("東京消防庁所属の陸上移動局", driver.Result(fields["J通信の相手方フリー"]));
+        Assert.Equal("東京消防庁所属の陸上移動局", driver.Result(fields["J通信の相手方フリー"] + 117));
+    }
+
     // the state a data check, a client and an agent registration leave in the document
     static void Checked()
     {
