@@ -130,7 +130,8 @@ public class CRTests
             if (++ticks > 100)
             {
                 Seen.Add("closed: " + front.GetType().Name + " " + front.Text + (front.GetType().Name == "MessageBoxForm" ? " " + MessageText(front) : ""));
-                front.Close();
+                // posted: a message box closed within a tick stops Mono's timers (the test would hang)
+                front.BeginInvoke((Action)front.Close);
                 return;
             }
             string name = front.GetType().Name == "MessageBoxForm" ? "message" : front.GetType().Name;
@@ -277,10 +278,14 @@ public class CRTests
         Assert.Equal(2, document.FormFields[fields["KDB登録"]].DropDown.Value);
     }
 
-    [Fact]
-    public void AtisCheckComparesTheApplicationWithTheWorkbook()
+    // ATIS numbers starting 1 are looked up in the sheet 簡易 (S in 車／携), those starting 3 in 小エリア (S in its
+    // スプリアス column): S, an old-spurious set, as 工事設計書 備考1 3:旧スプリアス says
+    [Theory]
+    [InlineData("100000000005")]
+    [InlineData("300000000005")]
+    public void AtisCheckComparesTheApplicationWithTheWorkbook(string atisNo)
     {
-        NewDocument(Filled);
+        NewDocument(With("S", "ATIS番号", atisNo, "S", "備考1", "3"));
         Checked();
         string workbook = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(CRTests).Assembly.Location), "..", "tests", "atis.xlsx"));
         var results = new List<string>();
@@ -291,12 +296,13 @@ public class CRTests
             On("CheckATISDialog", f => { results.Add(Find<TextBox>(f, "AnalogAtisNoText").Text + ":" + Find<TextBox>(f, "AnalogChannelText").Text); Click(f, "excute"); }),
             On("ResultATISDialog", f =>
             {
-                results.AddRange(Find<ListView>(f, "ResultListView").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "=" + i.SubItems[2].Text));
+                results.AddRange(Find<ListView>(f, "ResultListView").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "=" + i.SubItems[2].Text + (i.SubItems[1].Text == "スプリアス" ? i.SubItems[3].Text : "")));
                 results.Add(Find<TextBox>(f, "ErrorMessageText").Text);
                 Click(f, "CloseButton");
             }));
-        Assert.Equal("100000000005:5波", results[0]);
+        Assert.Equal(atisNo + ":5波", results[0]);
         Assert.Contains("ATIS番号=○", results);
+        Assert.Contains("スプリアス=○S", results);
         Assert.Contains("チャンネル=○", results);
         Assert.Contains("電波の型式=○", results);
         Assert.Contains("空中線電力=○", results);

@@ -219,12 +219,13 @@ namespace ElectronicApplicationSupport.cr
 
                                 //2.列の型を補正
                                 newTable.Columns[0].DataType = typeof(string);
-                                // Columns 0 and 6 are forced to string and column 9 to byte[].
+                                // Columns 0, 6 and 9 are forced to string (小エリア's スプリアス is
+                                // text, compared below).
                                 // This gives every batch the same schema, so Merge does not fail
                                 // on a type conflict between batches whose cells were typed
                                 // differently.
                                 newTable.Columns[6].DataType = typeof(string);
-                                newTable.Columns[9].DataType = typeof(byte[]);
+                                newTable.Columns[9].DataType = typeof(string);
 
                                 //3.行データを取り込む
                                 foreach (DataRow row in TEMP_DATA.Rows)
