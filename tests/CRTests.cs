@@ -214,6 +214,27 @@ public class CRTests
         Assert.Equal("東京消防庁所属の陸上移動局", driver.Result(fields["J通信の相手方フリー"] + 117));
     }
 
+    // Municipality codes of the 事項書's addresses (CRForm adds them to the check's list with their field positions):
+    // the licensee's wrong code and the blank one of the place of installation get the code of the address's municipality.
+    [Fact]
+    public void MunicipalityCodesOfTheJikosyoAreCorrected()
+    {
+        typeof(DatabaseJobsTests).GetMethod("Execute", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "rmkstationCenter",
+            "INSERT INTO TM_AreaCode (code, ken, address) SELECT '13101', '東京都', '東京都千代田区' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM TM_AreaCode WHERE code = '13101')" });
+        MenuDriver driver = Driver(With("J", "免許人都道府県市区町村コード", "13-999", "J", "免許人住所フリガナ", null));
+        driver.Answers["MunicipalityCodeDialog"] = (form, n) =>
+        {
+            if (n == 0) MenuDriver.Click(form, "ConfirmButton");
+            else if (driver.Seen.Count == 3) form.Close();
+        };
+        driver.Run(menu => MenuDriver.Click(menu, "MunicipalityCodeButton"));
+        Assert.Equal(new[] { "市区町村コードの修正:" + MessageTextOf("MSG019_C", "2ページ目無線局事項書1の免許人の住所"),
+            "市区町村コードの修正:" + MessageTextOf("MSG020_C", "2ページ目無線局事項書1の無線設備の設置場所又は常置場所の住所"),
+            "メッセージ:" + MessageTextOf("MSG005_I") }, driver.Seen);
+        Assert.Equal("13101", driver.Result(fields["J免許人都道府県市区町村コード"]));
+        Assert.Equal("13101", driver.Result(fields["J無線設備の設置場所又は常置場所都道府県市区町村コード"]));
+    }
+
     // the state a data check, a client and an agent registration leave in the document
     static void Checked()
     {

@@ -90,9 +90,10 @@ internal sealed class MenuDriver
             if (form.GetType().FullName == "System.Windows.Forms.MessageBox+MessageBoxForm")
             {
                 Seen.Add(form.Text + ":" + Field(form, "msgbox_text"));
-                var buttons = (Button[])Field(form, "buttons");
-                // (a click on Mono's message box buttons from a tick stops the timers; the result closes it the same)
-                form.DialogResult = buttons.Any(b => b != null && b.DialogResult == DialogResult.Yes) ? Confirm : DialogResult.OK;
+                // (a click on Mono's message box buttons from a tick stops the timers; the result closes it the same;
+                // its buttons carry no DialogResult, so the kind of box is read from its MessageBoxButtons)
+                var buttons = (MessageBoxButtons)Field(form, "msgbox_buttons");
+                form.DialogResult = buttons == MessageBoxButtons.YesNo || buttons == MessageBoxButtons.YesNoCancel ? Confirm : DialogResult.OK;
                 return;
             }
             // a dialog is answered from the tick after it came in front (its showing is over by then)

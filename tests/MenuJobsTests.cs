@@ -76,6 +76,7 @@ public class MenuJobsTests
         string path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "datacheck.docx");
         CRTests.document.SaveAs2(path);
         var driver = new MenuDriver(path);
+        driver.Confirm = DialogResult.No; // the warnings are not to be fixed: the check completes
         NoteMessages(driver);
         driver.Answers["CRDataCheckDialog"] = (form, n) =>
         {
