@@ -235,6 +235,29 @@ public class CRTests
         Assert.Equal("13101", driver.Result(fields["J無線設備の設置場所又は常置場所都道府県市区町村コード"]));
     }
 
+    // The postal codes of every 事項書 after a set was added: the pages' field lists read before (here by 初期設定)
+    // follow the new pages.
+    [Fact]
+    public void PostalCodesListTheAddedJikosyoToo()
+    {
+        var driver = new MenuDriver();
+        var rows = new List<string>();
+        driver.Answers["AddPageDialog"] = (form, n) => MenuDriver.Click(form, "ExecuteButton");
+        driver.Answers["ZipCodeConfirmDialog"] = (form, n) =>
+        {
+            rows.AddRange(MenuDriver.Find<ListView>(form, "ZipCodeListView").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text));
+            form.Close();
+        };
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "ModeNewRadioButton");
+            MenuDriver.Click(menu, "InitExecuteButton");
+            MenuDriver.Click(menu, "PageAddButton");
+            MenuDriver.Click(menu, "ZipCodeButton");
+        });
+        Assert.Equal(new[] { "免許人", "代理人", "免許人 2ページ目無線局事項書", "免許人 4ページ目無線局事項書" }, rows);
+    }
+
     // the state a data check, a client and an agent registration leave in the document
     static void Checked()
     {

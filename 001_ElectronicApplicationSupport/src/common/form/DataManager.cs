@@ -357,6 +357,13 @@ namespace ElectronicApplicationSupport.common.form
                 // Pages must be read before PageCheckes, because GetPage and the count methods
                 // work from Pages.PageSections.
                 this.Pages.Read(this);
+                // 各ページのフィールド情報は読み直したページ構成で作り直す（次の読み込み時）
+                this.Jikosyo1 = null;
+                this.Jikosyo2 = null;
+                this.Sekkeisyo1 = null;
+                this.Sekkeisyo2 = null;
+                this.Besshi = null;
+                this.Todoke2 = null;
 
                 // ページ数チェック情報の読み込み
                 this.PageCheckes = new PageCheck();
