@@ -333,6 +333,7 @@ public class CRTests
         Checked();
         string workbook = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(CRTests).Assembly.Location), "..", "tests", "atis.xlsx"));
         var results = new List<string>();
+        bool menuEnabled = false;
         Run(On("CRForm", f => { Tab(f, "ATISTabPage"); Click(f, "ATISExcelDataSettingButton"); }),
             On("DialogForm", ChooseFile(workbook)),
             On("message", Answer(DialogResult.OK)),
@@ -343,7 +344,8 @@ public class CRTests
                 results.AddRange(Find<ListView>(f, "ResultListView").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "=" + i.SubItems[2].Text + (i.SubItems[1].Text == "スプリアス" ? i.SubItems[3].Text : "")));
                 results.Add(Find<TextBox>(f, "ErrorMessageText").Text);
                 Click(f, "CloseButton");
-            }));
+            }),
+            On("CRForm", f => menuEnabled = f.Enabled));
         Assert.Equal(atisNo + ":5波", results[0]);
         Assert.Contains("ATIS番号=○", results);
         Assert.Contains("スプリアス=○S", results);
@@ -351,6 +353,8 @@ public class CRTests
         Assert.Contains("電波の型式=○", results);
         Assert.Contains("空中線電力=○", results);
         Assert.Equal("", results.Last());
+        // the menu is usable again
+        Assert.True(menuEnabled);
     }
 
     static string MessageTextOf(string id, params object[] args) =>

@@ -426,6 +426,9 @@ namespace ElectronicApplicationSupport.cr
                         DigitalResult = new ATISResultModel()
                     };
                     var dlg = new CheckATISDialog(page, sekkeisyo, model);
+                    // the wait bar of the pages' reading closes before the dialog shows (under Mono a bar
+                    // closed while the dialog is up leaves the menu disabled)
+                    WaitBar.Close();
                     // Any dialog result other than Cancel moves on to the next page. Cancel stops
                     // the check for all remaining pages.
                     if (!dlg.ShowDialog().Equals(DialogResult.Cancel))
