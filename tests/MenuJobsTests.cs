@@ -313,4 +313,47 @@ public class MenuJobsTests
         });
         Assert.Equal(new[] { "menu:ユーザーメニュー", "エラー:すでに「cr2019a.dotx」とリンクしているようです。" }, driver.Seen);
     }
+
+    // A document whose template link is broken: made from cr2019a.dotx (its テンプレート名 says so, which the start's
+    // field check reads), but attached to a copy of the template that is gone.
+    private static MenuDriver BrokenLink()
+    {
+        var driver = new MenuDriver();
+        driver.Document.AttachedTemplate = "cr2019a - コピー.dotx";
+        return driver;
+    }
+
+    [Fact]
+    public void PageAddIsRefusedWhenTheTemplateLinkIsBroken()
+    {
+        var driver = BrokenLink();
+        var lists = new List<string>();
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "PageAddButton");
+            lists.Add(string.Join(",", Pages(menu)));
+        });
+        Assert.StartsWith("エラー:テンプレート「cr2019a.dotx」とのリンクがはずれているため、ページを増やすことができません。", driver.Seen.Single());
+        Assert.Equal(new[] { "かがみ,無線局事項書,工事設計書" }, lists);
+    }
+
+    [Fact]
+    public void RelinkLetsPagesBeAdded()
+    {
+        var driver = BrokenLink();
+        var lists = new List<string>();
+        driver.Answers["AddPageDialog"] = (form, n) => MenuDriver.Click(form, "ExecuteButton");
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "ReLinkButton");
+            lists.Add(MenuDriver.Find<Label>(menu, "YoshikiTempleteLabel").Text);
+            MenuDriver.Click(menu, "PageAddButton");
+            lists.Add(string.Join(",", Pages(menu)));
+        });
+        Assert.Equal(new[] { "確認:「cr2019a.dotx」とのリンクを修正したいWordデータを指定してください。",
+            "メッセージ:無線局 事項書 及び 工事 設計書のセットを1セット追加しました。" }, driver.Seen);
+        object template = driver.Document.AttachedTemplate;
+        Assert.Equal("cr2019a.dotx", ((Microsoft.Office.Interop.Word.Template)template).Name);
+        Assert.Equal(new[] { "cr2019a.dotx（様式）　cr2019a.dotx（テンプレート）", "かがみ,無線局事項書,工事設計書,無線局事項書,工事設計書" }, lists);
+    }
 }

@@ -925,16 +925,16 @@ namespace ElectronicApplicationSupport.common.check {
         }
 
         /// <summary>
-        /// フィールドチェック：文書がフォームフィールドを持ち、対象の様式のテンプレートから作られていること
+        /// フィールドチェック：文書の1番目のフィールド（テンプレート名）が対象の様式であること
+        /// （添付テンプレートとのリンクは問わない：リンク切れはページ追加で知らせ、再リンクで直す）
         /// </summary>
         /// <param name="wordApp">Word</param>
         /// <param name="myFileNameConst">対象の様式（cr2019a.dotx等）</param>
         /// <returns>エラーメッセージ、正常は空文字</returns>
         public static string CheckField(Microsoft.Office.Interop.Word.Application wordApp, string myFileNameConst) {
-            Microsoft.Office.Interop.Word.Document document = wordApp.ActiveDocument;
-            string templateName = document.AttachedTemplate.Name;
-            if (document.FormFields.Count == 0 || templateName != myFileNameConst) {
-                return MessageUtil.GetMessage("MSG186_E");
+            Microsoft.Office.Interop.Word.FormFields fields = wordApp.ActiveDocument.FormFields;
+            if (fields.Count == 0 || fields[1].Result != myFileNameConst) {
+                return MessageUtil.GetMessage("MSG143_E", myFileNameConst);
             }
             return string.Empty;
         }
