@@ -1,5 +1,5 @@
 // The menu form's shared jobs, each through the CR menu form as ThisAddIn opens it on a document made from
-// templates/cr2019a.dotx (MenuDriver plays the user).
+// templates/cr2019a.dotx (MenuDriver plays the user); the copy dialog's sheet copy through FB's menu form, where it shows.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -355,5 +355,55 @@ public class MenuJobsTests
         object template = driver.Document.AttachedTemplate;
         Assert.Equal("cr2019a.dotx", ((Microsoft.Office.Interop.Word.Template)template).Name);
         Assert.Equal(new[] { "cr2019a.dotx（様式）　cr2019a.dotx（テンプレート）", "かがみ,無線局事項書,工事設計書,無線局事項書,工事設計書" }, lists);
+    }
+
+    // The copy dialog's sheet copy, on an FB application of two sets (CR keeps the dialog's tab hidden): the same page
+    // as source and target is refused; then one 事項書2 goes to the other's page through DataCopyJikosyo2Dialog, and the
+    // menu reads the document again (the dialog reports the done copy).
+    [Fact]
+    public void SheetCopyIsReadAgainByTheMenu()
+    {
+        var word = new Microsoft.Office.Interop.Word.Application();
+        var fb = word.Documents.Add("fb2019a.dotx");
+        foreach (string name in new[] { "Jikosyo1", "Jikosyo2", "Sekkeisyo1", "Sekkeisyo2" })
+        {
+            word.Selection.EndKey(Microsoft.Office.Interop.Word.WdUnits.wdStory);
+            word.Selection.InsertBreak(Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak);
+            object template = fb.AttachedTemplate;
+            ((Microsoft.Office.Interop.Word.Template)template).AutoTextEntries(name).Insert(word.Selection.Range, true);
+        }
+        string path = Path.Combine(Path.GetTempPath(), "menujobs-fb.docx");
+        fb.SaveAs2(path);
+        var driver = new MenuDriver(path);
+        var copied = new List<string>();
+        driver.Answers["FBCopyDialog"] = (form, n) =>
+        {
+            if (n == 1)
+            {
+                MenuDriver.Find<ComboBox>(form, "CopyToComboBox").SelectedItem = 7;
+            }
+            MenuDriver.Click(form, "ExecuteButton");
+        };
+        driver.Answers["DataCopyJikosyo2Dialog"] = (form, n) =>
+        {
+            MenuDriver.Click(form, "InstallationLocationCheckBox");
+            MenuDriver.Click(form, "ExecuteButton");
+        };
+        driver.Run(menu =>
+        {
+            var data = (ElectronicApplicationSupport.common.form.DataManager)typeof(MenuForm)
+                .GetProperty("WordData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(menu);
+            object pages = data.Pages;
+            // 無線設備の設置場所: the third field of each 事項書2
+            int[] place = data.Pages.PageSections.Where(p => p.Name == "無線局事項書2").Select(p => p.Pos + 3).ToArray();
+            driver.Document.FormFields[place[0]].Result = "東京都港区芝公園4-2";
+            MenuDriver.Click(menu, "Jikosyo2RadioButton");
+            MenuDriver.Click(menu, "JikosyoSekkeisyoCopyExecuteButton");
+            copied.Add(driver.Document.FormFields[place[1]].Result);
+            copied.Add(ReferenceEquals(pages, data.Pages) ? "not read again" : "read again");
+        });
+        Assert.Equal(new[] { "エラー:コピー元とコピー先を同じにすることはできません。",
+            "メッセージ:無線局事項書2の3ページ目の内容を7ページ目にコピーしました。" }, driver.Seen);
+        Assert.Equal(new[] { "東京都港区芝公園4-2", "read again" }, copied);
     }
 }
