@@ -165,12 +165,12 @@ public class MenuJobsTests
             driver.Document.Variables["PageCheck"].Value = "かがみ=済";
             MenuDriver.Click(menu, "FormBlankButton");
             states.Add("PageCheck=" + driver.Document.Variables["PageCheck"].Value + " ClientID=" + driver.Document.Variables["ClientID"].Value
-                + " 届出者名前=" + driver.Result(15));
+                + " 届出者名前=" + driver.Result(15) + " テンプレート名=" + driver.Result(1));
         });
         Assert.Equal(new[]
         {
             "wdAllowOnlyFormFields", "wdNoProtection", "wdAllowOnlyFormFields", "wdAllowOnlyFormFields",
-            "PageCheck=", "PageCheck= ClientID=0 届出者名前=",
+            "PageCheck=", "PageCheck= ClientID=0 届出者名前= テンプレート名=cr2019a.dotx",
         }, states);
         Assert.Equal(new[] { "メッセージ:フォームを保護しました。", "メッセージ:フォームの保護を解除しました。", "メッセージ:フォームを保護しました。",
             "メッセージ:ロックを解除しました", "メッセージ:システム欄を空欄にしました。", "メッセージ:フォームを白紙に戻しました。" },

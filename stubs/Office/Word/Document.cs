@@ -293,7 +293,7 @@ namespace Microsoft.Office.Interop.Word
             {
                 if (file == null && FullName.Length > 0)
                 {
-                    file = DocumentFile.Read(FullName);
+                    file = DocumentFile.Read(FullName, true);
                 }
                 return file;
             }

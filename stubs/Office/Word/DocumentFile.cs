@@ -3,7 +3,8 @@
 //   @template NAME            the attached template's file name (header)
 //   @var NAME=VALUE           a document variable (header)
 //   @page / @section          a page break / a continuous section break, on a line of its own
-//   [[T:result]]              a text form field, inline
+//   [[T:result]]              a text form field, inline; [[T:result|default]] with its default text (in a
+//                             template, a text field's text is its default text too, as Word's templates have it)
 //   [[C:0]] / [[C:1]]         a check box form field
 //   [[D:n|entry1|entry2|...]] a drop-down form field: its 1-based value, then its entries
 //   @autotext NAME ... @end   an AutoText entry (templates): the lines between are its text
@@ -26,7 +27,7 @@ namespace Microsoft.Office.Interop.Word
 
         internal Dictionary<string, Fragment> AutoText { get; } = new Dictionary<string, Fragment>(StringComparer.OrdinalIgnoreCase);
 
-        internal static DocumentFile Read(string path)
+        internal static DocumentFile Read(string path, bool template = false)
         {
             var file = new DocumentFile();
             string all = File.ReadAllText(path, new UTF8Encoding(false));
@@ -77,7 +78,7 @@ namespace Microsoft.Office.Interop.Word
                     target.Add(Story.SectionBreak);
                     continue;
                 }
-                ParseLine(line, target);
+                ParseLine(line, target, template);
                 target.Add(Story.Paragraph);
             }
             if (file.Body.Fields.Count == 0 || file.Body.Text[file.Body.Text.Length - 1] != Story.Paragraph)
@@ -87,7 +88,7 @@ namespace Microsoft.Office.Interop.Word
             return file;
         }
 
-        private static void ParseLine(string line, Fragment target)
+        private static void ParseLine(string line, Fragment target, bool template)
         {
             int i = 0;
             while (i < line.Length)
@@ -107,7 +108,7 @@ namespace Microsoft.Office.Interop.Word
                         i++;
                         continue;
                     }
-                    target.Add(Story.FieldMark, ParseField(line.Substring(i + 2, close - i - 2)));
+                    target.Add(Story.FieldMark, ParseField(line.Substring(i + 2, close - i - 2), template));
                     i = close + 2;
                 }
                 else
@@ -134,7 +135,7 @@ namespace Microsoft.Office.Interop.Word
             return -1;
         }
 
-        private static DocumentFormField ParseField(string spec)
+        private static DocumentFormField ParseField(string spec, bool template)
         {
             var parts = SplitBars(spec);
             string head = parts[0];
@@ -149,7 +150,9 @@ namespace Microsoft.Office.Interop.Word
                     int.TryParse(first.Trim(), out value);
                     return DocumentFormField.NewDropDown(value, parts.GetRange(1, parts.Count - 1));
                 default:
-                    return DocumentFormField.NewText(first);
+                    var text = DocumentFormField.NewText(first);
+                    text.TextInput.Default = parts.Count > 1 ? parts[1] : template ? first : string.Empty;
+                    return text;
             }
         }
 
@@ -302,7 +305,8 @@ namespace Microsoft.Office.Interop.Word
                     }
                     return sb.Append("]]").ToString();
                 default:
-                    return "[[T:" + Escape(f.Result ?? string.Empty, true) + "]]";
+                    string defaultText = string.IsNullOrEmpty(f.TextInput.Default) ? string.Empty : "|" + Escape(f.TextInput.Default, true);
+                    return "[[T:" + Escape(f.Result ?? string.Empty, true) + defaultText + "]]";
             }
         }
     }
