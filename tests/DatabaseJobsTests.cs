@@ -41,6 +41,9 @@ public class DatabaseJobsTests
     {
         var messages = new List<string>();
         int step = 0, waits = 0;
+        // no bar held over from an earlier start: a held bar is counted as shown, though it is not among the open
+        // forms, and a message box at start would take its owner at index -1
+        Bar.SetValue(null, null);
         var timer = new Timer { Interval = 200 };
         timer.Tick += (sender, e) =>
         {
@@ -64,7 +67,8 @@ public class DatabaseJobsTests
                 }
                 if (front.GetType().Assembly != typeof(MenuForm).Assembly)
                 {
-                    messages.Add(front.Text + ":" + string.Join("", front.Controls.OfType<Control>().Select(c => c is Label ? c.Text : "")));
+                    FieldInfo text = front.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    messages.Add(front.Text + ":" + (text != null ? text.GetValue(front) : string.Join("", front.Controls.OfType<Control>().Select(c => c is Label ? c.Text : ""))));
                 }
                 front.Close();
             }
@@ -236,6 +240,7 @@ public class DatabaseJobsTests
     // says MSG176_E and closes; with it there, the admin menu opens.
     [Theory]
     [InlineData(null, null)]
+    [InlineData("127.0.0.1,1", "エラー:データベースへの接続でエラーが発生しました。")]
     public void StartChecksTheDatabaseServer(string server, string message)
     {
         string path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "rmkstation.ini");
@@ -260,7 +265,7 @@ public class DatabaseJobsTests
         }
         if (message != null)
         {
-            Assert.Equal(message + ":", seen[0]);
+            Assert.Equal(new[] { message }, seen);
         }
         else
         {
