@@ -370,4 +370,47 @@ public class DatabaseJobsTests
         Assert.Equal(messages, seen);
         Assert.Equal(written, document.FormFields[75].Result);
     }
+
+    // A filled cr2019a document (CRTests.Filled) in the state a data check and the client and agent registrations
+    // leave it, with the client of this ID.
+    static Word.Document Checked(int cID)
+    {
+        CRTests.NewDocument(CRTests.Filled);
+        CRTests.document.Variables.Add("ClientID", cID.ToString());
+        CRTests.document.Variables.Add("AgentID", "1");
+        CRTests.document.Variables.Add("PageCheck", "かがみ=済み\r\n無線局事項書_2=済み\r\n工事設計書_3=済み");
+        return CRTests.document;
+    }
+
+    // DB check: the client's stations (T_Station of the branch) whose call signs begin with the 事項書's are listed;
+    // another client's station of the same call sign is not.
+    [Fact]
+    public void DBCheckListsTheClientsStationsByCallSign()
+    {
+        int cID = new Random().Next(100000, 999999);
+        foreach (var row in new[] { (cID, "とうきょう101", "関K第700101号"), (cID, "おおさか101", "関K第700102号"), (cID + 1, "とうきょう102", "関K第700103号") })
+        {
+            Execute("rmkstationKanto", "INSERT INTO T_Station (cID, callsign, licenceNo, issueDate, termDate, frequency, toneFrequency, address) VALUES ("
+                + row.Item1 + ", '" + row.Item2 + "', '" + row.Item3 + "', '2024-04-01', '2029-03-31', '154.45MHz', '', '東京都千代田区千代田1-1')");
+        }
+        Word.Document document = Checked(cID);
+        var rows = new List<string>();
+        Start(document.Application,
+            Menu("DBCheckingButton"),
+            // the call signs 現状（変更後） (the dialog opens on those 変更前, none in a new application)
+            In<DBCheckingDialog>(f => rows.Add(Text(f, "txtCallSign")), "GetCallSignButton"),
+            In<DBCheckingDialog>(f => rows.Add(Text(f, "txtCallSign")), "ExecuteButton"),
+            form =>
+            {
+                if (!(form is DBCheckingDialog) || Text(form, "LabelProgress") != "終了しました。")
+                {
+                    return false;
+                }
+                rows.AddRange(((ListView)Find(form, "ListViewDB")).Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Take(4).Select(x => x.Text))));
+                form.Close();
+                return true;
+            });
+
+        Assert.Equal(new[] { "", "とうきょう101,とうきょう102", "とうきょう101|関K第700101号|R6.04.01|R11.03.31" }, rows);
+    }
 }
