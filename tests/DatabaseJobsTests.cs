@@ -329,6 +329,19 @@ public class DatabaseJobsTests
         con.GetType().GetMethod("Close").Invoke(con, null);
     }
 
+    // A message box in front: its text noted, then closed.
+    static Func<Form, bool> Said(List<string> seen) => form =>
+    {
+        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+        if (text == null)
+        {
+            return false;
+        }
+        seen.Add((string)text.GetValue(form));
+        form.Close();
+        return true;
+    };
+
     static Func<Form, bool> Answer(List<string> seen, DialogResult answer) => form =>
     {
         if (form.GetType().Assembly == typeof(MenuForm).Assembly)
@@ -412,5 +425,46 @@ public class DatabaseJobsTests
             });
 
         Assert.Equal(new[] { "", "とうきょう101,とうきょう102", "とうきょう101|関K第700101号|R6.04.01|R11.03.31" }, rows);
+    }
+
+    // Licence-number list: a row's number is made in the edit dialogs (関K第 + number + 号; with no number it is
+    // refused, MSG041_E) and written back to its 事項書 and, joined, to the かがみ.
+    [Fact]
+    public void LicenceNumberListEditsAndWritesBack()
+    {
+        Word.Document document = Checked(1);
+        var seen = new List<string>();
+        Start(document.Application,
+            Menu("LisenceNoButton"),
+            form =>
+            {
+                if (!(form is LicenceNoListDialog list))
+                {
+                    return false;
+                }
+                list.tabControl1.SelectedTab = list.tabPage2;
+                list.ListLicenceNo.Items[0].Selected = true;
+                MethodInfo open = typeof(LicenceNoListDialog).GetMethod("ListLicenceNo_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                form.BeginInvoke((Action)(() => open.Invoke(form, new object[] { list.ListLicenceNo, EventArgs.Empty })));
+                return true;
+            },
+            In<LicenceNoEditDialog>(f => { }, "AddButton"),
+            In<LicenceNoDialog>(f => ((ComboBox)Find(f, "LicenceNoComboBox")).SelectedItem = "関K第", "ExecutionButton"),
+            Said(seen),
+            In<LicenceNoDialog>(f => Find(f, "LicenceNoTextBox").Text = "812001", "ExecutionButton"),
+            In<LicenceNoEditDialog>(f => seen.Add(Text(f, "LicenceNoTextBox")), "ExecutionButton"),
+            In<LicenceNoListDialog>(f => { }, "WriteLicenceNoButton"),
+            Said(seen));
+
+        Assert.Equal(new[] { "免許番号を入力してください。", "関K第812001号", "終了しました。" }, seen);
+        var written = new List<int>();
+        for (int i = 1; i <= document.FormFields.Count; i++)
+        {
+            if (document.FormFields[i].Result == "関K第812001号")
+            {
+                written.Add(i);
+            }
+        }
+        Assert.Equal(2, written.Count);
     }
 }
