@@ -467,4 +467,35 @@ public class DatabaseJobsTests
         }
         Assert.Equal(2, written.Count);
     }
+
+    // Progress data: the receipt number offered is the one after the latest of the station kind's series; with it
+    // emptied the entry is refused (MSG041_E); the row goes into T_ProgressNet with the document's client and agent,
+    // and the かがみ's 進捗DB登録 becomes 登録済.
+    [Fact]
+    public void ProgressDataIsRegisteredUnderTheNextReceiptNumber()
+    {
+        Execute("rmkstationKanto", "INSERT INTO T_ProgressNet (type, receiptNo) SELECT 1, 12340000 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM T_ProgressNet)");
+        string next = null;
+        int cID = new Random().Next(100000, 999999);
+        Word.Document document = Checked(cID);
+        var seen = new List<string>();
+        Start(document.Application,
+            Menu("ProgressDataInputButton"),
+            In<ProgressCreationDialog>(f =>
+            {
+                next = new ProgressNetDBService("rmkstationKanto").GetNextReceiptNo(1);
+                seen.Add(Text(f, "txtReceiptNo"));
+                Find(f, "txtReceiptNo").Text = "";
+            }, "ExecuteButton"),
+            Said(seen),
+            // (the dialog closes before its message, which then finds only the menu open: no bar may be held)
+            In<ProgressCreationDialog>(f => { Find(f, "txtReceiptNo").Text = next; Find(f, "txtMemo").Text = "試験"; Bar.SetValue(null, null); }, "ExecuteButton"),
+            Said(seen));
+
+        Assert.Equal(new[] { next, "受付番号を入力してください。", "終了しました。" }, seen);
+        var row = new ProgressNetDBService("rmkstationKanto").GetProgressNetByReceiptNo(int.Parse(next)).Single(r => (int)r["cID"] == cID);
+        Assert.Equal(new object[] { 1, 1, 2, "試験" }, new[] { row["type"], row["aID"], row["counts"], row["memo"] });
+        // the かがみ's 7th field (templates/cr2019a.dotx)
+        Assert.Equal(2, document.FormFields[7].DropDown.Value);
+    }
 }
