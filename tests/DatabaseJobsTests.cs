@@ -427,6 +427,55 @@ public class DatabaseJobsTests
         Assert.Equal(new[] { "", "とうきょう101,とうきょう102", "とうきょう101|関K第700101号|R6.04.01|R11.03.31" }, rows);
     }
 
+    // DB check of the other station tables, through each family's menu form: FB (T_StationFB) and MLMP
+    // (T_StationML) list the client's station by its call sign; 包括 (T_Hokatu) finds it by the 別紙's 識別符号
+    // but its display case is empty, so the row shows only its number.
+    [Theory]
+    [InlineData("fb2019a.dotx", "T_StationFB", "かがみ,無線局事項書1_2,無線局事項書2_3,工事設計書1_4,工事設計書2_5", "識別信号,2/識別信号", "とうきょうしょうぼう1", "とうきょうしょうぼう1")]
+    [InlineData("mlmp2019a.dotx", "T_StationML", "かがみ,無線局事項書_2,工事設計書_3", "識別信号,2/識別信号", "とうきょうぎょぎょう1", "とうきょうぎょぎょう1")]
+    [InlineData("houkatsu2019a.dotx", "T_Hokatu", "かがみ,別紙_2", "2/無線設備の工事設計の内容識別符号", "JH1ABC", "")]
+    public void DBCheckFindsTheClientsStationInTheFamilysTable(string template, string table, string pages, string fields, string callSign, string shown)
+    {
+        int cID = new Random().Next(100000, 999999);
+        Execute("rmkstationKanto", "INSERT INTO " + table + " (cID, callsign) VALUES (" + cID + ", '" + callSign + "'), (" + (cID + 1) + ", '" + callSign + "')");
+        var word = new Word.Application();
+        Word.Document document = word.Documents.Add(template);
+        // the template's fields by their label, "N/label" from its N-th page on
+        var names = new List<string>();
+        int page = 1;
+        foreach (string line in System.IO.File.ReadLines(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "templates", template)).TakeWhile(l => !l.StartsWith("@autotext")))
+        {
+            page += line == "@page" ? 1 : 0;
+            names.AddRange(System.Text.RegularExpressions.Regex.Matches(line, @"(\S+)：\[\[").Cast<System.Text.RegularExpressions.Match>().Select(m => (page > 1 ? page + "/" : "") + m.Groups[1].Value));
+        }
+        document.FormFields[names.IndexOf("かがみ宛先") + 1].DropDown.Value = 4;
+        document.FormFields[names.IndexOf("届出者名前") + 1].Result = "株式会社テスト";
+        foreach (string name in fields.Split(','))
+        {
+            document.FormFields[names.IndexOf(name) + 1].Result = callSign;
+        }
+        document.Variables.Add("ClientID", cID.ToString());
+        document.Variables.Add("AgentID", "1");
+        document.Variables.Add("PageCheck", string.Concat(pages.Split(',').Select(p => p + "=済み\r\n")));
+        var rows = new List<string>();
+        Start(word,
+            Menu("DBCheckingButton"),
+            In<DBCheckingDialog>(f => { }, "GetCallSignButton"),
+            In<DBCheckingDialog>(f => { }, "ExecuteButton"),
+            form =>
+            {
+                if (!(form is DBCheckingDialog) || Text(form, "LabelProgress") != "終了しました。")
+                {
+                    return false;
+                }
+                rows.AddRange(((ListView)Find(form, "ListViewDB")).Items.Cast<ListViewItem>().Select(i => i.Text + "|" + (i.SubItems.Count > 1 ? i.SubItems[1].Text : "")));
+                form.Close();
+                return true;
+            });
+
+        Assert.Equal(new[] { "1|" + shown }, rows);
+    }
+
     // Licence-number list: a row's number is made in the edit dialogs (関K第 + number + 号; with no number it is
     // refused, MSG041_E) and written back to its 事項書 and, joined, to the かがみ.
     [Fact]
