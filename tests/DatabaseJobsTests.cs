@@ -76,15 +76,7 @@ public class DatabaseJobsTests
         System.Threading.ThreadExceptionEventHandler failed = (sender, e) => messages.Add(e.Exception.ToString());
         Application.ThreadException += failed;
         timer.Start();
-        try
-        {
-            new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
-        }
-        catch (ObjectDisposedException)
-        {
-            // the menu form closed itself in its Load (Mono disposes such a form before ShowDialog shows it)
-            messages.Add("menu closed");
-        }
+        new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
         timer.Stop();
         Application.ThreadException -= failed;
         Assert.True(step == steps.Length, "step " + step + ": " + string.Join(" | ", messages.Concat(Failures)));
