@@ -1,5 +1,5 @@
 // The menu form's shared jobs, each through the CR menu form as ThisAddIn opens it on a document made from
-// templates/cr2019a.dotx (MenuDriver plays the user).
+// templates/cr2019a.dotx (MenuDriver plays the user); the copy dialog's sheet copy through FB's menu form, where it shows.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -166,12 +166,12 @@ public class MenuJobsTests
             driver.Document.Variables["PageCheck"].Value = "かがみ=済";
             MenuDriver.Click(menu, "FormBlankButton");
             states.Add("PageCheck=" + driver.Document.Variables["PageCheck"].Value + " ClientID=" + driver.Document.Variables["ClientID"].Value
-                + " 届出者名前=" + driver.Result(15));
+                + " 届出者名前=" + driver.Result(15) + " テンプレート名=" + driver.Result(1));
         });
         Assert.Equal(new[]
         {
             "wdAllowOnlyFormFields", "wdNoProtection", "wdAllowOnlyFormFields", "wdAllowOnlyFormFields",
-            "PageCheck=", "PageCheck= ClientID=0 届出者名前=",
+            "PageCheck=", "PageCheck= ClientID=0 届出者名前= テンプレート名=cr2019a.dotx",
         }, states);
         Assert.Equal(new[] { "メッセージ:フォームを保護しました。", "メッセージ:フォームの保護を解除しました。", "メッセージ:フォームを保護しました。",
             "メッセージ:ロックを解除しました", "メッセージ:システム欄を空欄にしました。", "メッセージ:フォームを白紙に戻しました。" },
@@ -313,5 +313,98 @@ public class MenuJobsTests
             MenuDriver.Click(menu, "ReLinkButton");
         });
         Assert.Equal(new[] { "menu:ユーザーメニュー", "エラー:すでに「cr2019a.dotx」とリンクしているようです。" }, driver.Seen);
+    }
+
+    // A document whose template link is broken: made from cr2019a.dotx (its テンプレート名 says so, which the start's
+    // field check reads), but attached to a copy of the template that is gone.
+    private static MenuDriver BrokenLink()
+    {
+        var driver = new MenuDriver();
+        driver.Document.AttachedTemplate = "cr2019a - コピー.dotx";
+        return driver;
+    }
+
+    [Fact]
+    public void PageAddIsRefusedWhenTheTemplateLinkIsBroken()
+    {
+        var driver = BrokenLink();
+        var lists = new List<string>();
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "PageAddButton");
+            lists.Add(string.Join(",", Pages(menu)));
+        });
+        Assert.StartsWith("エラー:テンプレート「cr2019a.dotx」とのリンクがはずれているため、ページを増やすことができません。", driver.Seen.Single());
+        Assert.Equal(new[] { "かがみ,無線局事項書,工事設計書" }, lists);
+    }
+
+    [Fact]
+    public void RelinkLetsPagesBeAdded()
+    {
+        var driver = BrokenLink();
+        var lists = new List<string>();
+        driver.Answers["AddPageDialog"] = (form, n) => MenuDriver.Click(form, "ExecuteButton");
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "ReLinkButton");
+            lists.Add(MenuDriver.Find<Label>(menu, "YoshikiTempleteLabel").Text);
+            MenuDriver.Click(menu, "PageAddButton");
+            lists.Add(string.Join(",", Pages(menu)));
+        });
+        Assert.Equal(new[] { "確認:「cr2019a.dotx」とのリンクを修正したいWordデータを指定してください。",
+            "メッセージ:無線局 事項書 及び 工事 設計書のセットを1セット追加しました。" }, driver.Seen);
+        object template = driver.Document.AttachedTemplate;
+        Assert.Equal("cr2019a.dotx", ((Microsoft.Office.Interop.Word.Template)template).Name);
+        Assert.Equal(new[] { "cr2019a.dotx（様式）　cr2019a.dotx（テンプレート）", "かがみ,無線局事項書,工事設計書,無線局事項書,工事設計書" }, lists);
+    }
+
+    // The copy dialog's sheet copy, on an FB application of two sets (CR keeps the dialog's tab hidden): the same page
+    // as source and target is refused; then one 事項書2 goes to the other's page through DataCopyJikosyo2Dialog, and the
+    // menu reads the document again (the dialog reports the done copy).
+    [Fact]
+    public void SheetCopyIsReadAgainByTheMenu()
+    {
+        var word = new Microsoft.Office.Interop.Word.Application();
+        var fb = word.Documents.Add("fb2019a.dotx");
+        foreach (string name in new[] { "Jikosyo1", "Jikosyo2", "Sekkeisyo1", "Sekkeisyo2" })
+        {
+            word.Selection.EndKey(Microsoft.Office.Interop.Word.WdUnits.wdStory);
+            word.Selection.InsertBreak(Microsoft.Office.Interop.Word.WdBreakType.wdPageBreak);
+            object template = fb.AttachedTemplate;
+            ((Microsoft.Office.Interop.Word.Template)template).AutoTextEntries(name).Insert(word.Selection.Range, true);
+        }
+        string path = Path.Combine(Path.GetTempPath(), "menujobs-fb.docx");
+        fb.SaveAs2(path);
+        var driver = new MenuDriver(path);
+        var copied = new List<string>();
+        driver.Answers["FBCopyDialog"] = (form, n) =>
+        {
+            if (n == 1)
+            {
+                MenuDriver.Find<ComboBox>(form, "CopyToComboBox").SelectedItem = 7;
+            }
+            MenuDriver.Click(form, "ExecuteButton");
+        };
+        driver.Answers["DataCopyJikosyo2Dialog"] = (form, n) =>
+        {
+            MenuDriver.Click(form, "InstallationLocationCheckBox");
+            MenuDriver.Click(form, "ExecuteButton");
+        };
+        driver.Run(menu =>
+        {
+            var data = (ElectronicApplicationSupport.common.form.DataManager)typeof(MenuForm)
+                .GetProperty("WordData", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(menu);
+            object pages = data.Pages;
+            // 無線設備の設置場所: the third field of each 事項書2
+            int[] place = data.Pages.PageSections.Where(p => p.Name == "無線局事項書2").Select(p => p.Pos + 3).ToArray();
+            driver.Document.FormFields[place[0]].Result = "東京都港区芝公園4-2";
+            MenuDriver.Click(menu, "Jikosyo2RadioButton");
+            MenuDriver.Click(menu, "JikosyoSekkeisyoCopyExecuteButton");
+            copied.Add(driver.Document.FormFields[place[1]].Result);
+            copied.Add(ReferenceEquals(pages, data.Pages) ? "not read again" : "read again");
+        });
+        Assert.Equal(new[] { "エラー:コピー元とコピー先を同じにすることはできません。",
+            "メッセージ:無線局事項書2の3ページ目の内容を7ページ目にコピーしました。" }, driver.Seen);
+        Assert.Equal(new[] { "東京都港区芝公園4-2", "read again" }, copied);
     }
 }
