@@ -41,6 +41,9 @@ public class DatabaseJobsTests
     {
         var messages = new List<string>();
         int step = 0, waits = 0;
+        // no bar held over from an earlier start: a held bar is counted as shown, though it is not among the open
+        // forms, and a message box at start would take its owner at index -1
+        Bar.SetValue(null, null);
         var timer = new Timer { Interval = 200 };
         timer.Tick += (sender, e) =>
         {
@@ -64,7 +67,8 @@ public class DatabaseJobsTests
                 }
                 if (front.GetType().Assembly != typeof(MenuForm).Assembly)
                 {
-                    messages.Add(front.Text + ":" + string.Join("", front.Controls.OfType<Control>().Select(c => c is Label ? c.Text : "")));
+                    FieldInfo text = front.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                    messages.Add(front.Text + ":" + (text != null ? text.GetValue(front) : string.Join("", front.Controls.OfType<Control>().Select(c => c is Label ? c.Text : ""))));
                 }
                 front.Close();
             }
@@ -72,15 +76,7 @@ public class DatabaseJobsTests
         System.Threading.ThreadExceptionEventHandler failed = (sender, e) => messages.Add(e.Exception.ToString());
         Application.ThreadException += failed;
         timer.Start();
-        try
-        {
-            new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
-        }
-        catch (ObjectDisposedException)
-        {
-            // the menu form closed itself in its Load (Mono disposes such a form before ShowDialog shows it)
-            messages.Add("menu closed");
-        }
+        new ThisAddIn(word).ThisAddIn_Startup(word, EventArgs.Empty);
         timer.Stop();
         Application.ThreadException -= failed;
         Assert.True(step == steps.Length, "step " + step + ": " + string.Join(" | ", messages.Concat(Failures)));
@@ -236,6 +232,7 @@ public class DatabaseJobsTests
     // says MSG176_E and closes; with it there, the admin menu opens.
     [Theory]
     [InlineData(null, null)]
+    [InlineData("127.0.0.1,1", "エラー:データベースへの接続でエラーが発生しました。")]
     public void StartChecksTheDatabaseServer(string server, string message)
     {
         string path = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "rmkstation.ini");
@@ -260,7 +257,7 @@ public class DatabaseJobsTests
         }
         if (message != null)
         {
-            Assert.Equal(message + ":", seen[0]);
+            Assert.Equal(new[] { message }, seen);
         }
         else
         {
@@ -324,6 +321,19 @@ public class DatabaseJobsTests
         con.GetType().GetMethod("Close").Invoke(con, null);
     }
 
+    // A message box in front: its text noted, then closed.
+    static Func<Form, bool> Said(List<string> seen) => form =>
+    {
+        FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+        if (text == null)
+        {
+            return false;
+        }
+        seen.Add((string)text.GetValue(form));
+        form.Close();
+        return true;
+    };
+
     static Func<Form, bool> Answer(List<string> seen, DialogResult answer) => form =>
     {
         if (form.GetType().Assembly == typeof(MenuForm).Assembly)
@@ -364,5 +374,169 @@ public class DatabaseJobsTests
 
         Assert.Equal(messages, seen);
         Assert.Equal(written, document.FormFields[75].Result);
+    }
+
+    // A filled cr2019a document (CRTests.Filled) in the state a data check and the client and agent registrations
+    // leave it, with the client of this ID.
+    static Word.Document Checked(int cID)
+    {
+        CRTests.NewDocument(CRTests.Filled);
+        CRTests.document.Variables.Add("ClientID", cID.ToString());
+        CRTests.document.Variables.Add("AgentID", "1");
+        CRTests.document.Variables.Add("PageCheck", "かがみ=済み\r\n無線局事項書_2=済み\r\n工事設計書_3=済み");
+        return CRTests.document;
+    }
+
+    // DB check: the client's stations (T_Station of the branch) whose call signs begin with the 事項書's are listed;
+    // another client's station of the same call sign is not.
+    [Fact]
+    public void DBCheckListsTheClientsStationsByCallSign()
+    {
+        int cID = new Random().Next(100000, 999999);
+        foreach (var row in new[] { (cID, "とうきょう101", "関K第700101号"), (cID, "おおさか101", "関K第700102号"), (cID + 1, "とうきょう102", "関K第700103号") })
+        {
+            Execute("rmkstationKanto", "INSERT INTO T_Station (cID, callsign, licenceNo, issueDate, termDate, frequency, toneFrequency, address) VALUES ("
+                + row.Item1 + ", '" + row.Item2 + "', '" + row.Item3 + "', '2024-04-01', '2029-03-31', '154.45MHz', '', '東京都千代田区千代田1-1')");
+        }
+        Word.Document document = Checked(cID);
+        var rows = new List<string>();
+        Start(document.Application,
+            Menu("DBCheckingButton"),
+            // the call signs 現状（変更後） (the dialog opens on those 変更前, none in a new application)
+            In<DBCheckingDialog>(f => rows.Add(Text(f, "txtCallSign")), "GetCallSignButton"),
+            In<DBCheckingDialog>(f => rows.Add(Text(f, "txtCallSign")), "ExecuteButton"),
+            form =>
+            {
+                if (!(form is DBCheckingDialog) || Text(form, "LabelProgress") != "終了しました。")
+                {
+                    return false;
+                }
+                rows.AddRange(((ListView)Find(form, "ListViewDB")).Items.Cast<ListViewItem>().Select(i => string.Join("|", i.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1).Take(4).Select(x => x.Text))));
+                form.Close();
+                return true;
+            });
+
+        Assert.Equal(new[] { "", "とうきょう101,とうきょう102", "とうきょう101|関K第700101号|R6.04.01|R11.03.31" }, rows);
+    }
+
+    // DB check of the other station tables, through each family's menu form: FB (T_StationFB) and MLMP
+    // (T_StationML) list the client's station by its call sign; 包括 (T_Hokatu) finds it by the 別紙's 識別符号
+    // but its display case is empty, so the row shows only its number.
+    [Theory]
+    [InlineData("fb2019a.dotx", "T_StationFB", "かがみ,無線局事項書1_2,無線局事項書2_3,工事設計書1_4,工事設計書2_5", "識別信号,2/識別信号", "とうきょうしょうぼう1", "とうきょうしょうぼう1")]
+    [InlineData("mlmp2019a.dotx", "T_StationML", "かがみ,無線局事項書_2,工事設計書_3", "識別信号,2/識別信号", "とうきょうぎょぎょう1", "とうきょうぎょぎょう1")]
+    [InlineData("houkatsu2019a.dotx", "T_Hokatu", "かがみ,別紙_2", "2/無線設備の工事設計の内容識別符号", "JH1ABC", "")]
+    public void DBCheckFindsTheClientsStationInTheFamilysTable(string template, string table, string pages, string fields, string callSign, string shown)
+    {
+        int cID = new Random().Next(100000, 999999);
+        Execute("rmkstationKanto", "INSERT INTO " + table + " (cID, callsign) VALUES (" + cID + ", '" + callSign + "'), (" + (cID + 1) + ", '" + callSign + "')");
+        var word = new Word.Application();
+        Word.Document document = word.Documents.Add(template);
+        // the template's fields by their label, "N/label" from its N-th page on
+        var names = new List<string>();
+        int page = 1;
+        foreach (string line in System.IO.File.ReadLines(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "templates", template)).TakeWhile(l => !l.StartsWith("@autotext")))
+        {
+            page += line == "@page" ? 1 : 0;
+            names.AddRange(System.Text.RegularExpressions.Regex.Matches(line, @"(\S+)：\[\[").Cast<System.Text.RegularExpressions.Match>().Select(m => (page > 1 ? page + "/" : "") + m.Groups[1].Value));
+        }
+        document.FormFields[names.IndexOf("かがみ宛先") + 1].DropDown.Value = 4;
+        document.FormFields[names.IndexOf("届出者名前") + 1].Result = "株式会社テスト";
+        foreach (string name in fields.Split(','))
+        {
+            document.FormFields[names.IndexOf(name) + 1].Result = callSign;
+        }
+        document.Variables.Add("ClientID", cID.ToString());
+        document.Variables.Add("AgentID", "1");
+        document.Variables.Add("PageCheck", string.Concat(pages.Split(',').Select(p => p + "=済み\r\n")));
+        var rows = new List<string>();
+        Start(word,
+            Menu("DBCheckingButton"),
+            In<DBCheckingDialog>(f => { }, "GetCallSignButton"),
+            In<DBCheckingDialog>(f => { }, "ExecuteButton"),
+            form =>
+            {
+                if (!(form is DBCheckingDialog) || Text(form, "LabelProgress") != "終了しました。")
+                {
+                    return false;
+                }
+                rows.AddRange(((ListView)Find(form, "ListViewDB")).Items.Cast<ListViewItem>().Select(i => i.Text + "|" + (i.SubItems.Count > 1 ? i.SubItems[1].Text : "")));
+                form.Close();
+                return true;
+            });
+
+        Assert.Equal(new[] { "1|" + shown }, rows);
+    }
+
+    // Licence-number list: a row's number is made in the edit dialogs (関K第 + number + 号; with no number it is
+    // refused, MSG041_E) and written back to its 事項書 and, joined, to the かがみ.
+    [Fact]
+    public void LicenceNumberListEditsAndWritesBack()
+    {
+        Word.Document document = Checked(1);
+        var seen = new List<string>();
+        Start(document.Application,
+            Menu("LisenceNoButton"),
+            form =>
+            {
+                if (!(form is LicenceNoListDialog list))
+                {
+                    return false;
+                }
+                list.tabControl1.SelectedTab = list.tabPage2;
+                list.ListLicenceNo.Items[0].Selected = true;
+                MethodInfo open = typeof(LicenceNoListDialog).GetMethod("ListLicenceNo_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                form.BeginInvoke((Action)(() => open.Invoke(form, new object[] { list.ListLicenceNo, EventArgs.Empty })));
+                return true;
+            },
+            In<LicenceNoEditDialog>(f => { }, "AddButton"),
+            In<LicenceNoDialog>(f => ((ComboBox)Find(f, "LicenceNoComboBox")).SelectedItem = "関K第", "ExecutionButton"),
+            Said(seen),
+            In<LicenceNoDialog>(f => Find(f, "LicenceNoTextBox").Text = "812001", "ExecutionButton"),
+            In<LicenceNoEditDialog>(f => seen.Add(Text(f, "LicenceNoTextBox")), "ExecutionButton"),
+            In<LicenceNoListDialog>(f => { }, "WriteLicenceNoButton"),
+            Said(seen));
+
+        Assert.Equal(new[] { "免許番号を入力してください。", "関K第812001号", "終了しました。" }, seen);
+        var written = new List<int>();
+        for (int i = 1; i <= document.FormFields.Count; i++)
+        {
+            if (document.FormFields[i].Result == "関K第812001号")
+            {
+                written.Add(i);
+            }
+        }
+        Assert.Equal(2, written.Count);
+    }
+
+    // Progress data: the receipt number offered is the one after the latest of the station kind's series; with it
+    // emptied the entry is refused (MSG041_E); the row goes into T_ProgressNet with the document's client and agent,
+    // and the かがみ's 進捗DB登録 becomes 登録済.
+    [Fact]
+    public void ProgressDataIsRegisteredUnderTheNextReceiptNumber()
+    {
+        Execute("rmkstationKanto", "INSERT INTO T_ProgressNet (type, receiptNo) SELECT 1, 12340000 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM T_ProgressNet)");
+        string next = null;
+        int cID = new Random().Next(100000, 999999);
+        Word.Document document = Checked(cID);
+        var seen = new List<string>();
+        Start(document.Application,
+            Menu("ProgressDataInputButton"),
+            In<ProgressCreationDialog>(f =>
+            {
+                next = new ProgressNetDBService("rmkstationKanto").GetNextReceiptNo(1);
+                seen.Add(Text(f, "txtReceiptNo"));
+                Find(f, "txtReceiptNo").Text = "";
+            }, "ExecuteButton"),
+            Said(seen),
+            // (the dialog closes before its message, which then finds only the menu open: no bar may be held)
+            In<ProgressCreationDialog>(f => { Find(f, "txtReceiptNo").Text = next; Find(f, "txtMemo").Text = "試験"; Bar.SetValue(null, null); }, "ExecuteButton"),
+            Said(seen));
+
+        Assert.Equal(new[] { next, "受付番号を入力してください。", "終了しました。" }, seen);
+        var row = new ProgressNetDBService("rmkstationKanto").GetProgressNetByReceiptNo(int.Parse(next)).Single(r => (int)r["cID"] == cID);
+        Assert.Equal(new object[] { 1, 1, 2, "試験" }, new[] { row["type"], row["aID"], row["counts"], row["memo"] });
+        // the かがみ's 7th field (templates/cr2019a.dotx)
+        Assert.Equal(2, document.FormFields[7].DropDown.Value);
     }
 }
