@@ -316,9 +316,7 @@ public class FBTests
     {
         int number = new Random().Next(100000, 999999);
         var word = new Word.Application();
-        // (the purpose code left to its free field: the dialog's purpose list binds while the wait bar's own
-        // UI thread runs, which Mono's X11 driver may deadlock on)
-        CheckedApplication(word, "かがみ:免許の番号=関基第" + number + "号", "事項書1:免許の番号=関基第" + number + "号", "事項書1:無線局の目的コード=1");
+        CheckedApplication(word, "かがみ:免許の番号=関基第" + number + "号", "事項書1:免許の番号=関基第" + number + "号", "事項書1:無線局の目的コード=3");
         var seen = Run(word,
             OnTab("DBTabPage", f =>
             {

@@ -246,6 +246,9 @@ namespace ElectronicApplicationSupport.fb
             {
                 tmp = jikosyo1["無線局の目的コードフリー"].ValueStr;
             }
+            // The reads are over: the wait bar they opened closes before the purpose list is bound (under Mono
+            // the bar's own UI thread would take the X event that the list's text box waits for when it scrolls).
+            WaitBar.Close();
             if (!string.IsNullOrEmpty(tmp))
             {
                 DataTable UsePurposeTable = UsePurposeCodeService.getUsePurposeCode(tmp);
