@@ -192,7 +192,7 @@ public class FBTests
     }
 
     // A query (or a delete) on the branch database the ini names, through the add-in's OleDb stand-in.
-    static object Scalar(string sql)
+    internal static object Scalar(string sql)
     {
         var ini = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(Addin.Location), "rmkstation.ini"))
             .Where(l => l.Contains("=")).ToDictionary(l => l.Split('=')[0], l => l.Split('=')[1]);

@@ -141,25 +141,6 @@ public class FXTests
         return licence;
     }
 
-    // A query on the branch database the ini names, through the add-in's OleDb stand-in.
-    static object Scalar(string sql)
-    {
-        var addin = typeof(FXForm).Assembly;
-        var ini = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(addin.Location), "rmkstation.ini"))
-            .Where(l => l.Contains("=")).ToDictionary(l => l.Split('=')[0], l => l.Split('=')[1]);
-        object con = Activator.CreateInstance(addin.GetType("System.Data.OleDb.OleDbConnection", true),
-            $"Provider=SQLOLEDB;Data Source={ini["server"]};Initial Catalog={ini["database"]};User ID={ini["username"]};Password={ini["password"]}");
-        con.GetType().GetMethod("Open", Type.EmptyTypes).Invoke(con, null);
-        object cmd = Activator.CreateInstance(addin.GetType("System.Data.OleDb.OleDbCommand", true), sql, con);
-        object result = cmd.GetType().GetMethod(sql.StartsWith("delete") ? "ExecuteNonQuery" : "ExecuteReader").Invoke(cmd, null);
-        if (!sql.StartsWith("delete"))
-        {
-            result = (bool)result.GetType().GetMethod("Read").Invoke(result, null) ? result.GetType().GetMethod("GetValue").Invoke(result, new object[] { 0 }) : null;
-        }
-        con.GetType().GetMethod("Close").Invoke(con, null);
-        return result;
-    }
-
     static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x)));
 
     static Control Find(Form form, string name) => form.Controls.Find(name, true).Single();
@@ -402,8 +383,8 @@ public class FXTests
             Answer(DialogResult.OK));
 
         string where = " from T_StationFB where licenceHead = '関固' and licenceNum = " + licence.Substring(3, 5);
-        object row = Scalar("select concat(callsign, '/', uId)" + where);
-        Scalar("delete" + where);
+        object row = FBTests.Scalar("select concat(callsign, '/', uId)" + where);
+        FBTests.Scalar("delete" + where);
         Assert.Equal("公共業務用:FXLicenceRegisterDialog", notes[1]);
         Assert.Contains(licence, notes[2]);
         Assert.Contains("終了しました。", notes[3]);
