@@ -329,7 +329,39 @@ public class CRTests
     [InlineData("300000000005")]
     public void AtisCheckComparesTheApplicationWithTheWorkbook(string atisNo)
     {
-        NewDocument(With("S", "ATIS番号", atisNo, "S", "備考1", "3"));
+        List<string> results = AtisCheck(With("S", "ATIS番号", atisNo, "S", "備考1", "3"), "Analog");
+        Assert.Equal(atisNo + ":5波", results[0]);
+        Assert.Contains("ATIS番号=○", results);
+        Assert.Contains("スプリアス=○S", results);
+        Assert.Contains("チャンネル=○", results);
+        Assert.Contains("電波の型式=○", results);
+        Assert.Contains("空中線電力=○", results);
+        Assert.Equal("", results.Last());
+    }
+
+    // デジ簡 beside the analog set: a digital call sign of the 事項書 (its range lines 10 on) looked up in the sheet
+    // CSM免許 (T in its 車／携, an old-spurious set like S, as 備考1 3:旧スプリアス says), after the ATIS number's rows
+    // were read (both sets' rows are merged into one table)
+    [Fact]
+    public void AtisCheckLooksUpTheDigitalCallSignInCsmLicences()
+    {
+        List<string> results = AtisCheck(With("S", "備考1", "3", "J", "識別信号デジタル", "500000005",
+            "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲10", "F1E 154.45MHz", "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲11", "20波"), "Digital");
+        Assert.Equal("500000005:20波", results[0]);
+        Assert.Contains("識別信号=○", results);
+        Assert.Contains("スプリアス=○T", results);
+        Assert.Contains("チャンネル=○", results);
+        Assert.Contains("電波の型式=○", results);
+        Assert.Contains("空中線電力=○", results);
+        Assert.Equal("", results.Last());
+    }
+
+    // Sets the workbook, runs the ATIS check on a document of these values and returns the check dialog's number and
+    // channel of the Analog/Digital box, then that group's results (項目=mark, スプリアス with the workbook's value),
+    // then the error text; the menu is usable after it
+    static List<string> AtisCheck(string[,] values, string box)
+    {
+        NewDocument(values);
         Checked();
         string workbook = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(CRTests).Assembly.Location), "..", "tests", "atis.xlsx"));
         var results = new List<string>();
@@ -338,23 +370,17 @@ public class CRTests
             On("DialogForm", ChooseFile(workbook)),
             On("message", Answer(DialogResult.OK)),
             On("CRForm", f => Click(f, "ATISNoCheckButton")),
-            On("CheckATISDialog", f => { results.Add(Find<TextBox>(f, "AnalogAtisNoText").Text + ":" + Find<TextBox>(f, "AnalogChannelText").Text); Click(f, "excute"); }),
+            On("CheckATISDialog", f => { results.Add(Find<TextBox>(f, box == "Analog" ? "AnalogAtisNoText" : "DigitalCallSignDigitalText").Text + ":" + Find<TextBox>(f, box + "ChannelText").Text); Click(f, "excute"); }),
             On("ResultATISDialog", f =>
             {
-                results.AddRange(Find<ListView>(f, "ResultListView").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text + "=" + i.SubItems[2].Text + (i.SubItems[1].Text == "スプリアス" ? i.SubItems[3].Text : "")));
+                results.AddRange(Find<ListView>(f, "ResultListView").Items.Cast<ListViewItem>().Where(i => i.Text == (box == "Analog" ? "アナログ" : "デジタル")).Select(i => i.SubItems[1].Text + "=" + i.SubItems[2].Text + (i.SubItems[1].Text == "スプリアス" ? i.SubItems[3].Text : "")));
                 results.Add(Find<TextBox>(f, "ErrorMessageText").Text);
                 Click(f, "CloseButton");
             }),
             On("CRForm", f => menuEnabled = f.Enabled));
-        Assert.Equal(atisNo + ":5波", results[0]);
-        Assert.Contains("ATIS番号=○", results);
-        Assert.Contains("スプリアス=○S", results);
-        Assert.Contains("チャンネル=○", results);
-        Assert.Contains("電波の型式=○", results);
-        Assert.Contains("空中線電力=○", results);
-        Assert.Equal("", results.Last());
         // the menu is usable again
         Assert.True(menuEnabled);
+        return results;
     }
 
     static string MessageTextOf(string id, params object[] args) =>

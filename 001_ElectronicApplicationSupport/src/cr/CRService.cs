@@ -365,7 +365,7 @@ namespace ElectronicApplicationSupport.cr
                                 //2.列の型を補正
                                 newTable.Columns[0].DataType = typeof(string);
                                 newTable.Columns[6].DataType = typeof(string);
-                                newTable.Columns[9].DataType = typeof(byte[]);
+                                newTable.Columns[9].DataType = typeof(string);
 
                                 //3.行データを取り込む
                                 foreach (DataRow row in TEMP_DATA.Rows)
