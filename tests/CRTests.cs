@@ -57,7 +57,7 @@ public class CRTests
         fields = new Dictionary<string, int>();
         string section = "K";
         int n = 0;
-        foreach (string line in File.ReadLines(Path.Combine(Path.GetDirectoryName(typeof(CRTests).Assembly.Location), "templates", "cr2019a.dotx")))
+        foreach (string line in File.ReadLines(Path.Combine(Path.GetDirectoryName(typeof(CRTests).Assembly.Location), "テンプレート", "cr2019a.dotx")))
         {
             if (line.StartsWith("@autotext")) break;
             if (line == "@page") section = section == "K" ? "J" : "S";

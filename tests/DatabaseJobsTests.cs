@@ -435,7 +435,7 @@ public class DatabaseJobsTests
         // the template's fields by their label, "N/label" from its N-th page on
         var names = new List<string>();
         int page = 1;
-        foreach (string line in System.IO.File.ReadLines(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "templates", template)).TakeWhile(l => !l.StartsWith("@autotext")))
+        foreach (string line in System.IO.File.ReadLines(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "テンプレート", template)).TakeWhile(l => !l.StartsWith("@autotext")))
         {
             page += line == "@page" ? 1 : 0;
             names.AddRange(System.Text.RegularExpressions.Regex.Matches(line, @"(\S+)：\[\[").Cast<System.Text.RegularExpressions.Match>().Select(m => (page > 1 ? page + "/" : "") + m.Groups[1].Value));

@@ -155,8 +155,8 @@ public abstract class FamilyFormDriver
     protected static Word.Application NewDocument(string template, params (string name, object value)[] values)
     {
         var word = new Word.Application();
-        var document = word.Documents.Add(Path.Combine(BuildDir, "templates", template));
-        var names = File.ReadLines(Path.Combine(BuildDir, "templates", template))
+        var document = word.Documents.Add(Path.Combine(BuildDir, "テンプレート", template));
+        var names = File.ReadLines(Path.Combine(BuildDir, "テンプレート", template))
             .TakeWhile(l => !l.StartsWith("@autotext"))
             .SelectMany(l => System.Text.RegularExpressions.Regex.Matches(l, @"\[\[").Cast<object>().Select(_ => l.Split('：')[0].Split(' ').Last()))
             .ToList();

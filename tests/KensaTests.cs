@@ -135,10 +135,10 @@ public class KensaTests
     static Word.Application NewDocument(string template, params (string name, object value)[] values)
     {
         var word = new Word.Application();
-        var document = word.Documents.Add(Path.Combine(BuildDir, "templates", template));
+        var document = word.Documents.Add(Path.Combine(BuildDir, "テンプレート", template));
         var names = new List<string>();
         string page = "";
-        foreach (var line in File.ReadLines(Path.Combine(BuildDir, "templates", template)).TakeWhile(l => !l.StartsWith("@autotext")))
+        foreach (var line in File.ReadLines(Path.Combine(BuildDir, "テンプレート", template)).TakeWhile(l => !l.StartsWith("@autotext")))
         {
             if (line == "@page") page = "2/";
             foreach (Match m in Regex.Matches(line, @"(\S+)：\[\[")) names.Add(page + m.Groups[1].Value);

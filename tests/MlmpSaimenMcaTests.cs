@@ -161,7 +161,7 @@ public class MlmpSaimenMcaTests
     // entries once more per extra set, as the page-add job inserts them.
     static Word.Document Open(Word.Application word, string template, int sets)
     {
-        var lines = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "templates", template)).ToList();
+        var lines = File.ReadAllLines(Path.Combine(Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "テンプレート", template)).ToList();
         int autoText = lines.FindIndex(l => l.StartsWith("@autotext"));
         var document = new List<string> { "@template " + template };
         document.AddRange(lines.Take(autoText));

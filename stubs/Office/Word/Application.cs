@@ -1,7 +1,7 @@
 // Stand-in for Microsoft.Office.Interop.Word's Application, Documents, Window and View (Word, the host
 // program, not rebuilt): the members the add-in calls, plus Documents.Open/Add for a host that opens a
 // document or makes one from a template. Templates named by a document are looked up beside the document,
-// then in the "templates" folder beside this assembly.
+// then in the "テンプレート" folder beside this assembly.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -96,7 +96,7 @@ namespace Microsoft.Office.Interop.Word
                 {
                     candidates.Add(System.IO.Path.Combine(documentFolder, name));
                 }
-                candidates.Add(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Application).Assembly.Location), "templates", name));
+                candidates.Add(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(Application).Assembly.Location), "テンプレート", name));
                 candidates.Add(System.IO.Path.GetFullPath(name));
             }
             string found = candidates.Find(File.Exists) ?? string.Empty;
