@@ -7,6 +7,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using common.form;
+using ElectronicApplicationSupport.common.util;
 using Xunit;
 
 public class MenuJobsTests
@@ -406,5 +407,50 @@ public class MenuJobsTests
         Assert.Equal(new[] { "エラー:コピー元とコピー先を同じにすることはできません。",
             "メッセージ:無線局事項書2の3ページ目の内容を7ページ目にコピーしました。" }, driver.Seen);
         Assert.Equal(new[] { "東京都港区芝公園4-2", "read again" }, copied);
+    }
+
+    // The かがみ-事項書 consistency check on a 法人 application (the CR tests' filled one, its representative on the
+    // かがみ only): 事項書1's ticked box is read as its label 法人, as 申請者区分 says, so there is no warning; with another
+    // name on the 事項書, the name warning alone.
+    [Theory]
+    [InlineData(null)]
+    [InlineData("株式会社テスト２")]
+    public void KagamiAndJikosyoAreCompared(string jikosyoName)
+    {
+        CRTests.NewDocument(CRTests.Filled);
+        for (int pos = 107; pos <= 110; pos++)
+        {
+            CRTests.document.FormFields[pos].Result = ""; // 事項書1: 個人又は法人・団体代表者名 (フリガナ)姓, 名
+        }
+        if (jikosyoName != null)
+        {
+            CRTests.document.FormFields[106].Result = jikosyoName; // 事項書1: 法人又は団体の名前
+        }
+        string path = Path.Combine(Path.GetTempPath(), "menujobs-consistency.docx");
+        CRTests.document.SaveAs2(path);
+        var driver = new MenuDriver(path);
+        driver.Confirm = DialogResult.No; // the warnings are not to be fixed
+        NoteMessages(driver);
+        driver.Answers["CRDataCheckDialog"] = (form, n) =>
+        {
+            if (n == 0)
+            {
+                foreach (string box in new[] { "KagamiCheckBox", "JikosyoSekkeisyoCheckBox", "JikosyoSekkeisyoConsistencyCheckBox", "ClientCheckBox", "AgentCheckBox" })
+                {
+                    MenuDriver.Find<CheckBox>(form, box).Checked = false;
+                }
+                MenuDriver.Click(form, "KagamiJikosyoConsistencyCheckBox");
+                MenuDriver.Click(form, "ExecuteButton");
+            }
+            else
+            {
+                form.Close();
+            }
+        };
+        driver.Run(menu => MenuDriver.Click(menu, "DataCheckButton"));
+        string[] warnings = driver.Seen.Where(seen => seen.StartsWith("dialog:")).SelectMany(seen => seen.Split('\n')).Where(line => line.Contains("[警告]")).ToArray();
+        Assert.Equal(jikosyoName == null ? new string[0] : new[] { "dialog:[警告] " + MessageUtil.GetMessageAndPageNo("無線局事項書1", 2, "MSG115_E",
+            "氏名", "株式会社テスト", jikosyoName, "無線局事項書1").Split('\r')[0] }, warnings);
+        Assert.Contains("メッセージ:データチェックが完了しました。", driver.Seen);
     }
 }

@@ -57,6 +57,9 @@ namespace Microsoft.Office.Interop.Word
             }
         }
 
+        /// <summary>The range's text as Word shows it (a form field is one character).</summary>
+        public string Text => Story.Text.Substring(RawStart, RawEnd - RawStart);
+
         internal void SetRange(int start, int end)
         {
             RawStart = Clamp(start);

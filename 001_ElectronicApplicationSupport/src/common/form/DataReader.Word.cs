@@ -18,7 +18,8 @@ namespace ElectronicApplicationSupport.common.form
                     formField.FType = Constants.eFType.CHECKBOX;
                     formField.CheckBoxBool = field.CheckBox.Value;
                     formField.Value = field.CheckBox.Value.ToString();
-                    formField.ValueStr = formField.Value;
+                    // 文字列はチェックされた項目の名前（ボックスの後ろに書かれた文字）
+                    formField.ValueStr = field.CheckBox.Value ? CheckBoxLabel(wordApp, field) : "";
                     break;
                 case Word.WdFieldType.wdFieldFormDropDown:
                     // 値は選択位置（1が先頭）、文字列は選択された項目
@@ -34,6 +35,19 @@ namespace ElectronicApplicationSupport.common.form
                     formField.TextBox = field.Result;
                     break;
             }
+        }
+
+        /// <summary>
+        /// チェックボックスの後ろ（次のフィールドまたは段落の終わりまで）に書かれた項目の名前
+        /// </summary>
+        /// <param name="wordApp">Word</param>
+        /// <param name="field">チェックボックス</param>
+        private string CheckBoxLabel(Word.Application wordApp, Word.FormField field)
+        {
+            Word.Range label = field.Range;
+            label.Start = label.End;
+            label.End = field.Next == null ? wordApp.ActiveDocument.Content.End : field.Next.Range.Start;
+            return label.Text.Split('\r', '\f')[0].Trim();
         }
     }
 }
