@@ -453,4 +453,25 @@ public class MenuJobsTests
             "氏名", "株式会社テスト", jikosyoName, "無線局事項書1").Split('\r')[0] }, warnings);
         Assert.Contains("メッセージ:データチェックが完了しました。", driver.Seen);
     }
+
+    // 復代理人 set, the document saved as Word does when the menu closes, and opened again: the role is shown.
+    [Fact]
+    public void AgentRoleIsShownOnReopening()
+    {
+        string path = Path.Combine(Path.GetTempPath(), "menujobs-agent.docx");
+        new MenuDriver().Document.SaveAs2(path);
+        var driver = new MenuDriver(path);
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "AgentCheckBox");
+            MenuDriver.Click(menu, "SubAgentRadioButton");
+            MenuDriver.Click(menu, "AgentSettingButton");
+        });
+        driver.Document.Save();
+        var states = new List<bool>();
+        driver = new MenuDriver(path);
+        driver.Run(menu => states.AddRange(new[] { MenuDriver.Find<CheckBox>(menu, "AgentCheckBox").Checked,
+            MenuDriver.Find<RadioButton>(menu, "SubAgentRadioButton").Checked, MenuDriver.Find<Button>(menu, "AgentRemovalButton").Enabled }));
+        Assert.Equal(new[] { true, true, true }, states);
+    }
 }

@@ -1442,7 +1442,7 @@ namespace common.form
                 this.AgentCheckBox.Visible = ini.DataCheckInputTabPageInfo.AgentCheckBox.IsVisible;
                 // SetAgentActive changes the ini settings in place, so it has to run before the
                 // agent controls below read IsEnabled and IsChecked from ini.
-                if (this.AgentCheckBox.Visible)
+                if (ini.DataCheckInputTabPageInfo.AgentCheckBox.IsVisible)
                 {
                     this.SetAgentActive(WordData.GetWhoIsAgent(), ini);
                 }
