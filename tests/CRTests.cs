@@ -219,8 +219,6 @@ public class CRTests
     [Fact]
     public void MunicipalityCodesOfTheJikosyoAreCorrected()
     {
-        typeof(DatabaseJobsTests).GetMethod("Execute", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, new object[] { "rmkstationCenter",
-            "INSERT INTO TM_AreaCode (code, ken, address) SELECT '13101', '東京都', '東京都千代田区' FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM TM_AreaCode WHERE code = '13101')" });
         MenuDriver driver = Driver(With("J", "免許人都道府県市区町村コード", "13-999", "J", "免許人住所フリガナ", null));
         driver.Answers["MunicipalityCodeDialog"] = (form, n) =>
         {

@@ -359,8 +359,6 @@ public class DatabaseJobsTests
     [InlineData("東京都架空市１", "13-999", new[] { "エラー" }, "13-999")]
     public void MunicipalityCodeCheck(string address, string code, string[] messages, string written)
     {
-        Execute("rmkstationCenter", "INSERT INTO TM_AreaCode (code, ken, address) SELECT '13101', '東京都', '東京都千代田区' FROM DUAL"
-            + " WHERE NOT EXISTS (SELECT 1 FROM TM_AreaCode WHERE code = '13101')");
         var word = new Word.Application();
         Word.Document document = NewDocument(word, new Dictionary<int, string> { [78] = address, [75] = code, [80] = "経理部" });
         var seen = new List<string>();

@@ -211,15 +211,6 @@ public abstract class FamilyFormDriver
         }
     }
 
-    /// <summary>千代田区 in the area codes (TM_AreaCode), which the address checks look up.</summary>
-    protected static void AreaCodes()
-    {
-        if (Sql("rmkstationCenter", "SELECT code FROM TM_AreaCode WHERE code = ?", "13101").Count == 0)
-        {
-            Sql("rmkstationCenter", "INSERT INTO TM_AreaCode (code, ken, address, addressKatakana) VALUES (?, ?, ?, ?)", "13101", "東京都", "東京都千代田区", "トウキョウトチヨダク");
-        }
-    }
-
     /// <summary>The filer (かがみ): a company in 千代田区, sent to 関東.</summary>
     protected static readonly (string, object)[] Filer =
     {
@@ -329,7 +320,6 @@ public class KaisetsuTests : FamilyFormDriver
     [Fact]
     public void KaisetsuDataCheckPassesAValidOpening()
     {
-        AreaCodes();
         var word = KaisetsuDocument();
         Run(word,
             Click<common.form.MenuForm>("DataCheckButton"),
@@ -344,7 +334,6 @@ public class KaisetsuTests : FamilyFormDriver
     [Fact]
     public void KaisetsuLicenceRegistrationWritesEachCallSignIntoTHokatu()
     {
-        AreaCodes();
         var word = KaisetsuDocument();
         int cID = Registered(word);
         Run(word,
@@ -370,7 +359,6 @@ public class KaisetsuTests : FamilyFormDriver
     [InlineData(3, "", "N064", "HE")]
     public void KaisetsuApplicationXmlHasTheProcedureOfTheArticle(int article, string stations, string procedure, string kind)
     {
-        AreaCodes();
         // a change (27条の35) leaves 開設局数 blank
         var word = KaisetsuDocument(("申請名", article), ("かがみ指定してください2", article), ("開設局数", stations));
         Registered(word);
@@ -384,7 +372,6 @@ public class KaisetsuTests : FamilyFormDriver
     [Fact]
     public void KaisetsuDataCheckFindsALateApplicationDate()
     {
-        AreaCodes();
         var word = KaisetsuDocument(("記入年月日日", "16"));
         Run(word,
             Click<common.form.MenuForm>("DataCheckButton"),
@@ -424,7 +411,6 @@ public class HaishiTests : FamilyFormDriver
     [Fact]
     public void HaishiDataCheckPassesAValidClosure()
     {
-        AreaCodes();
         Run(HaishiDocument(),
             Click<common.form.MenuForm>("DataCheckButton"),
             RunDataCheck(),
@@ -438,7 +424,6 @@ public class HaishiTests : FamilyFormDriver
     [Fact]
     public void HaishiLicenceDeletionDeletesTheStationsOfTheLicences()
     {
-        AreaCodes();
         var word = HaishiDocument();
         int cID = Registered(word);
         foreach (var (no, callsign) in new[] { ("関K第901号", "ＪＡ１ＡＡＡ") })
@@ -463,7 +448,6 @@ public class HaishiTests : FamilyFormDriver
     [Fact]
     public void HaishiApplicationXmlListsEachLicence()
     {
-        AreaCodes();
         var word = HaishiDocument();
         Registered(word);
         var xml = ApplicationXml(word);
@@ -478,7 +462,6 @@ public class HaishiTests : FamilyFormDriver
     [InlineData("局種", 1, "[エラー] 局種")]
     public void HaishiDataCheckFindsAMistake(string field, object value, string error)
     {
-        AreaCodes();
         Run(HaishiDocument((field, value)),
             Click<common.form.MenuForm>("DataCheckButton"),
             RunDataCheck(),
@@ -521,7 +504,6 @@ public class RentalTests : FamilyFormDriver
     [Fact]
     public void RentalDataCheckPassesAValidNotice()
     {
-        AreaCodes();
         Run(RentalDocument(),
             Click<common.form.MenuForm>("DataCheckButton"),
             RunDataCheck(),
@@ -534,7 +516,6 @@ public class RentalTests : FamilyFormDriver
     [Fact]
     public void RentalBureauCountCountsTheSerialNumbers()
     {
-        AreaCodes();
         var word = RentalDocument();
         Registered(word);
         string total = null;
@@ -566,7 +547,6 @@ public class RentalTests : FamilyFormDriver
     [Fact]
     public void RentalApplicationXmlHasAnOperatorPerSerialNumber()
     {
-        AreaCodes();
         var word = RentalDocument();
         Registered(word);
         var xml = ApplicationXml(word);
@@ -601,7 +581,6 @@ public class TourokuHkTests : FamilyFormDriver
     [Fact]
     public void TourokuHkDataCheckPassesAValidChange()
     {
-        AreaCodes();
         Run(TourokuHkDocument(),
             Click<common.form.MenuForm>("DataCheckButton"),
             RunDataCheck(),
@@ -614,7 +593,6 @@ public class TourokuHkTests : FamilyFormDriver
     [Fact]
     public void TourokuHkDataCheckWarnsOfTheWrongNumberCategory()
     {
-        AreaCodes();
         Run(TourokuHkDocument(("登録の番号区分", 11)),
             Click<common.form.MenuForm>("DataCheckButton"),
             RunDataCheck(),
@@ -629,7 +607,6 @@ public class TourokuHkTests : FamilyFormDriver
     [Fact]
     public void TourokuHkLicenceRegistrationWritesTHokatu()
     {
-        AreaCodes();
         string number = new Random().Next(100000, 999999).ToString();
         var word = TourokuHkDocument(("登録の番号連番部", number));
         int cID = Registered(word);
@@ -658,7 +635,6 @@ public class TourokuHkTests : FamilyFormDriver
     [InlineData(5, 11, "N059", "2")]
     public void TourokuHkApplicationXmlHasTheProcedureOfTheReason(int reason, int category, string procedure, string kbtHkt)
     {
-        AreaCodes();
         var word = TourokuHkDocument(("申請理由", reason), ("登録の番号区分", category));
         Registered(word);
         var xml = ApplicationXml(word);

@@ -27,7 +27,6 @@ public class KensaTests
     {
         typeof(ThisAddIn).Assembly.GetType("ElectronicApplicationSupport.common.util.INIFuleUtil")
             .GetField("INI_FILE_PATH", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, Path.Combine(BuildDir, "rmkstation.ini"));
-        AddArea("13101", "東京都", "東京都千代田区");
     }
 
     /// <summary>Texts of the message boxes and result dialogs the run answered, in order.</summary>
@@ -163,38 +162,6 @@ public class KensaTests
         variables.Add("ClientID", "1");
         variables.Add("AgentID", "1");
         return word;
-    }
-
-    /// <summary>An area code the address look-up (TM_AreaCode of rmkstationCenter) finds.</summary>
-    static void AddArea(string code, string ken, string address)
-    {
-        var addin = typeof(ThisAddIn).Assembly;
-        var ini = File.ReadAllLines(Path.Combine(BuildDir, "rmkstation.ini")).Where(l => l.Contains("="))
-            .ToDictionary(l => l.Split('=')[0], l => l.Split('=')[1]);
-        var con = Activator.CreateInstance(addin.GetType("System.Data.OleDb.OleDbConnection"),
-            $"Provider=SQLOLEDB;Data Source={ini["server"]};Initial Catalog=rmkstationCenter;User ID={ini["username"]};Password={ini["password"]}");
-        con.GetType().GetMethod("Open").Invoke(con, null);
-        try
-        {
-            foreach (var (sql, args) in new[] {
-                ("DELETE FROM TM_AreaCode WHERE code = ?", new object[] { code }),
-                ("INSERT INTO TM_AreaCode (code, ken, address) VALUES (?, ?, ?)", new object[] { code, ken, address }) })
-            {
-                var cmd = Activator.CreateInstance(addin.GetType("System.Data.OleDb.OleDbCommand"), sql, con);
-                var parameters = (System.Collections.IList)Get(cmd, "Parameters");
-                foreach (var a in args)
-                {
-                    var p = Activator.CreateInstance(addin.GetType("System.Data.OleDb.OleDbParameter"));
-                    p.GetType().GetProperty("Value").SetValue(p, a);
-                    parameters.Add(p);
-                }
-                cmd.GetType().GetMethod("ExecuteNonQuery").Invoke(cmd, null);
-            }
-        }
-        finally
-        {
-            ((IDisposable)con).Dispose();
-        }
     }
 
     static readonly (string, object)[] Applicant =
