@@ -31,9 +31,11 @@ public class CRTests
         { "J", "個人又は法人・団体代表者名姓", "山田" }, { "J", "個人又は法人・団体代表者名名", "太郎" },
         { "J", "無線設備の設置場所又は常置場所", "東京都千代田区千代田1-1" }, { "J", "通信の相手方", "2" },
         { "J", "識別信号アナログ", "とうきょう101、とうきょう102" },
-        { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲1", "F3E 154.45MHz" },
-        { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲2", "5波" },
-        { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲9", "5W" },
+        // 範囲 drop-downs (entries as CrXMLFreqencySectionService's cases read them): 16K, F3E, 154.45～154.49MHz 3波, 5W
+        { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲1", "3" },
+        { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲2", "2" },
+        { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲3", "12" },
+        { "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲9", "2" },
         { "S", "ATIS番号", "100000000005" }, { "S", "備考1", "2" }, { "S", "備考10", "1" },
     };
 
@@ -299,6 +301,27 @@ public class CRTests
         Assert.Contains("株式会社テスト", File.ReadAllText(file));
     }
 
+    // 周波数等 follows the 範囲 rows chosen (CrXMLFreqencySectionService reads the entries by position): the analog
+    // rows of Filled (16K, F3E, 154.45～154.49MHz 3波) or, with those blank, the digital 建造物の規制を受けないＩＩＢ (F1E)
+    // on 154.44375～154.55625MHz 19波; 5W either way
+    [Theory]
+    [InlineData("3", "2", "12", "1", "1", "16K0 F3E 154450000 154490000 3 5")]
+    [InlineData("1", "1", "1", "7", "3", "5K80 F1E 154443750 154556250 19 5")]
+    public void ApplicationXmlFrequenciesFollowTheRangeRows(string row1, string row2, string row3, string row10, string row11, string expected)
+    {
+        const string range = "電波の型式並びに希望する周波数の範囲及び空中線電力範囲";
+        NewDocument(With("J", range + "1", row1, "J", range + "2", row2, "J", range + "3", row3, "J", range + "10", row10, "J", range + "11", row11));
+        Checked();
+        string file = Path.Combine(Path.GetTempPath(), "cr-frequency.xml");
+        File.Delete(file);
+        Run(On("CRForm", f => { Tab(f, "XMLTabPage"); Click(f, "ApplicationXMLCreateButton"); }),
+            On("DialogForm", ChooseFile(file)),
+            On("message", Answer(DialogResult.OK)));
+        var names = new[] { "占有周波数帯幅", "電波の型式", "周波数_始", "周波数_終", "波数", "空中線電力" };
+        Assert.Equal(expected, string.Join(" ", System.Xml.Linq.XDocument.Load(file).Descendants()
+            .Where(e => names.Contains(e.Name.LocalName) && e.Ancestors().Any(a => a.Name.LocalName == "周波数等")).Select(e => e.Value)));
+    }
+
     // Mono's file dialog (open or save): the file name box, then the accept button
     static Action<Form> ChooseFile(string file) => f =>
     {
@@ -330,7 +353,7 @@ public class CRTests
     public void AtisCheckComparesTheApplicationWithTheWorkbook(string atisNo)
     {
         List<string> results = AtisCheck(With("S", "ATIS番号", atisNo, "S", "備考1", "3"), "Analog");
-        Assert.Equal(atisNo + ":5波", results[0]);
+        Assert.Equal(atisNo + ":3波", results[0]);
         Assert.Contains("ATIS番号=○", results);
         Assert.Contains("スプリアス=○S", results);
         Assert.Contains("チャンネル=○", results);
@@ -346,8 +369,8 @@ public class CRTests
     public void AtisCheckLooksUpTheDigitalCallSignInCsmLicences()
     {
         List<string> results = AtisCheck(With("S", "備考1", "3", "J", "識別信号デジタル", "500000005",
-            "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲10", "F1E 154.45MHz", "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲11", "20波"), "Digital");
-        Assert.Equal("500000005:20波", results[0]);
+            "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲10", "7", "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲11", "3"), "Digital");
+        Assert.Equal("500000005:19波", results[0]);
         Assert.Contains("識別信号=○", results);
         Assert.Contains("スプリアス=○T", results);
         Assert.Contains("チャンネル=○", results);

@@ -103,9 +103,9 @@ namespace ElectronicApplicationSupport.cr
             var list = new List<string>();
             for (int i = from; i <= to; i++)
             {
-                if (jikosho.ContainsKey(RANGE + i) && !StringUtil.IsBlank(jikosho[RANGE + i].Value))
+                if (jikosho.ContainsKey(RANGE + i) && !StringUtil.IsBlank(jikosho[RANGE + i].ValueStr))
                 {
-                    list.Add(StringUtil.Trim(jikosho[RANGE + i].Value));
+                    list.Add(StringUtil.Trim(jikosho[RANGE + i].ValueStr));
                 }
             }
             return list;
@@ -113,12 +113,12 @@ namespace ElectronicApplicationSupport.cr
 
         private static string GetPower(Dictionary<string, FormField> jikosho, string key)
         {
-            if (!jikosho.ContainsKey(key) || StringUtil.IsBlank(jikosho[key].Value))
+            if (!jikosho.ContainsKey(key) || StringUtil.IsBlank(jikosho[key].ValueStr))
             {
                 return "";
             }
             // CheckPowの比較に合わせて半角・「W」なし
-            return StringUtil.ToHalfNumeric(StringUtil.ToHalfAlphabet(StringUtil.Trim(jikosho[key].Value))).Replace("W", "");
+            return StringUtil.ToHalfNumeric(StringUtil.ToHalfAlphabet(StringUtil.Trim(jikosho[key].ValueStr))).Replace("W", "");
         }
     }
 }
