@@ -293,7 +293,7 @@ public class KaisetsuTests : FamilyFormDriver
             ("登録の年月日年号", 3), ("登録の年月日年", "7"), ("登録の年月日月", "3"), ("登録の年月日日", "1"), ("開設局数", "2"),
             ("登録局を開設した日年号", 3), ("登録局を開設した日年", "7"), ("登録局を開設した日月", "4"), ("登録局を開設した日日", "1"),
             ("運用開始の期日年号", 3), ("運用開始の期日年", "7"), ("運用開始の期日月", "4"), ("運用開始の期日日", "1"),
-            ("無線設備の常置場所コード1", "13101"), ("無線設備の常置場所住所1", "東京都千代田区霞が関１－１－１"), ("無線設備の設置場所又は移動範囲1", 4),
+            ("無線設備の常置場所コード1", "13101"), ("無線設備の常置場所住所1", "東京都千代田区霞が関１－１－１"), ("無線設備の設置場所又は移動範囲1", 6),
             ("識別符号1", "ＪＡ１ＡＡＡ、ＪＡ１ＡＡＢ"), ("適合表示無線設備の番号1", "００２ＸＹＡ００１、００２ＸＹＡ００１"), ("無線設備の製造番号1", "Ａ００１、Ａ００２"),
             ("登録の有効期間年号", 3), ("登録の有効期間年", "12"), ("登録の有効期間月", "3"), ("登録の有効期間日", "31"),
         }).Where(v => !changes.Any(c => c.Item1 == v.Item1)).Concat(changes).ToArray();
@@ -378,6 +378,20 @@ public class KaisetsuTests : FamilyFormDriver
         Assert.Equal(new[] { procedure }, Values(xml, "手続ID"));
         Assert.Equal(new[] { kind }, Values(xml, "申請_届出区分"));
         Assert.Equal(2, Values(xml, "開設局情報").Length);
+    }
+
+    // 移動範囲1 in the application XML (each 開設局情報 has it; the first one's): a region gives its bureau
+    // (関東総合通信局管内の陸上: A), 全国の陸上 every bureau.
+    [Theory]
+    [InlineData(6, "A")]
+    [InlineData(2, "J I A B D C E F G H O")]
+    public void KaisetsuApplicationXmlHasTheBureausOfTheMoveArea(int moveArea, string bureaus)
+    {
+        AreaCodes();
+        var word = KaisetsuDocument(("無線設備の設置場所又は移動範囲1", moveArea));
+        Registered(word);
+        var station = ApplicationXml(word).Descendants().First(e => e.Name.LocalName == "開設局情報");
+        Assert.Equal(bureaus, string.Join(" ", station.Descendants().Where(e => e.Name.LocalName == "総合通信局").Select(e => e.Value)));
     }
 
     // A harmless mistake the check knows: the application date must lie within 14 days of 運用開始の期日.
