@@ -289,6 +289,8 @@ public class MlmpSaimenMcaTests
 
         Assert.Contains(message, string.Concat(seen));
         Assert.Equal(productNo != "", new TStationMLDBService("rmkstationKanto").GetStationByLicenceNo("関移", number) > 0);
+        // the かがみ's DB登録 says 登録済 once registered
+        Assert.Equal(productNo != "" ? "登録済" : "未登録", Field(document, (int)MLMP.Kagami.DB登録).Result);
     }
 
     // The application XML of a new licence (D051); with 附款 (analog) ticked, a 158.35MHz frequency of
