@@ -375,7 +375,6 @@ public class KaisetsuTests : FamilyFormDriver
     [InlineData(2, "J I A B D C E F G H O")]
     public void KaisetsuApplicationXmlHasTheBureausOfTheMoveArea(int moveArea, string bureaus)
     {
-        AreaCodes();
         var word = KaisetsuDocument(("無線設備の設置場所又は移動範囲1", moveArea));
         Registered(word);
         var station = ApplicationXml(word).Descendants().First(e => e.Name.LocalName == "開設局情報");
