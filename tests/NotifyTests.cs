@@ -71,20 +71,37 @@ public class NotifyTests : IDisposable
     [InlineData("toolStripMenuItemVersionUp_Click")]
     public void StartsUpdaterFromItsOwnFolder(string handler)
     {
-        using (FormNotify f = Start("0", "0", "0"))
+        // The updater beside the notifier (this process's folder is the test runner's) with rmkstation.ini, as an
+        // administrator's installation has it: the updater must ask for the package its own folder names.
+        string dir = Path.GetDirectoryName(Application.ExecutablePath);
+        string[] beside = { Path.Combine(dir, "ePaperUpdate2019.exe"), Path.Combine(dir, "rmkstation.ini") };
+        try
         {
-            // The updater beside the notifier: this process's own folder is the test runner's.
-            typeof(FormNotify).GetField("Target", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .SetValue(f, Path.Combine(Path.GetDirectoryName(typeof(FormNotify).Assembly.Location), "ePaperUpdate2019.exe"));
-            typeof(FormNotify).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(f, new object[] { f, EventArgs.Empty });
-            // Under Mono another process's name is "mono-sgen": the updater is found by its command line.
-            string[] started = { };
-            for (int i = 0; i < 100 && started.Length == 0; i++, System.Threading.Thread.Sleep(100))
-                started = Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)
-                    && CommandLine(d).Contains("ePaperUpdate2019.exe")).ToArray();
-            Assert.NotEmpty(started);
-            foreach (string d in started) Process.GetProcessById(int.Parse(Path.GetFileName(d))).Kill();
+            foreach (string p in beside)
+                File.Copy(Path.Combine(Path.GetDirectoryName(typeof(FormNotify).Assembly.Location), Path.GetFileName(p)), p, true);
+            using (var site = new UpdateSite("readme.txt"))
+            using (FormNotify f = Start("0", "0", "0"))
+            {
+                typeof(FormNotify).GetMethod(handler, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(f, new object[] { f, EventArgs.Empty });
+                // Under Mono another process's name is "mono-sgen": the updater is found by its command line.
+                string[] started = { };
+                for (int i = 0; i < 100 && started.Length == 0; i++, System.Threading.Thread.Sleep(100))
+                    started = Directory.GetDirectories("/proc").Where(d => Path.GetFileName(d).All(char.IsDigit)
+                        && CommandLine(d).Contains("ePaperUpdate2019.exe")).ToArray();
+                // A user's space key on the started updater's 実行 button (its focused control), once its form shows.
+                for (int i = 0; i < 60 && started.Length > 0 && !string.Concat(site.Log).Contains("\"GET "); i++, System.Threading.Thread.Sleep(500))
+                    Process.Start(new ProcessStartInfo("xdotool", "key space") { UseShellExecute = false }).WaitForExit();
+                // The stand-in serves no administrator's package: the updater ends by itself after its request.
+                foreach (string d in started)
+                    try { Process.GetProcessById(int.Parse(Path.GetFileName(d))).Kill(); } catch (Exception) { }
+                Assert.NotEmpty(started);
+                Assert.Contains("\"GET /ess_/file/app/ePaper2020/update/esupport_system_update.zip ", string.Concat(site.Log));
+            }
+        }
+        finally
+        {
+            foreach (string p in beside) File.Delete(p);
         }
     }
 

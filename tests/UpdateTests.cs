@@ -112,6 +112,8 @@ sealed class UpdateSite : IDisposable
 {
     public static readonly string Zip = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "/quasavo/ePaper2020/ePaper2020.zip";
     public static byte[] Served;
+    /// <summary>The stand-in's log, a line a request ("GET /path HTTP/1.1" 200 -).</summary>
+    public readonly System.Collections.Concurrent.ConcurrentQueue<string> Log = new System.Collections.Concurrent.ConcurrentQueue<string>();
     readonly string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
     readonly Process server;
     readonly object saved;
@@ -131,6 +133,8 @@ sealed class UpdateSite : IDisposable
         l.Stop();
         string script = Path.Combine(Path.GetDirectoryName(typeof(UpdateSite).Assembly.Location), "../stubs/DownloadServer/serve.py");
         server = Process.Start(new ProcessStartInfo("python3", $"\"{script}\" {port} \"{root}\"") { UseShellExecute = false, RedirectStandardError = true });
+        server.ErrorDataReceived += (s, e) => Log.Enqueue(e.Data);
+        server.BeginErrorReadLine();
         for (int i = 0; i < 100; i++)
             try { new TcpClient("127.0.0.1", port).Close(); break; } catch (SocketException) { Thread.Sleep(50); }
         saved = Setting("DownloadServer", "http://127.0.0.1:" + port);

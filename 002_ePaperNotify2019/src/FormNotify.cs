@@ -49,7 +49,7 @@ namespace ePaperNotify2019
                 this.timerMain.Stop();
                 this.Text = "電子申請サポートシステムバージョンアップ";
                 // The updater is expected in the same folder as this executable.
-                Target = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + "\\ePaperUpdate2019.exe";
+                Target = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(Application.ExecutablePath), "ePaperUpdate2019.exe");
             }
             catch (Exception ex)
             {
