@@ -74,6 +74,28 @@ public class UpdateTests
     }
 
     [Fact]
+    public void NewTemplateIsAddedToTemplatesAndNewMenu()
+    {
+        string dotx = Path.Combine(ExeDir, "テンプレート", "fb2019b.dotx");
+        string[] added = { dotx, Path.Combine(Menu, "fb2019b.dotx") };
+        Directory.CreateDirectory(Path.GetDirectoryName(dotx));   // the installation's template folder, without this one
+        try
+        {
+            using (new UpdateSite("テンプレート/fb2019b.dotx"))
+            {
+                UpdateSite.Installed(false);
+                Assert.Equal("終了しました。", Run(false));
+            }
+            Assert.All(added, p => Assert.Equal("new", File.ReadAllText(p)));
+        }
+        finally
+        {
+            foreach (string p in added) File.Delete(p);
+            Directory.Delete(Path.GetDirectoryName(dotx));
+        }
+    }
+
+    [Fact]
     public void ForcedRunDownloadsThoughUpToDate()
     {
         using (new UpdateSite("readme.txt"))
