@@ -74,6 +74,28 @@ public class UpdateTests
     }
 
     [Fact]
+    public void NewTemplateIsAddedToTemplatesAndNewMenu()
+    {
+        string dotx = Path.Combine(ExeDir, "テンプレート", "fb2019b.dotx");
+        string[] added = { dotx, Path.Combine(Menu, "fb2019b.dotx") };
+        Directory.CreateDirectory(Path.GetDirectoryName(dotx));   // the installation's template folder, without this one
+        try
+        {
+            using (new UpdateSite("テンプレート/fb2019b.dotx"))
+            {
+                UpdateSite.Installed(false);
+                Assert.Equal("終了しました。", Run(false));
+            }
+            Assert.All(added, p => Assert.Equal("new", File.ReadAllText(p)));
+        }
+        finally
+        {
+            foreach (string p in added) File.Delete(p);
+            Directory.Delete(Path.GetDirectoryName(dotx));
+        }
+    }
+
+    [Fact]
     public void ForcedRunDownloadsThoughUpToDate()
     {
         using (new UpdateSite("readme.txt"))
@@ -112,6 +134,8 @@ sealed class UpdateSite : IDisposable
 {
     public static readonly string Zip = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + "/quasavo/ePaper2020/ePaper2020.zip";
     public static byte[] Served;
+    /// <summary>The stand-in's log, a line a request ("GET /path HTTP/1.1" 200 -).</summary>
+    public readonly System.Collections.Concurrent.ConcurrentQueue<string> Log = new System.Collections.Concurrent.ConcurrentQueue<string>();
     readonly string root = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
     readonly Process server;
     readonly object saved;
@@ -131,6 +155,8 @@ sealed class UpdateSite : IDisposable
         l.Stop();
         string script = Path.Combine(Path.GetDirectoryName(typeof(UpdateSite).Assembly.Location), "../stubs/DownloadServer/serve.py");
         server = Process.Start(new ProcessStartInfo("python3", $"\"{script}\" {port} \"{root}\"") { UseShellExecute = false, RedirectStandardError = true });
+        server.ErrorDataReceived += (s, e) => Log.Enqueue(e.Data);
+        server.BeginErrorReadLine();
         for (int i = 0; i < 100; i++)
             try { new TcpClient("127.0.0.1", port).Close(); break; } catch (SocketException) { Thread.Sleep(50); }
         saved = Setting("DownloadServer", "http://127.0.0.1:" + port);
