@@ -24,13 +24,13 @@ namespace ElectronicApplicationSupport.houkatsu
             // 陸上用 351.2MHz～351.38125MHz 6.25kHz間隔 30波 5W
             if (kagami["無線設備の設置場所1"].DropDownShort != 1 || kagami["無線設備の設置場所2"].DropDownShort != 1)
             {
-                周波数情報List.Add(Get周波数情報(INPUT_TYPE_RANGE, "351200000", "351381250", "6.25", "30", "5W"));
+                周波数情報List.Add(Get周波数情報(INPUT_TYPE_RANGE, "351200000", "351381250", "6250", "30", "5W"));
             }
 
             // 上空用 351.16875MHz～351.19375MHz 6.25kHz間隔 5波 1W
             if (kagami["無線設備の設置場所2"].DropDownShort != 1)
             {
-                周波数情報List.Add(Get周波数情報(INPUT_TYPE_RANGE, "351168750", "351193750", "6.25", "5", "1W"));
+                周波数情報List.Add(Get周波数情報(INPUT_TYPE_RANGE, "351168750", "351193750", "6250", "5", "1W"));
             }
 
             return new 周波数及び空中線電力
