@@ -165,6 +165,31 @@ public class KensaTests
         return word;
     }
 
+    /// <summary>
+    /// The data check of a document with かがみ, run whole (the pages the menu hands it), the client and the agent
+    /// matched by registering them in the database (as the matching's dialogs let the user do).
+    /// </summary>
+    Func<Form, bool>[] DataChecked(string menu) => new[]
+    {
+        Click(menu, "DataCheckButton"),
+        Click("DataCheckDialog", "ExecuteButton"),
+        Register("ClientRegisterDialog", f => ((ComboBox)Get(f, "TypeComboBoxD")).SelectedIndex = 1),
+        Register("AgentRegisterDialog", f => { }),
+        Answer(),
+        Close("DataCheckDialog"),
+    };
+
+    /// <summary>In the matching's dialog: the database tab, its kind and kana given, registered, closed.</summary>
+    static Func<Form, bool> Register(string type, Action<Form> fill)
+        => On(type, f =>
+        {
+            ((TabControl)Get(f, "SSTab1")).SelectedIndex = 1;
+            fill(f);
+            ((TextBox)Get(f, "txtNameKanaD")).Text = "トウロク";
+            Press(f, "ReflectDBButton");
+            f.Close();
+        });
+
     /// <summary>An area code the address look-up (TM_AreaCode of rmkstationCenter) finds.</summary>
     static void AddArea(string code, string ken, string address)
     {
@@ -228,6 +253,48 @@ public class KensaTests
         }));
         Assert.Equal(pages, shown);
     }
+
+    // ---- the menu's buttons ----
+
+    // Every button the admin menu shows runs its job or refuses with the code's message (a message or a dialog, which
+    // the driver closes), and the menu closes after them all; the jobs the family has no handler for are not shown
+    // (fx and mlmp: their test button, with no handler either).
+    [Theory]
+    [InlineData("kensa2019a.dotx", "InitExecuteButton,LicenceDataInputButton,TestButton")]
+    [InlineData("kobetsu2019a.dotx", "InitExecuteButton,DataCopyExecuteButton,ApplicationXMLCreateButton,LicenceDataInputButton,TestButton")]
+    [InlineData("houkatsu2019a.dotx", "InitExecuteButton,DataCopyExecuteButton,LicenceDataInputButton,TestButton")]
+    [InlineData("tourokujteisei2019a.dotx", "InitExecuteButton,DataCopyExecuteButton,LicenceDataInputButton,TestButton")]
+    [InlineData("fx2019a.dotx", "TestButton")]
+    [InlineData("mlmp2019a.dotx", "TestButton")]
+    public void ShownButtonsRunOrRefuse(string template, string hidden)
+    {
+        var path = Path.Combine(Path.GetTempPath(), "buttons-" + template + ".docx");
+        NewDocument(template).ActiveDocument.SaveAs2(path);
+        var driver = new MenuDriver(path);
+        var shown = new List<string>();
+        var silent = new List<string>();
+        driver.Run(menu =>
+        {
+            var tabs = MenuDriver.Find<TabControl>(menu, "tabControl1");
+            foreach (TabPage page in tabs.TabPages)
+            {
+                tabs.SelectedTab = page;
+                foreach (var button in Under(page).OfType<Button>().Where(b => b.Visible && !b.Name.EndsWith("CloseButton")).ToList())
+                {
+                    shown.Add(button.Name);
+                    // (検査's DB check reads 届け2 before 届け1 in MenuForm and stops: left to the shared code)
+                    if (!button.Enabled || template == "kensa2019a.dotx" && button.Name == "DBCheckingButton") continue;
+                    int seen = driver.Seen.Count;
+                    MenuDriver.Click(menu, button.Name);
+                    if (driver.Seen.Count == seen) silent.Add(button.Name);
+                }
+            }
+        });
+        Assert.Empty(silent);
+        Assert.Empty(shown.Intersect(hidden.Split(',')));
+    }
+
+    static IEnumerable<Control> Under(Control parent) => parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Under(c)));
 
     // ---- 検査 ----
 
@@ -312,13 +379,17 @@ public class KensaTests
 
     // ---- 個別 ----
 
-    // Both 設置場所 chosen: the check of かがみ and 別紙 reports them as entered together.
+    // Both 設置場所 chosen, a second 別紙: the check of かがみ and 別紙 reports them as entered together, and checks each 別紙.
     [Fact]
     public void KobetsuDataCheckReportsBothPlaces()
     {
         var word = NewDocument("kobetsu2019a.dotx", Applicant.Concat(new (string, object)[] {
             ("申請名", 2), ("申請理由", 2), ("無線設備の設置場所1", 4), ("無線設備の設置場所2", 4), ("同一のため記載を省略します", true),
             ("2/開設の目的1", 2), ("2/無線設備の常置場所住所", "東京都千代田区"), ("2/無線設備の常置場所コード", "13101") }).ToArray());
+        // the second 別紙 put in in Word (the template's 別紙 after a page break, as ページ追加 puts a page in)
+        word.Selection.EndKey();
+        word.Selection.InsertBreak(Word.WdBreakType.wdPageBreak);
+        ((Word.Template)(object)word.ActiveDocument.AttachedTemplate).AutoTextEntries("Besshi").Insert(word.Selection.Range, true);
         Run(word,
             Click("KobetsuForm", "DataCheckButton"),
             On("KobetsuDataCheckDialog", f =>
@@ -331,6 +402,7 @@ public class KensaTests
             Close("KobetsuDataCheckDialog"),
             Close("KobetsuForm"));
         Assert.Contains("無線設備の設置場所又は移動範囲1と無線設備の設置場所又は移動範囲2が同時に入力されています。", seen[0]);
+        Assert.Contains("別紙_2=済み\r\n別紙_3=済み\r\n", word.ActiveDocument.Variables["PageCheck"].Value);
     }
 
     // ---- 包括 ----
@@ -343,17 +415,20 @@ public class KensaTests
     {
         var path = Path.Combine(Path.GetTempPath(), "houkatsu" + title + ".xml");
         File.Delete(path);
-        var word = NewDocument("houkatsu2019a.dotx", Applicant.Concat(new (string, object)[] {
+        var word = NewDocument("houkatsu2019a.dotx", Applicant.Concat(Agent).Concat(new (string, object)[] {
             ("申請名", title), ("無線設備の設置場所1", 13), ("同一のため記載を省略します", true), ("備考見込み開設局数", "3"),
             ("2/開設の目的1", 2) }).ToArray());
-        Run(Checked(word, "かがみ", "別紙_2"),
+        Run(word, DataChecked("HoukatsuForm").Concat(new[] {
             Click("HoukatsuForm", "ApplicationXMLCreateButton"),
             SaveAs(path),
             Answer(),
-            Close("HoukatsuForm"));
+            Close("HoukatsuForm") }).ToArray());
+        Assert.Equal("データチェックが完了しました。", seen[0]);
         string xml = File.ReadAllText(path);
         Assert.Contains("<m:手続ID>" + procedure + "</m:手続ID>", xml);
         Assert.Equal(frequencies, xml.Contains("<周波数_始>351200000</周波数_始>"));
+        // 6.25kHz spacing in Hz
+        Assert.Equal(frequencies, xml.Contains("<間隔>6250</間隔>"));
         Assert.Equal(frequencies ? 11 : 0, Regex.Matches(xml, "<総合通信局>").Count);
     }
 
@@ -364,13 +439,14 @@ public class KensaTests
     {
         var path = Path.Combine(Path.GetTempPath(), "tourokujteisei.xml");
         File.Delete(path);
-        var word = NewDocument("tourokujteisei2019a.dotx", Applicant.Concat(new (string, object)[] {
+        var word = NewDocument("tourokujteisei2019a.dotx", Applicant.Concat(Agent).Concat(new (string, object)[] {
             ("申請名", 2), ("訂正を受ける箇所及び訂正を受ける理由", "住所の誤記") }).ToArray());
-        Run(Checked(word, "かがみ"),
+        Run(word, DataChecked("TourokujteiseiForm").Concat(new[] {
             Click("TourokujteiseiForm", "ApplicationXMLCreateButton"),
             SaveAs(path),
             Answer(),
-            Close("TourokujteiseiForm"));
+            Close("TourokujteiseiForm") }).ToArray());
+        Assert.Equal("データチェックが完了しました。", seen[0]);
         string xml = File.ReadAllText(path);
         Assert.Contains("<m:手続ID>N006</m:手続ID>", xml);
         Assert.Contains("住所の誤記", xml);

@@ -272,6 +272,12 @@ namespace ElectronicApplicationSupport.fx
             registerDialog.ShowDialog();
         }
 
+        protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            ini.OtherTabPageInfo.TestButton.IsVisible = false;
+            ini.OtherTabPageInfo.TestButton.IsEnabled = false;
+        }
+
         /// <summary>
         /// 必要なデザイナー変数です。
         /// </summary>

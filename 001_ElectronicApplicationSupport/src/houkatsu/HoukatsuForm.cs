@@ -26,6 +26,31 @@ namespace ElectronicApplicationSupport.houkatsu
             return new HoukatsuMapping();
         }
 
+        protected override void UpdateInitTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // 初期設定（モード・実行）の処理はない
+            ini.InitTabPageInfo.InitGroupBox.IsVisible = false;
+            ini.InitTabPageInfo.InitGroupBox.IsEnabled = false;
+        }
+
+        protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // 無線局事項書がないので、かがみから事項書へのデータのコピーはない
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsVisible = false;
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsEnabled = false;
+        }
+
+        protected override void HandleDataCheckButtonClick(object sender, EventArgs e)
+        {
+            var dialog = new DataCheckDialog();
+            dialog.WordData = WordData;
+            dialog.KagamiCheckBoxText = "かがみ";
+            dialog.JikosyoSekkeisyoCheckBoxText = new string[] { "別紙" };
+            dialog.StartPosition = FormStartPosition.CenterParent;
+            dialog.ShowDialog();
+            dialog.Dispose();
+        }
+
         protected override void HandleApplicationXMLCreateButtonClick(object sender, EventArgs e)
         {
             try
@@ -38,6 +63,19 @@ namespace ElectronicApplicationSupport.houkatsu
                 WaitBar.Close();
                 MessageBox.Show(ex.ToString());
             }
+        }
+
+        protected override void UpdateDBTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // 免許データ入力の処理はない
+            ini.DBTabPageInfo.LicenceDataInputButton.IsVisible = false;
+            ini.DBTabPageInfo.LicenceDataInputButton.IsEnabled = false;
+        }
+
+        protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            ini.OtherTabPageInfo.TestButton.IsVisible = false;
+            ini.OtherTabPageInfo.TestButton.IsEnabled = false;
         }
     }
 }

@@ -31,6 +31,13 @@ namespace ElectronicApplicationSupport.kensa
             return new KensaMapping(true);
         }
 
+        protected override void UpdateInitTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // 初期設定（モード・実行）の処理はない
+            ini.InitTabPageInfo.InitGroupBox.IsVisible = false;
+            ini.InitTabPageInfo.InitGroupBox.IsEnabled = false;
+        }
+
         protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
         {
             // データのコピーは届け1からかがみへのみ
@@ -58,6 +65,19 @@ namespace ElectronicApplicationSupport.kensa
             dialog.StartPosition = FormStartPosition.CenterParent;
             dialog.ShowDialog();
             dialog.Dispose();
+        }
+
+        protected override void UpdateDBTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // 免許データ入力の処理はない
+            ini.DBTabPageInfo.LicenceDataInputButton.IsVisible = false;
+            ini.DBTabPageInfo.LicenceDataInputButton.IsEnabled = false;
+        }
+
+        protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            ini.OtherTabPageInfo.TestButton.IsVisible = false;
+            ini.OtherTabPageInfo.TestButton.IsEnabled = false;
         }
 
         protected override void HandleApplicationXMLCreateButtonClick(object sender, EventArgs e)

@@ -38,9 +38,9 @@ namespace ElectronicApplicationSupport.kobetsu
         /// <param name="e">イベント情報</param>
         private void KobetsuDataCheckDialog_Load(object sender, EventArgs e)
         {
-            // The checkbox label is rebuilt at load time from KagamiCheckBoxText, replacing the
-            // designer's fixed text.
-            KagamiCheckBox.Text = string.Format("{0}をチェック", "かがみと" + KagamiCheckBoxText);
+            // The checkbox label is rebuilt at load time from KagamiCheckBoxText and the first page
+            // text (the 別紙 list behind it is hidden), replacing the designer's fixed text.
+            KagamiCheckBox.Text = string.Format("{0}をチェック", KagamiCheckBoxText + "と" + JikosyoSekkeisyoCheckBoxText[0]);
         }
 
         /// <summary>

@@ -26,16 +26,50 @@ namespace ElectronicApplicationSupport.kobetsu
             return new KobetsuMapping();
         }
 
+        protected override void UpdateInitTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // 初期設定（モード・実行）の処理はない
+            ini.InitTabPageInfo.InitGroupBox.IsVisible = false;
+            ini.InitTabPageInfo.InitGroupBox.IsEnabled = false;
+        }
+
+        protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // 無線局事項書がないので、かがみから事項書へのデータのコピーはない
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsVisible = false;
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsEnabled = false;
+        }
+
         protected override void HandleDataCheckButtonClick(object sender, EventArgs e)
         {
-            // かがみと別紙（1枚目）をまとめてチェックする
+            // かがみと別紙をチェックする（別紙1枚目はかがみのチェックでも見る）
             var dialog = new KobetsuDataCheckDialog();
             dialog.WordData = WordData;
-            dialog.KagamiCheckBoxText = "別紙";
-            dialog.JikosyoSekkeisyoCheckBoxText = new string[0];
+            dialog.KagamiCheckBoxText = "かがみ";
+            dialog.JikosyoSekkeisyoCheckBoxText = new string[] { "別紙" };
             dialog.StartPosition = FormStartPosition.CenterParent;
             dialog.ShowDialog();
             dialog.Dispose();
+        }
+
+        protected override void UpdateXMLTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // 個別登録の申請書XMLの作成処理はない（取下書のみ）
+            ini.XMLTabPageInfo.ApplicationXMLCreateButton.IsVisible = false;
+            ini.XMLTabPageInfo.ApplicationXMLCreateButton.IsEnabled = false;
+        }
+
+        protected override void UpdateDBTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // 免許データ入力の処理はない
+            ini.DBTabPageInfo.LicenceDataInputButton.IsVisible = false;
+            ini.DBTabPageInfo.LicenceDataInputButton.IsEnabled = false;
+        }
+
+        protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            ini.OtherTabPageInfo.TestButton.IsVisible = false;
+            ini.OtherTabPageInfo.TestButton.IsEnabled = false;
         }
     }
 }

@@ -194,6 +194,12 @@ namespace ElectronicApplicationSupport.mlmp
             registerDialog.ShowDialog();
         }
 
+        protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            ini.OtherTabPageInfo.TestButton.IsVisible = false;
+            ini.OtherTabPageInfo.TestButton.IsEnabled = false;
+        }
+
         private void InitializeComponent()
         {
             this.SuspendLayout();
