@@ -356,12 +356,15 @@ public class MlmpSaimenMcaTests
         Assert.False(new TStationDBService("rmkstationKanto").GetStationByLicenceNo("関Ｋ", number) > 0);
     }
 
-    // The application XML of a 再免許 (D052), from the かがみ.
-    [Fact]
-    public void SaimenApplicationXml()
+    // The application XML of a 再免許 (D052), from the かがみ: the licence numbers read by the rule of the station
+    // kind (簡易無線局 関K, 陸上移動局 関移), one 免許の番号 each.
+    [Theory]
+    [InlineData(2, "関K第12345号", "ﾃｽﾄ1", "K12345")]
+    [InlineData(3, "関移第12345号、関移第12346号", "ﾃｽﾄ1、ﾃｽﾄ2", "移12345 移12346")]
+    public void SaimenApplicationXml(int kind, string licenceNo, string callSign, string numbers)
     {
         var word = new Word.Application();
-        SaimenDocument(word, 2, "関K第12345号", "ﾃｽﾄ1");
+        SaimenDocument(word, kind, licenceNo, callSign);
         string xml = Temp(".xml");
 
         Start(word, Menu("ApplicationXMLCreateButton"), SaveAs(xml));
@@ -369,7 +372,8 @@ public class MlmpSaimenMcaTests
         string text = File.ReadAllText(xml);
         Assert.Contains("手続ID>D052</", text);
         Assert.Contains("<申請区分>BA</申請区分>", text);
-        Assert.Contains("<免許の番号_連続部>12345</免許の番号_連続部>", text);
+        Assert.Equal(numbers, string.Join(" ", System.Xml.Linq.XDocument.Parse(text).Descendants().Where(e => e.Name.LocalName == "免許の番号")
+            .Select(e => string.Concat(e.Elements().Skip(1).Select(x => x.Value)))));
     }
 
     // The 包括免許 application XML (H051) from the かがみ and 事項書1/2; with no applicant name the menu's check

@@ -87,6 +87,8 @@ namespace ElectronicApplicationSupport.saimen
         {
             try
             {
+                // The licence numbers of かがみ are read by the rule of the station kind.
+                SetBureau();
                 new XMLOutputService(WordData).Create();
             }
             catch (Exception ex)
@@ -104,15 +106,8 @@ namespace ElectronicApplicationSupport.saimen
 
         protected override void HandleLicenceDataInputButtonClick(object sender, EventArgs e)
         {
-            // The station kind named in 無線局の種別 (the first field, else the second) picks the
-            // bureau and with it the register dialog and station table.
-            new DataReader().ReadTopSection(WordData, "かがみ");
-            var service = new SaimenService();
-            WordData.Bureau = service.GetBureau(WordData.Kagami["無線局の種別1"].ValueStr);
-            if (WordData.Bureau == Bureau.NULL)
-            {
-                WordData.Bureau = service.GetBureau(WordData.Kagami["無線局の種別2"].ValueStr);
-            }
+            // The bureau picks the register dialog and station table.
+            SetBureau();
             switch (WordData.Bureau)
             {
                 case Bureau.FB:
@@ -125,6 +120,25 @@ namespace ElectronicApplicationSupport.saimen
                     new CRMLSaimenLicenceRegisterDialog(WordData, After5YearsRegistCheckBox.Checked).ShowDialog();
                     break;
             }
+        }
+
+        /// <summary>
+        /// The station kind named in 無線局の種別 (the first field, else the second) picks the bureau.
+        /// </summary>
+        private void SetBureau()
+        {
+            new DataReader().ReadTopSection(WordData, "かがみ");
+            var service = new SaimenService();
+            WordData.Bureau = service.GetBureau(WordData.Kagami["無線局の種別1"].ValueStr);
+            if (WordData.Bureau == Bureau.NULL)
+            {
+                WordData.Bureau = service.GetBureau(WordData.Kagami["無線局の種別2"].ValueStr);
+            }
+            // かがみ is read once and may have been read under another bureau: its values (the
+            // licence numbers) are parsed again under this one.
+            var kagami = WordData.Kagami;
+            WordData.Mapping.InitKagami(WordData, ref kagami, WordData.Shinsei);
+            WordData.Kagami = kagami;
         }
 
         private void InitializeComponent()
