@@ -278,6 +278,37 @@ public abstract class FamilyFormDriver
     /// <summary>Keeps the result dialog's text and closes it.</summary>
     protected Func<Form, Action> Result()
         => On<ElectronicApplicationSupport.common.form.ResultDialog>(f => { messages.Add(f.ResultLabel.Text); f.Close(); });
+
+    /// <summary>
+    /// After the steps before, goes over the buttons the menu shows enabled (tab by tab, the tabs' 閉じる aside; those a
+    /// tick enables, such as the agent role's, are left), which must be those given: each click must bring up its
+    /// dialog (its type is kept, and it is closed) or a message (kept; a confirmation answered Yes), else the run is
+    /// stuck and fails; then the menu is closed.
+    /// </summary>
+    protected void EveryButton(Word.Application word, string[] buttons, params Func<Form, Action>[] before)
+    {
+        Form menu = null;
+        var shown = new List<string>();
+        var steps = before.Concat(new[] { On<common.form.MenuForm>(f =>
+        {
+            menu = f;
+            var tabs = Get<TabControl>(f, "tabControl1");
+            foreach (TabPage page in tabs.TabPages)
+            {
+                tabs.SelectedTab = page;
+                shown.AddRange(AllControls(page).OfType<Button>().Where(b => b.Visible && b.Enabled && !b.Name.EndsWith("CloseButton")).Select(b => b.Name));
+            }
+        }) }).ToList();
+        foreach (string button in buttons)
+        {
+            steps.Add(f => f == menu ? Click<common.form.MenuForm>(button)(f) : null);
+            steps.Add(f => f == menu || f is ElectronicApplicationSupport.common.form.WaitBar ? null
+                : f.GetType().Name.Contains("MessageBox") ? Answer(DialogResult.Yes)(f) : () => { messages.Add(f.GetType().Name); f.Close(); });
+        }
+        Run(word, steps.Concat(new[] { Close<common.form.MenuForm>() }).ToArray());
+        Assert.Equal(buttons, shown);
+        Assert.DoesNotContain(messages, m => m.Contains("Exception"));
+    }
 }
 
 public class KaisetsuTests : FamilyFormDriver
@@ -472,6 +503,24 @@ public class HaishiTests : FamilyFormDriver
         Assert.Equal(new[] { "N", "N" }, Values(xml, "識別信号_区分"));
     }
 
+    // Every button the menu shows runs its job or refuses (no 初期設定, data copy, licence-number list or test button).
+    [Fact]
+    public void HaishiMenuButtonsEachRunTheirJob()
+    {
+        AreaCodes();
+        var word = HaishiDocument();
+        Registered(word);
+        EveryButton(word, new[]
+        {
+            "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
+            "DBCheckingButton", "MunicipalityCodeButton", "DataCheckButton", "ZipCodeButton", "ProgressDataInputButton",
+            "CancellationXMLCreateButton", "ApplicationXMLCreateButton", "LicenceDataInputButton", "AgentInputButton", "ClientInputButton",
+            "TextWriteButton", "TextReadButton", "SystemAreaBlankButton", "FormBlankButton", "UserMenuOpenButton", "ReLinkButton",
+            "FormUnlockButton", "FormUnprotectButton", "FromProtectButton",
+        }, Click<common.form.MenuForm>("DataCheckButton"), RunDataCheck(), Close<ElectronicApplicationSupport.common.form.DataCheckDialog>());
+        Assert.Contains("LicenseRegistDialog", messages);
+    }
+
     // Harmless mistakes the check knows: the licence numbers must add up to 局数; 局種 must be chosen.
     [Theory]
     [InlineData("局数", "3", "[エラー] 免許の番号の総数")]
@@ -562,6 +611,24 @@ public class RentalTests : FamilyFormDriver
         Assert.Contains("データチェックを実施してください。", messages[0]);
     }
 
+    // Every button the menu shows runs its job or refuses (no 初期設定, data copy, licence data or test button).
+    [Fact]
+    public void RentalMenuButtonsEachRunTheirJob()
+    {
+        AreaCodes();
+        var word = RentalDocument();
+        Registered(word);
+        EveryButton(word, new[]
+        {
+            "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
+            "DBCheckingButton", "MunicipalityCodeButton", "LisenceNoButton", "DataCheckButton", "ZipCodeButton", "ProgressDataInputButton",
+            "CancellationXMLCreateButton", "ApplicationXMLCreateButton", "AgentInputButton", "ClientInputButton",
+            "TextWriteButton", "TextReadButton", "SystemAreaBlankButton", "FormBlankButton", "UserMenuOpenButton", "ReLinkButton",
+            "FormUnlockButton", "FormUnprotectButton", "FromProtectButton",
+        }, Click<common.form.MenuForm>("DataCheckButton"), RunDataCheck(), Close<ElectronicApplicationSupport.common.form.DataCheckDialog>());
+        Assert.Contains("BureauCountCalculationDialog", messages);
+    }
+
     // Application XML: 手続ID D036, one 運用者情報 per serial number.
     [Fact]
     public void RentalApplicationXmlHasAnOperatorPerSerialNumber()
@@ -623,6 +690,24 @@ public class TourokuHkTests : FamilyFormDriver
             Close<common.form.MenuForm>());
         Assert.Contains("[警告] 登録の番号区分", messages[0]);
         Assert.Contains("登Ｋ", messages[0]);
+    }
+
+    // Every button the menu shows runs its job or refuses (no 初期設定, data copy, licence-number list or test button).
+    [Fact]
+    public void TourokuHkMenuButtonsEachRunTheirJob()
+    {
+        AreaCodes();
+        var word = TourokuHkDocument();
+        Registered(word);
+        EveryButton(word, new[]
+        {
+            "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
+            "DBCheckingButton", "MunicipalityCodeButton", "DataCheckButton", "ZipCodeButton", "ProgressDataInputButton",
+            "CancellationXMLCreateButton", "ApplicationXMLCreateButton", "LicenceDataInputButton", "AgentInputButton", "ClientInputButton",
+            "TextWriteButton", "TextReadButton", "SystemAreaBlankButton", "FormBlankButton", "UserMenuOpenButton", "ReLinkButton",
+            "FormUnlockButton", "FormUnprotectButton", "FromProtectButton",
+        }, Click<common.form.MenuForm>("DataCheckButton"), RunDataCheck(), Close<ElectronicApplicationSupport.common.form.DataCheckDialog>());
+        Assert.Contains("TourokuHkLicenceRegisterDialog", messages);
     }
 
     // Licence-data registration: the registration number of かがみ (関登K第…号) goes into T_Hokatu (insert, then update).

@@ -25,6 +25,7 @@ using Word = Microsoft.Office.Interop.Word;
 public class MlmpSaimenMcaTests
 {
     static Exception failure;
+    static List<string> seen;
 
     // The add-in reads rmkstation.ini beside the host program (the application base, here the test runner's):
     // point it at the one the build puts beside the add-in, so the admin menu opens on the test database.
@@ -36,7 +37,7 @@ public class MlmpSaimenMcaTests
 
     static List<string> Start(Word.Application word, params Func<Form, bool>[] steps)
     {
-        var seen = new List<string>();
+        seen = new List<string>();
         var queue = new Queue<Func<Form, bool>>(steps);
         int idle = 0;
         var timer = new Timer { Interval = 200 };
@@ -233,6 +234,79 @@ public class MlmpSaimenMcaTests
         Field(document, (int)Saimen.免許の有効期間満了の期日1).Result = "令和7年3月31日";
         Checked(document, "かがみ");
         return document;
+    }
+
+    // Goes over the buttons the menu shows enabled (tab by tab, the tabs' 閉じる aside), which must be those given: each
+    // click must bring up its dialog (its type noted, and closed) or a message (noted and answered by Start), or the
+    // run stops short; then the menu is closed. What the buttons brought up, in order.
+    static List<string> EveryButton(Word.Application word, params string[] buttons)
+    {
+        Form menu = null;
+        var shown = new List<string>();
+        int count = 0;
+        bool done = false;
+        var steps = new List<Func<Form, bool>> { form => form is MenuForm && (menu = form) != null };
+        steps.Add(form =>
+        {
+            var tabs = Find<TabControl>(form, "tabControl1");
+            foreach (TabPage page in tabs.TabPages)
+            {
+                tabs.SelectedTab = page;
+                shown.AddRange(Walk(page).OfType<Button>().Where(b => b.Visible && b.Enabled && !b.Name.EndsWith("CloseButton")).Select(b => b.Name));
+            }
+            return true;
+        });
+        foreach (string name in buttons)
+        {
+            steps.Add(form => form == menu && (count = seen.Count) >= 0 && Click(form, name));
+            steps.Add(form =>
+            {
+                if (form == menu)
+                {
+                    return seen.Count > count;
+                }
+                seen.Add(form.GetType().Name);
+                form.Close();
+                return true;
+            });
+        }
+        steps.Add(form => done = form == menu);
+        var result = Start(word, steps.ToArray());
+        Assert.Equal(buttons, shown);
+        Assert.True(done, "stopped short: " + string.Join(" / ", result));
+        Assert.DoesNotContain(result, m => m.Contains("Exception"));
+        return result;
+    }
+
+    // Every button the menu shows runs its job or refuses (no data copy or test button).
+    [Fact]
+    public void SaimenMenuButtonsEachRunTheirJob()
+    {
+        var word = new Word.Application();
+        SaimenDocument(word, 3, "関移第12345号", "ﾃｽﾄ1");
+
+        List<string> brought = EveryButton(word, "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
+            "DBCheckingButton", "MunicipalityCodeButton", "LisenceNoButton", "DataCheckButton", "ZipCodeButton", "ProgressDataInputButton",
+            "CancellationXMLCreateButton", "ApplicationXMLCreateButton", "LicenceDataInputButton", "AgentInputButton", "ClientInputButton",
+            "TextWriteButton", "TextReadButton", "SystemAreaBlankButton", "FormBlankButton", "UserMenuOpenButton", "ReLinkButton",
+            "FormUnlockButton", "FormUnprotectButton", "FromProtectButton");
+
+        Assert.Contains("DBCheckingDialog", brought);
+    }
+
+    // Every button the menu shows runs its job or refuses (no licence-number list, licence data or test button).
+    [Fact]
+    public void McaMenuButtonsEachRunTheirJob()
+    {
+        var word = new Word.Application();
+        Word.Document document = word.Documents.Add("mca2019a.dotx");
+        Checked(document, "かがみ", "無線局事項書1_2", "無線局事項書2_3");
+
+        EveryButton(word, "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
+            "DBCheckingButton", "MunicipalityCodeButton", "DataCheckButton", "ZipCodeButton", "ProgressDataInputButton",
+            "CancellationXMLCreateButton", "ApplicationXMLCreateButton", "AgentInputButton", "ClientInputButton",
+            "TextWriteButton", "TextReadButton", "SystemAreaBlankButton", "FormBlankButton", "UserMenuOpenButton", "ReLinkButton",
+            "FormUnlockButton", "FormUnprotectButton", "FromProtectButton");
     }
 
     // The start opens the family's menu form; 初期設定 in the chosen mode writes the family's defaults.

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.form;
 using common.form;
+using FormInitializeInformations = common.form.FormInitializeInformations;
 
 namespace ElectronicApplicationSupport.haishi
 {
@@ -24,6 +25,20 @@ namespace ElectronicApplicationSupport.haishi
         protected override BaseMapping GetMapping()
         {
             return new HaishiMapping();
+        }
+
+        protected override void UpdateInitTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // A 廃止届 has no 初期設定 (no mode to choose, no handler): its group is hidden.
+            ini.InitTabPageInfo.InitGroupBox.IsVisible = false;
+        }
+
+        protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // The licence-number list (LicenceNoListDialog) knows no 廃止届 document.
+            ini.DataCheckInputTabPageInfo.LisenceNoButton.IsVisible = false;
+            // Nor has it a 無線局事項書 to copy into or between: the data copy group is hidden.
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsVisible = false;
         }
 
         protected override void HandleDataCheckButtonClick(object sender, EventArgs e)
@@ -81,6 +96,12 @@ namespace ElectronicApplicationSupport.haishi
             {
                 MessageBox.Show(ex.ToString());
             }
+        }
+
+        protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // The test button has no job.
+            ini.OtherTabPageInfo.TestButton.IsVisible = false;
         }
     }
 }

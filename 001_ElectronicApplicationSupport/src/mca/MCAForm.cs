@@ -109,6 +109,24 @@ namespace ElectronicApplicationSupport.mca
             }
         }
 
+        protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // The licence-number list (LicenceNoListDialog) knows no MCA document.
+            ini.DataCheckInputTabPageInfo.LisenceNoButton.IsVisible = false;
+        }
+
+        protected override void UpdateDBTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // No register dialog exists for T_MCA (TMCADBService has no caller).
+            ini.DBTabPageInfo.LicenceDataInputButton.IsVisible = false;
+        }
+
+        protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // The test button has no job.
+            ini.OtherTabPageInfo.TestButton.IsVisible = false;
+        }
+
         private void InitializeComponent()
         {
             this.SuspendLayout();

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.form;
 using common.form;
+using FormInitializeInformations = common.form.FormInitializeInformations;
 
 namespace ElectronicApplicationSupport.rental
 {
@@ -29,6 +30,18 @@ namespace ElectronicApplicationSupport.rental
         protected override BaseMapping GetMapping()
         {
             return new RentalMapping();
+        }
+
+        protected override void UpdateInitTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // A rental notice has no 初期設定 (no mode to choose, no handler): its group is hidden.
+            ini.InitTabPageInfo.InitGroupBox.IsVisible = false;
+        }
+
+        protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // A rental notice has no 無線局事項書 to copy into or between: the data copy group is hidden.
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsVisible = false;
         }
 
         protected override void HandleDataCheckButtonClick(object sender, EventArgs e)
@@ -63,6 +76,18 @@ namespace ElectronicApplicationSupport.rental
             {
                 MessageBox.Show(ex.ToString());
             }
+        }
+
+        protected override void UpdateDBTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // A rental notice has no licence data to register.
+            ini.DBTabPageInfo.LicenceDataInputButton.IsVisible = false;
+        }
+
+        protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // The test button has no job.
+            ini.OtherTabPageInfo.TestButton.IsVisible = false;
         }
     }
 }

@@ -56,6 +56,12 @@ namespace ElectronicApplicationSupport.saimen
             ini.InitTabPageInfo.InitExecuteButton.IsEnabled = false;
         }
 
+        protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // A 再免許 document (かがみ only) has no 無線局事項書 to copy into or between: the data copy group is hidden.
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsVisible = false;
+        }
+
         protected override void HandleModeRadioButtonCheckedChanged()
         {
             base.HandleModeRadioButtonCheckedChanged();
@@ -102,6 +108,12 @@ namespace ElectronicApplicationSupport.saimen
             // Licence data are registered with or without the dates five years later.
             ini.DBTabPageInfo.After5YearsRegistCheckBox.IsVisible = true;
             ini.DBTabPageInfo.After5YearsRegistCheckBox.IsEnabled = true;
+        }
+
+        protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // The test button has no job.
+            ini.OtherTabPageInfo.TestButton.IsVisible = false;
         }
 
         protected override void HandleLicenceDataInputButtonClick(object sender, EventArgs e)

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using static ElectronicApplicationSupport.common.Constants;
 using ElectronicApplicationSupport.common.form;
 using common.form;
+using FormInitializeInformations = common.form.FormInitializeInformations;
 
 namespace ElectronicApplicationSupport.tourokuhk
 {
@@ -24,6 +25,20 @@ namespace ElectronicApplicationSupport.tourokuhk
         protected override BaseMapping GetMapping()
         {
             return new TourokuHkMapping();
+        }
+
+        protected override void UpdateInitTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // A 登録局の変更 has no 初期設定 (no mode to choose, no handler): its group is hidden.
+            ini.InitTabPageInfo.InitGroupBox.IsVisible = false;
+        }
+
+        protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // The licence-number list (LicenceNoListDialog) knows no 登録局の変更 document.
+            ini.DataCheckInputTabPageInfo.LisenceNoButton.IsVisible = false;
+            // Nor has it a 無線局事項書 to copy into or between: the data copy group is hidden.
+            ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsVisible = false;
         }
 
         protected override void HandleDataCheckButtonClick(object sender, EventArgs e)
@@ -54,6 +69,12 @@ namespace ElectronicApplicationSupport.tourokuhk
             {
                 MessageBox.Show(ex.ToString());
             }
+        }
+
+        protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
+        {
+            // The test button has no job.
+            ini.OtherTabPageInfo.TestButton.IsVisible = false;
         }
     }
 }
