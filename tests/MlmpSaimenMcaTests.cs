@@ -25,6 +25,7 @@ using Word = Microsoft.Office.Interop.Word;
 public class MlmpSaimenMcaTests
 {
     static Exception failure;
+    static List<string> seen;
 
     // The add-in reads rmkstation.ini beside the host program (the application base, here the test runner's):
     // point it at the one the build puts beside the add-in, so the admin menu opens on the test database.
@@ -36,7 +37,7 @@ public class MlmpSaimenMcaTests
 
     static List<string> Start(Word.Application word, params Func<Form, bool>[] steps)
     {
-        var seen = new List<string>();
+        seen = new List<string>();
         var queue = new Queue<Func<Form, bool>>(steps);
         int idle = 0;
         var timer = new Timer { Interval = 200 };
@@ -235,6 +236,79 @@ public class MlmpSaimenMcaTests
         return document;
     }
 
+    // Goes over the buttons the menu shows enabled (tab by tab, the tabs' 閉じる aside), which must be those given: each
+    // click must bring up its dialog (its type noted, and closed) or a message (noted and answered by Start), or the
+    // run stops short; then the menu is closed. What the buttons brought up, in order.
+    static List<string> EveryButton(Word.Application word, params string[] buttons)
+    {
+        Form menu = null;
+        var shown = new List<string>();
+        int count = 0;
+        bool done = false;
+        var steps = new List<Func<Form, bool>> { form => form is MenuForm && (menu = form) != null };
+        steps.Add(form =>
+        {
+            var tabs = Find<TabControl>(form, "tabControl1");
+            foreach (TabPage page in tabs.TabPages)
+            {
+                tabs.SelectedTab = page;
+                shown.AddRange(Walk(page).OfType<Button>().Where(b => b.Visible && b.Enabled && !b.Name.EndsWith("CloseButton")).Select(b => b.Name));
+            }
+            return true;
+        });
+        foreach (string name in buttons)
+        {
+            steps.Add(form => form == menu && (count = seen.Count) >= 0 && Click(form, name));
+            steps.Add(form =>
+            {
+                if (form == menu)
+                {
+                    return seen.Count > count;
+                }
+                seen.Add(form.GetType().Name);
+                form.Close();
+                return true;
+            });
+        }
+        steps.Add(form => done = form == menu);
+        var result = Start(word, steps.ToArray());
+        Assert.Equal(buttons, shown);
+        Assert.True(done, "stopped short: " + string.Join(" / ", result));
+        Assert.DoesNotContain(result, m => m.Contains("Exception"));
+        return result;
+    }
+
+    // Every button the menu shows runs its job or refuses (no data copy or test button).
+    [Fact]
+    public void SaimenMenuButtonsEachRunTheirJob()
+    {
+        var word = new Word.Application();
+        SaimenDocument(word, 3, "関移第12345号", "ﾃｽﾄ1");
+
+        List<string> brought = EveryButton(word, "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
+            "DBCheckingButton", "MunicipalityCodeButton", "LisenceNoButton", "DataCheckButton", "ZipCodeButton", "ProgressDataInputButton",
+            "CancellationXMLCreateButton", "ApplicationXMLCreateButton", "LicenceDataInputButton", "AgentInputButton", "ClientInputButton",
+            "TextWriteButton", "TextReadButton", "SystemAreaBlankButton", "FormBlankButton", "UserMenuOpenButton", "ReLinkButton",
+            "FormUnlockButton", "FormUnprotectButton", "FromProtectButton");
+
+        Assert.Contains("DBCheckingDialog", brought);
+    }
+
+    // Every button the menu shows runs its job or refuses (no licence-number list, licence data or test button).
+    [Fact]
+    public void McaMenuButtonsEachRunTheirJob()
+    {
+        var word = new Word.Application();
+        Word.Document document = word.Documents.Add("mca2019a.dotx");
+        Checked(document, "かがみ", "無線局事項書1_2", "無線局事項書2_3");
+
+        EveryButton(word, "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
+            "DBCheckingButton", "MunicipalityCodeButton", "DataCheckButton", "ZipCodeButton", "ProgressDataInputButton",
+            "CancellationXMLCreateButton", "ApplicationXMLCreateButton", "AgentInputButton", "ClientInputButton",
+            "TextWriteButton", "TextReadButton", "SystemAreaBlankButton", "FormBlankButton", "UserMenuOpenButton", "ReLinkButton",
+            "FormUnlockButton", "FormUnprotectButton", "FromProtectButton");
+    }
+
     // The start opens the family's menu form; 初期設定 in the chosen mode writes the family's defaults.
     [Theory]
     [InlineData("mlmp2019a.dotx", "MLMPForm", "ModeNewRadioButton", "「新規」", (int)MLMP.Kagami.申請名, 2)]
@@ -358,12 +432,15 @@ public class MlmpSaimenMcaTests
         Assert.False(new TStationDBService("rmkstationKanto").GetStationByLicenceNo("関Ｋ", number) > 0);
     }
 
-    // The application XML of a 再免許 (D052), from the かがみ.
-    [Fact]
-    public void SaimenApplicationXml()
+    // The application XML of a 再免許 (D052), from the かがみ: the licence numbers read by the rule of the station
+    // kind (簡易無線局 関K, 陸上移動局 関移), one 免許の番号 each.
+    [Theory]
+    [InlineData(2, "関K第12345号", "ﾃｽﾄ1", "K12345")]
+    [InlineData(3, "関移第12345号、関移第12346号", "ﾃｽﾄ1、ﾃｽﾄ2", "移12345 移12346")]
+    public void SaimenApplicationXml(int kind, string licenceNo, string callSign, string numbers)
     {
         var word = new Word.Application();
-        SaimenDocument(word, 2, "関K第12345号", "ﾃｽﾄ1");
+        SaimenDocument(word, kind, licenceNo, callSign);
         string xml = Temp(".xml");
 
         Start(word, Menu("ApplicationXMLCreateButton"), SaveAs(xml));
@@ -371,7 +448,8 @@ public class MlmpSaimenMcaTests
         string text = File.ReadAllText(xml);
         Assert.Contains("手続ID>D052</", text);
         Assert.Contains("<申請区分>BA</申請区分>", text);
-        Assert.Contains("<免許の番号_連続部>12345</免許の番号_連続部>", text);
+        Assert.Equal(numbers, string.Join(" ", System.Xml.Linq.XDocument.Parse(text).Descendants().Where(e => e.Name.LocalName == "免許の番号")
+            .Select(e => string.Concat(e.Elements().Skip(1).Select(x => x.Value)))));
     }
 
     // The 包括免許 application XML (H051) from the かがみ and 事項書1/2; with no applicant name the menu's check
