@@ -504,7 +504,6 @@ public class HaishiTests : FamilyFormDriver
     [Fact]
     public void HaishiMenuButtonsEachRunTheirJob()
     {
-        AreaCodes();
         var word = HaishiDocument();
         Registered(word);
         EveryButton(word, new[]
@@ -609,7 +608,6 @@ public class RentalTests : FamilyFormDriver
     [Fact]
     public void RentalMenuButtonsEachRunTheirJob()
     {
-        AreaCodes();
         var word = RentalDocument();
         Registered(word);
         EveryButton(word, new[]
@@ -687,7 +685,6 @@ public class TourokuHkTests : FamilyFormDriver
     [Fact]
     public void TourokuHkMenuButtonsEachRunTheirJob()
     {
-        AreaCodes();
         var word = TourokuHkDocument();
         Registered(word);
         EveryButton(word, new[]
