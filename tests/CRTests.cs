@@ -301,24 +301,45 @@ public class CRTests
 
     // 周波数等 follows the 範囲 rows chosen (CrXMLFreqencySectionService reads the entries by position): the analog
     // rows of Filled (16K, F3E, 154.45～154.49MHz 3波) or, with those blank, the digital 建造物の規制を受けないＩＩＢ (F1E)
-    // on 154.44375～154.55625MHz 19波; 5W either way
+    // on 154.44375～154.55625MHz 19波; 5W either way. The XML is made after the data check has passed the pages (範囲1
+    // left blank in the digital case), with an agent in the かがみ for the matching.
     [Theory]
     [InlineData("3", "2", "12", "1", "1", "16K0 F3E 154450000 154490000 3 5")]
     [InlineData("1", "1", "1", "7", "3", "5K80 F1E 154443750 154556250 19 5")]
     public void ApplicationXmlFrequenciesFollowTheRangeRows(string row1, string row2, string row3, string row10, string row11, string expected)
     {
         const string range = "電波の型式並びに希望する周波数の範囲及び空中線電力範囲";
-        NewDocument(With("J", range + "1", row1, "J", range + "2", row2, "J", range + "3", row3, "J", range + "10", row10, "J", range + "11", row11));
-        Checked();
+        NewDocument(With("J", range + "1", row1, "J", range + "2", row2, "J", range + "3", row3, "J", range + "10", row10, "J", range + "11", row11,
+            "K", "代理人名前", "代理無線", "K", "代理人名前フリガナ", "ダイリ", "K", "代理人代表者姓", "代理", "K", "代理人代表者姓フリガナ", "ダイリ",
+            "K", "代理人住所", "東京都千代田区皇居外苑１－１"));
         string file = Path.Combine(Path.GetTempPath(), "cr-frequency.xml");
         File.Delete(file);
-        Run(On("CRForm", f => { Tab(f, "XMLTabPage"); Click(f, "ApplicationXMLCreateButton"); }),
+        // the data check: no errors, its warnings let pass, the client and the agent matched by registering them
+        Run(On("CRForm", f => { Tab(f, "DataCheckInputTabPage"); Click(f, "DataCheckButton"); }),
+            On("CRDataCheckDialog", f => Click(f, "ExecuteButton")),
+            On("MessageDialog", f => { Seen.Add(Find<TextBox>(f, "textBox1").Text); Click(f, "CloseButton"); }),
+            On("message", Answer(DialogResult.No)),
+            Register("ClientRegisterDialog"),
+            Register("AgentRegisterDialog"),
+            On("message", Answer(DialogResult.OK)),
+            On("CRDataCheckDialog", f => Click(f, "CloseButton")),
+            On("CRForm", f => { Tab(f, "XMLTabPage"); Click(f, "ApplicationXMLCreateButton"); }),
             On("DialogForm", ChooseFile(file)),
             On("message", Answer(DialogResult.OK)));
         var names = new[] { "占有周波数帯幅", "電波の型式", "周波数_始", "周波数_終", "波数", "空中線電力" };
         Assert.Equal(expected, string.Join(" ", System.Xml.Linq.XDocument.Load(file).Descendants()
             .Where(e => names.Contains(e.Name.LocalName) && e.Ancestors().Any(a => a.Name.LocalName == "周波数等")).Select(e => e.Value)));
     }
+
+    // the matching's dialog: its database tab, the client's kind (法人) and the kana given, registered, closed
+    static Step Register(string dialog) => On(dialog, f =>
+    {
+        Find<TabControl>(f, "SSTab1").SelectedIndex = 1;
+        if (dialog == "ClientRegisterDialog") Find<ComboBox>(f, "TypeComboBoxD").SelectedIndex = 1;
+        Find<TextBox>(f, "txtNameKanaD").Text = "トウロク";
+        Click(f, "ReflectDBButton");
+        f.Close();
+    });
 
     // Mono's file dialog (open or save): the file name box, then the accept button
     static Action<Form> ChooseFile(string file) => f =>

@@ -166,7 +166,7 @@ namespace ElectronicApplicationSupport.cr
             }
 
             //必須項目
-            foreach (string key in new[] { "無線局種別コード", "無線局の数", "開設、継続開設又は変更を必要とする理由1", "免許人住所", "免許人郵便番号前3桁", "免許人郵便番号後4桁", "免許人電話番号", "無線設備の設置場所又は常置場所", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲1" })
+            foreach (string key in new[] { "無線局種別コード", "無線局の数", "開設、継続開設又は変更を必要とする理由1", "免許人住所", "免許人郵便番号前3桁", "免許人郵便番号後4桁", "免許人電話番号", "無線設備の設置場所又は常置場所" })
             {
                 if (!CommonCheck.CheckNullAndNotSelection(jikosyo1[key], ref str))
                 {
