@@ -500,6 +500,27 @@ public class HaishiTests : FamilyFormDriver
         Assert.Equal(new[] { "N", "N" }, Values(xml, "識別信号_区分"));
     }
 
+    // A station of another kind (局種 ML): its licence number (関移第…号) is read under that kind, so the check passes,
+    // the deletion finds its row in the kind's table (T_StationML) and the XML carries the number.
+    [Fact]
+    public void HaishiOfAnMLStationChecksDeletesAndMakesItsXml()
+    {
+        var word = HaishiDocument(("局種", 3), ("局数", "1"), ("識別信号アナログ", "ＪＡ１ＡＡＡ"), ("免許の番号アナログ", "関移第12345号"));
+        int cID = Registered(word);
+        Sql("rmkstationKanto", "INSERT INTO T_StationML (licenceNo, bID, aID, cID, licenceHead, licenceNum, sID, callsign) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+            "関移第12345号", 4, 1, cID, ElectronicApplicationSupport.common.util.StringUtil.GetLicenceHeadDBFromString("関移第12345号"), 12345, 1, "ＪＡ１ＡＡＡ");
+        var xml = ApplicationXml(word,
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Click<common.form.MenuForm>("LicenceDataInputButton"),
+            Click<ElectronicApplicationSupport.haishi.LicenseRegistDialog>("HaishiButton"),
+            Result());
+        Assert.Equal("データチェックが完了しました。", messages[0]);
+        Assert.Empty(Sql("rmkstationKanto", "SELECT ID FROM T_StationML WHERE cID = ?", cID));
+        Assert.Equal(new[] { "関", "移", "12345" }, new[] { "免許の番号地方部", "免許の番号区分", "免許の番号_連続部" }.SelectMany(n => Values(xml, n)));
+    }
+
     // Every button the menu shows runs its job or refuses (no 初期設定, data copy, licence-number list or test button).
     [Fact]
     public void HaishiMenuButtonsEachRunTheirJob()

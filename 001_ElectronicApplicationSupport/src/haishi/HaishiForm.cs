@@ -43,6 +43,7 @@ namespace ElectronicApplicationSupport.haishi
 
         protected override void HandleDataCheckButtonClick(object sender, EventArgs e)
         {
+            SetBureau();
             var dialog = new HaishiDataCheckDialog();
             dialog.WordData = WordData;
             dialog.KagamiCheckBoxText = "かがみ";
@@ -54,7 +55,7 @@ namespace ElectronicApplicationSupport.haishi
 
         protected override void HandleLicenceDataInputButtonClick(object sender, EventArgs e)
         {
-            new DataReader().ReadTopSection(WordData, "かがみ");
+            SetBureau();
             var dataSets = new HaishiService().GetDataSets(WordData);
             // 免許の種類（アナログ・デュアル・デジタル）ごとに廃止ダイアログを開く（終了ボタンで打ち切り）
             for (int i = 0; i < dataSets.Count; i++)
@@ -90,12 +91,28 @@ namespace ElectronicApplicationSupport.haishi
         {
             try
             {
+                SetBureau();
                 new XMLOutputService(WordData).Create();
             }
             catch (Exception ex)
             {
                 MessageBox.Show(ex.ToString());
             }
+        }
+
+        /// <summary>
+        /// 局種の局種別でかがみの免許の番号を読む（MenuFormの既定はCR）
+        /// </summary>
+        private void SetBureau()
+        {
+            new DataReader().ReadTopSection(WordData, "かがみ");
+            Bureau bureau;
+            Enum.TryParse(HaishiService.Get局種(WordData.Kagami).ValueStr, out bureau);
+            WordData.Bureau = bureau;
+            // かがみは一度だけ読まれ、別の局種別で読まれていることがある：その値（免許の番号）をこの局種別で読み直す
+            var kagami = WordData.Kagami;
+            WordData.Mapping.InitKagami(WordData, ref kagami, WordData.Shinsei);
+            WordData.Kagami = kagami;
         }
 
         protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)

@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using ElectronicApplicationSupport.common;
@@ -65,11 +64,9 @@ namespace ElectronicApplicationSupport.haishi
                 return;
             }
             var kagami = wordData.Kagami;
-            Constants.Bureau bureau;
-            Enum.TryParse(Get局種(kagami).ValueStr, out bureau);
             var data = new DataSet()
             {
-                Bureau = bureau,
+                Bureau = wordData.Bureau,
                 CID = wordData.GetCID(),
                 DataBaseNm = wordData.MyDataBase,
                 LicenceType = type,
