@@ -258,14 +258,6 @@ public class CRTests
         Assert.Equal(new[] { "免許人", "代理人", "免許人 2ページ目無線局事項書", "免許人 4ページ目無線局事項書" }, rows);
     }
 
-    // the state a data check, a client and an agent registration leave in the document
-    static void Checked()
-    {
-        document.Variables.Add("ClientID", "1");
-        document.Variables.Add("AgentID", "1");
-        document.Variables.Add("PageCheck", "かがみ=済み\r\n無線局事項書_2=済み\r\n工事設計書_3=済み");
-    }
-
     [Fact]
     public void DataCheckListsTheUnselectedApplicationName()
     {
@@ -282,18 +274,11 @@ public class CRTests
     [Fact]
     public void ApplicationXmlIsWrittenToTheChosenFile()
     {
-        NewDocument(Filled);
         Checked();
         string file = Path.Combine(Path.GetTempPath(), "cr-application.xml");
         File.Delete(file);
         Run(On("CRForm", f => { Tab(f, "XMLTabPage"); Click(f, "ApplicationXMLCreateButton"); }),
-            On("DialogForm", f =>
-            {
-                // Mono's save dialog: the file name box and the save button
-                var controls = f.Controls.Cast<Control>().ToList();
-                controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-                controls.OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("保存")).PerformClick();
-            }),
+            On("DialogForm", ChooseFile(file)),
             On("message", Answer(DialogResult.OK)));
         Assert.True(File.Exists(file), string.Join(" | ", Seen));
         Assert.Contains("株式会社テスト", File.ReadAllText(file));
@@ -302,19 +287,30 @@ public class CRTests
     // 周波数等 follows the 範囲 rows chosen (CrXMLFreqencySectionService reads the entries by position): the analog
     // rows of Filled (16K, F3E, 154.45～154.49MHz 3波) or, with those blank, the digital 建造物の規制を受けないＩＩＢ (F1E)
     // on 154.44375～154.55625MHz 19波; 5W either way. The XML is made after the data check has passed the pages (範囲1
-    // left blank in the digital case), with an agent in the かがみ for the matching.
+    // left blank in the digital case).
     [Theory]
     [InlineData("3", "2", "12", "1", "1", "16K0 F3E 154450000 154490000 3 5")]
     [InlineData("1", "1", "1", "7", "3", "5K80 F1E 154443750 154556250 19 5")]
     public void ApplicationXmlFrequenciesFollowTheRangeRows(string row1, string row2, string row3, string row10, string row11, string expected)
     {
         const string range = "電波の型式並びに希望する周波数の範囲及び空中線電力範囲";
-        NewDocument(With("J", range + "1", row1, "J", range + "2", row2, "J", range + "3", row3, "J", range + "10", row10, "J", range + "11", row11,
-            "K", "代理人名前", "代理無線", "K", "代理人名前フリガナ", "ダイリ", "K", "代理人代表者姓", "代理", "K", "代理人代表者姓フリガナ", "ダイリ",
-            "K", "代理人住所", "東京都千代田区皇居外苑１－１"));
+        Checked("J", range + "1", row1, "J", range + "2", row2, "J", range + "3", row3, "J", range + "10", row10, "J", range + "11", row11);
         string file = Path.Combine(Path.GetTempPath(), "cr-frequency.xml");
         File.Delete(file);
-        // the data check: no errors, its warnings let pass, the client and the agent matched by registering them
+        Run(On("CRForm", f => { Tab(f, "XMLTabPage"); Click(f, "ApplicationXMLCreateButton"); }),
+            On("DialogForm", ChooseFile(file)),
+            On("message", Answer(DialogResult.OK)));
+        var names = new[] { "占有周波数帯幅", "電波の型式", "周波数_始", "周波数_終", "波数", "空中線電力" };
+        Assert.Equal(expected, string.Join(" ", System.Xml.Linq.XDocument.Load(file).Descendants()
+            .Where(e => names.Contains(e.Name.LocalName) && e.Ancestors().Any(a => a.Name.LocalName == "周波数等")).Select(e => e.Value)));
+    }
+
+    // A document of Filled with these changes and an agent in the かがみ, after the data check through the menu: no
+    // errors, its warnings let pass, the client and the agent matched by registering them
+    internal static void Checked(params string[] changes)
+    {
+        NewDocument(With(changes.Concat(new[] { "K", "代理人名前", "代理無線", "K", "代理人名前フリガナ", "ダイリ", "K", "代理人代表者姓", "代理",
+            "K", "代理人代表者姓フリガナ", "ダイリ", "K", "代理人住所", "東京都千代田区皇居外苑１－１" }).ToArray()));
         Run(On("CRForm", f => { Tab(f, "DataCheckInputTabPage"); Click(f, "DataCheckButton"); }),
             On("CRDataCheckDialog", f => Click(f, "ExecuteButton")),
             On("MessageDialog", f => { Seen.Add(Find<TextBox>(f, "textBox1").Text); Click(f, "CloseButton"); }),
@@ -322,13 +318,7 @@ public class CRTests
             Register("ClientRegisterDialog"),
             Register("AgentRegisterDialog"),
             On("message", Answer(DialogResult.OK)),
-            On("CRDataCheckDialog", f => Click(f, "CloseButton")),
-            On("CRForm", f => { Tab(f, "XMLTabPage"); Click(f, "ApplicationXMLCreateButton"); }),
-            On("DialogForm", ChooseFile(file)),
-            On("message", Answer(DialogResult.OK)));
-        var names = new[] { "占有周波数帯幅", "電波の型式", "周波数_始", "周波数_終", "波数", "空中線電力" };
-        Assert.Equal(expected, string.Join(" ", System.Xml.Linq.XDocument.Load(file).Descendants()
-            .Where(e => names.Contains(e.Name.LocalName) && e.Ancestors().Any(a => a.Name.LocalName == "周波数等")).Select(e => e.Value)));
+            On("CRDataCheckDialog", f => Click(f, "CloseButton")));
     }
 
     // the matching's dialog: its database tab, the client's kind (法人) and the kana given, registered, closed
@@ -352,8 +342,7 @@ public class CRTests
     [Fact]
     public void LicenceRegistrationWritesTheStationsIntoTStation()
     {
-        NewDocument(With("K", "免許の番号", "関K第812001号、関K第812002号", "J", "免許の番号", "関K第812001号、関K第812002号", "S", "製造番号", "1001、1002", "S", "ATIS番号", "100000000005～100000000006"));
-        Checked();
+        Checked("K", "免許の番号", "関K第812001号、関K第812002号", "J", "免許の番号", "関K第812001号、関K第812002号", "S", "製造番号", "1001、1002", "S", "ATIS番号", "100000000005～100000000006");
         string result = null;
         Run(On("CRForm", f => { Tab(f, "DBTabPage"); Click(f, "LicenceDataInputButton"); }),
             On("CRLicenceRegisterDialog", f => Click(f, "btnRegist")),
@@ -371,7 +360,7 @@ public class CRTests
     [InlineData("300000000005")]
     public void AtisCheckComparesTheApplicationWithTheWorkbook(string atisNo)
     {
-        List<string> results = AtisCheck(With("S", "ATIS番号", atisNo, "S", "備考1", "3"), "Analog");
+        List<string> results = AtisCheck("Analog", "S", "ATIS番号", atisNo, "S", "備考1", "3");
         Assert.Equal(atisNo + ":3波", results[0]);
         Assert.Contains("ATIS番号=○", results);
         Assert.Contains("スプリアス=○S", results);
@@ -387,8 +376,8 @@ public class CRTests
     [Fact]
     public void AtisCheckLooksUpTheDigitalCallSignInCsmLicences()
     {
-        List<string> results = AtisCheck(With("S", "備考1", "3", "J", "識別信号デジタル", "500000005",
-            "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲10", "7", "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲11", "3"), "Digital");
+        List<string> results = AtisCheck("Digital", "S", "備考1", "3", "J", "識別信号デジタル", "500000005",
+            "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲10", "7", "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲11", "3");
         Assert.Equal("500000005:19波", results[0]);
         Assert.Contains("識別信号=○", results);
         Assert.Contains("スプリアス=○T", results);
@@ -398,13 +387,12 @@ public class CRTests
         Assert.Equal("", results.Last());
     }
 
-    // Sets the workbook, runs the ATIS check on a document of these values and returns the check dialog's number and
-    // channel of the Analog/Digital box, then that group's results (項目=mark, スプリアス with the workbook's value),
-    // then the error text; the menu is usable after it
-    static List<string> AtisCheck(string[,] values, string box)
+    // Sets the workbook, runs the ATIS check on a checked document of Filled with these changes and returns the check
+    // dialog's number and channel of the Analog/Digital box, then that group's results (項目=mark, スプリアス with the
+    // workbook's value), then the error text; the menu is usable after it
+    static List<string> AtisCheck(string box, params string[] changes)
     {
-        NewDocument(values);
-        Checked();
+        Checked(changes);
         string workbook = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(CRTests).Assembly.Location), "..", "tests", "atis.xlsx"));
         var results = new List<string>();
         bool menuEnabled = false;

@@ -374,29 +374,20 @@ public class DatabaseJobsTests
         Assert.Equal(written, document.FormFields[75].Result);
     }
 
-    // A filled cr2019a document (CRTests.Filled) in the state a data check and the client and agent registrations
-    // leave it, with the client of this ID.
-    static Word.Document Checked(int cID)
-    {
-        CRTests.NewDocument(CRTests.Filled);
-        CRTests.document.Variables.Add("ClientID", cID.ToString());
-        CRTests.document.Variables.Add("AgentID", "1");
-        CRTests.document.Variables.Add("PageCheck", "かがみ=済み\r\n無線局事項書_2=済み\r\n工事設計書_3=済み");
-        return CRTests.document;
-    }
-
     // DB check: the client's stations (T_Station of the branch) whose call signs begin with the 事項書's are listed;
     // another client's station of the same call sign is not.
     [Fact]
     public void DBCheckListsTheClientsStationsByCallSign()
     {
-        int cID = new Random().Next(100000, 999999);
-        foreach (var row in new[] { (cID, "とうきょう101", "関K第700101号"), (cID, "おおさか101", "関K第700102号"), (cID + 1, "とうきょう102", "関K第700103号") })
+        // the client the data check registered; another (ID 0, none's) has a station of the same call sign
+        CRTests.Checked();
+        Word.Document document = CRTests.document;
+        string cID = document.Variables["ClientID"].Value;
+        foreach (var row in new[] { (cID, "とうきょう101", "関K第700101号"), (cID, "おおさか101", "関K第700102号"), ("0", "とうきょう102", "関K第700103号") })
         {
             Execute("rmkstationKanto", "INSERT INTO T_Station (cID, callsign, licenceNo, issueDate, termDate, frequency, toneFrequency, address) VALUES ("
                 + row.Item1 + ", '" + row.Item2 + "', '" + row.Item3 + "', '2024-04-01', '2029-03-31', '154.45MHz', '', '東京都千代田区千代田1-1')");
         }
-        Word.Document document = Checked(cID);
         var rows = new List<string>();
         Start(document.Application,
             Menu("DBCheckingButton"),
@@ -471,7 +462,8 @@ public class DatabaseJobsTests
     [Fact]
     public void LicenceNumberListEditsAndWritesBack()
     {
-        Word.Document document = Checked(1);
+        CRTests.Checked();
+        Word.Document document = CRTests.document;
         var seen = new List<string>();
         Start(document.Application,
             Menu("LisenceNoButton"),
@@ -515,8 +507,8 @@ public class DatabaseJobsTests
     {
         Execute("rmkstationKanto", "INSERT INTO T_ProgressNet (type, receiptNo) SELECT 1, 12340000 FROM DUAL WHERE NOT EXISTS (SELECT 1 FROM T_ProgressNet)");
         string next = null;
-        int cID = new Random().Next(100000, 999999);
-        Word.Document document = Checked(cID);
+        CRTests.Checked();
+        Word.Document document = CRTests.document;
         var seen = new List<string>();
         Start(document.Application,
             Menu("ProgressDataInputButton"),
@@ -532,8 +524,8 @@ public class DatabaseJobsTests
             Said(seen));
 
         Assert.Equal(new[] { next, "受付番号を入力してください。", "終了しました。" }, seen);
-        var row = new ProgressNetDBService("rmkstationKanto").GetProgressNetByReceiptNo(int.Parse(next)).Single(r => (int)r["cID"] == cID);
-        Assert.Equal(new object[] { 1, 1, 2, "試験" }, new[] { row["type"], row["aID"], row["counts"], row["memo"] });
+        var row = new ProgressNetDBService("rmkstationKanto").GetProgressNetByReceiptNo(int.Parse(next)).Single(r => r["cID"].ToString() == document.Variables["ClientID"].Value);
+        Assert.Equal(new object[] { 1, document.Variables["AgentID"].Value, 2, "試験" }, new[] { row["type"], row["aID"].ToString(), row["counts"], row["memo"] });
         // the かがみ's 7th field (templates/cr2019a.dotx)
         Assert.Equal(2, document.FormFields[7].DropDown.Value);
     }
