@@ -175,14 +175,32 @@ public class MlmpSaimenMcaTests
         return word.Documents.Open(path);
     }
 
-    // What the data check and the client and agent registrations leave in the document: each page checked
-    // (済み) and the client's and agent's IDs.
-    static void Checked(Word.Document document, params string[] pages)
+    // The data check through the menu, run whole: the client and the agent matched by registering them in the
+    // database (as the matching's dialogs let the user do), and the check closed once it has passed; then the steps given.
+    static Func<Form, bool>[] Checked(params Func<Form, bool>[] steps) => new[]
     {
-        document.Variables.Add("PageCheck", string.Concat(pages.Select(p => p + "=済み\r\n")));
-        document.Variables.Add("ClientID", "1");
-        document.Variables.Add("AgentID", "1");
-    }
+        Menu("DataCheckButton"),
+        form => form is AddIn.DataCheckDialog && Click(form, "ExecuteButton"),
+        Register<AddIn.ClientRegisterDialog>(),
+        Register<AddIn.AgentRegisterDialog>(),
+        form => form is AddIn.DataCheckDialog && seen.Contains("データチェックが完了しました。") && Click(form, "CloseButton"),
+    }.Concat(steps).ToArray();
+
+    // In the matching's dialog: on its database tab a kana (and the client's kind, 法人) given, registered, and the
+    // dialog closed.
+    static Func<Form, bool> Register<T>() => form =>
+    {
+        if (!(form is T))
+        {
+            return false;
+        }
+        if (form is AddIn.ClientRegisterDialog)
+        {
+            Find<ComboBox>(form, "TypeComboBoxD").SelectedIndex = 1;
+        }
+        Find<TextBox>(form, "txtNameKanaD").Text = "テスト";
+        return Click(form, "ReflectDBButton") && form.BeginInvoke((Action)form.Close) != null;
+    };
 
     static Word.FormField Field(Word.Document document, int pos) => document.FormFields[pos];
 
@@ -198,6 +216,7 @@ public class MlmpSaimenMcaTests
         Field(document, (int)MLMP.Kagami.かがみ宛先).DropDown.Value = 4;
         Field(document, (int)MLMP.Kagami.申請者区分).DropDown.Value = 2;
         Field(document, (int)MLMP.Kagami.届出者名前).Result = "株式会社テスト";
+        Field(document, (int)MLMP.Kagami.代理人名前).Result = "テスト代理";
         Field(document, (int)MLMP.Kagami.無線局の種別).DropDown.Value = 2;
         Field(document, (int)MLMP.Kagami.免許の年月日).Result = "令和2年4月1日";
         Field(document, (int)MLMP.Kagami.希望する免許の有効期間).Result = "令和7年3月31日";
@@ -212,7 +231,6 @@ public class MlmpSaimenMcaTests
         Field(document, MlmpJikosho + (int)MLMP.Jikosho.個人又は法人_団体代表者名名).Result = "太郎";
         Field(document, MlmpJikosho + (int)MLMP.Jikosho.無線局の目的コード).DropDown.Value = 2;
         Field(document, MlmpJikosho + (int)MLMP.Jikosho.無線設備の設置場所又は常置場所).Result = "東京都千代田区";
-        Checked(document, "かがみ", "無線局事項書_2", "工事設計書_3");
         return document;
     }
 
@@ -225,6 +243,7 @@ public class MlmpSaimenMcaTests
         Field(document, (int)Saimen.申請者区分).DropDown.Value = 2;
         Field(document, (int)Saimen.届出者名前).Result = "株式会社テスト";
         Field(document, (int)Saimen.届出者住所).Result = "東京都千代田区霞が関一丁目1番1号";
+        Field(document, (int)Saimen.代理人名前).Result = "テスト代理";
         Field(document, (int)Saimen.無線局の種別1).DropDown.Value = kind;
         Field(document, (int)Saimen.無線局の局数).Result = "1";
         Field(document, (int)Saimen.識別信号1).Result = callSign;
@@ -232,20 +251,47 @@ public class MlmpSaimenMcaTests
         Field(document, (int)Saimen.免許の年月日1).Result = "令和2年5月1日";
         Field(document, (int)Saimen.希望する免許の有効期間1).Result = "令和12年3月31日";
         Field(document, (int)Saimen.免許の有効期間満了の期日1).Result = "令和7年3月31日";
-        Checked(document, "かがみ");
         return document;
     }
 
-    // Goes over the buttons the menu shows enabled (tab by tab, the tabs' 閉じる aside), which must be those given: each
-    // click must bring up its dialog (its type noted, and closed) or a message (noted and answered by Start), or the
-    // run stops short; then the menu is closed. What the buttons brought up, in order.
+    // A 包括免許 application of a corporation (applicant and agent named), addressed to 関東: かがみ and 事項書1/2.
+    static Word.Document McaDocument(Word.Application word, string name)
+    {
+        Word.Document document = word.Documents.Add("mca2019a.dotx");
+        int jikosyo2 = McaJikosyo1 + Enum.GetNames(typeof(MCA.Jikosyo1)).Length;
+        Field(document, (int)MCA.Kagami.申請名).DropDown.Value = 2;
+        Field(document, (int)MCA.Kagami.かがみ宛先).DropDown.Value = 4;
+        Field(document, (int)MCA.Kagami.申請者区分).DropDown.Value = 2;
+        Field(document, (int)MCA.Kagami.届出者名前).Result = name;
+        Field(document, (int)MCA.Kagami.届出者住所).Result = "東京都千代田区霞が関一丁目1番1号";
+        Field(document, (int)MCA.Kagami.代理人名前).Result = "テスト代理";
+        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間元号).DropDown.Value = 3;
+        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間年).Result = "12";
+        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間月).Result = "3";
+        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間日).Result = "31";
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.申請の区分開設).CheckBox.Value = true;
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.法人団体個人の別法人).CheckBox.Value = true;
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.法人又は団体の名前).Result = "株式会社テスト";
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.免許人住所).Result = "東京都千代田区霞が関一丁目1番1号";
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.免許人都道府県市区町村コード).Result = "13101";
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.最大運用数).Result = "100";
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.電波の型式並びに希望する周波数の範囲及び空中線電力範囲1).DropDown.Value = 2;
+        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.電波の型式並びに希望する周波数の範囲及び空中線電力範囲2).DropDown.Value = 2;
+        Field(document, jikosyo2 + (int)MCA.Jikosyo2.MCA制御局の免許人).Result = "一般財団法人移動無線センター";
+        return document;
+    }
+
+    // After a data check, goes over the buttons the menu shows enabled (tab by tab, the tabs' 閉じる aside), which must
+    // be those given: each click must bring up its dialog (its type noted, and closed) or a message (noted and answered
+    // by Start), none an error (such as the menu's check refusing), or the run stops short; then the menu is closed.
+    // What the buttons brought up, in order.
     static List<string> EveryButton(Word.Application word, params string[] buttons)
     {
         Form menu = null;
         var shown = new List<string>();
         int count = 0;
         bool done = false;
-        var steps = new List<Func<Form, bool>> { form => form is MenuForm && (menu = form) != null };
+        var steps = new List<Func<Form, bool>>(Checked(form => form is MenuForm && (menu = form) != null));
         steps.Add(form =>
         {
             var tabs = Find<TabControl>(form, "tabControl1");
@@ -274,11 +320,11 @@ public class MlmpSaimenMcaTests
         var result = Start(word, steps.ToArray());
         Assert.Equal(buttons, shown);
         Assert.True(done, "stopped short: " + string.Join(" / ", result));
-        Assert.DoesNotContain(result, m => m.Contains("Exception"));
+        Assert.DoesNotContain(result, m => m.Contains("Exception") || m.Contains("[エラー]"));
         return result;
     }
 
-    // Every button the menu shows runs its job or refuses (no data copy or test button).
+    // Every button the menu shows runs its job (no data copy or test button); 免許番号ほか brings up its list.
     [Fact]
     public void SaimenMenuButtonsEachRunTheirJob()
     {
@@ -292,15 +338,46 @@ public class MlmpSaimenMcaTests
             "FormUnlockButton", "FormUnprotectButton", "FromProtectButton");
 
         Assert.Contains("DBCheckingDialog", brought);
+        Assert.Contains("LicenceNoListDialog", brought);
     }
 
-    // Every button the menu shows runs its job or refuses (no licence-number list, licence data or test button).
+    // 免許番号ほか lists the かがみ's four rows; a licence number edited in a row is written back into its 免許の番号
+    // on 書込 (the list wants two pages, 書込 three: the かがみ runs over three).
+    [Fact]
+    public void SaimenLicenceNoListWritesAnEditedNumberBack()
+    {
+        var word = new Word.Application();
+        Word.Document document = SaimenDocument(word, 3, "関移第12345号", "ﾃｽﾄ1");
+        string[] rows = null;
+
+        Start(word, Checked(Menu("LisenceNoButton"),
+            form =>
+            {
+                if (!(form is AddIn.LicenceNoListDialog list))
+                {
+                    return false;
+                }
+                rows = list.ListLicenceNo.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).ToArray();
+                list.tabControl1.SelectedTab = list.tabPage2;
+                list.ListLicenceNo.Items[0].Selected = true;
+                MethodInfo open = typeof(AddIn.LicenceNoListDialog).GetMethod("ListLicenceNo_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+                form.BeginInvoke((Action)(() => open.Invoke(form, new object[] { list.ListLicenceNo, EventArgs.Empty })));
+                return true;
+            },
+            form => form is AddIn.LicenceNoEditDialog && (Find<TextBox>(form, "LicenceNoTextBox").Text = "関移第54321号") != null && Click(form, "ExecutionButton"),
+            form => form is AddIn.LicenceNoListDialog && Click(form, "WriteLicenceNoButton"),
+            form => form is AddIn.LicenceNoListDialog && seen.Contains("終了しました。") && Click(form, "CloseLicenceNoButton")));
+
+        Assert.Equal(new[] { "かがみ1行目 関移第12345号", "かがみ2行目 ", "かがみ3行目 ", "かがみ4行目 " }, rows);
+        Assert.Equal("関移第54321号", Field(document, (int)Saimen.免許の番号1).Result);
+    }
+
+    // Every button the menu shows runs its job (no licence-number list, licence data or test button).
     [Fact]
     public void McaMenuButtonsEachRunTheirJob()
     {
         var word = new Word.Application();
-        Word.Document document = word.Documents.Add("mca2019a.dotx");
-        Checked(document, "かがみ", "無線局事項書1_2", "無線局事項書2_3");
+        McaDocument(word, "株式会社テスト");
 
         EveryButton(word, "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
             "DBCheckingButton", "MunicipalityCodeButton", "DataCheckButton", "ZipCodeButton", "ProgressDataInputButton",
@@ -357,9 +434,9 @@ public class MlmpSaimenMcaTests
         Field(document, MlmpSekkeisho + (int)MLMP.Sekkeisho.製造番号).Result = productNo;
 
         // a refused registration leaves the dialog open: it is closed with 終了
-        var seen = Start(word, Menu("LicenceDataInputButton"),
+        var seen = Start(word, Checked(Menu("LicenceDataInputButton"),
             form => form is ElectronicApplicationSupport.mlmp.MLMPLicenceRegisterDialog && Click(form, "btnRegist"),
-            form => form is ElectronicApplicationSupport.mlmp.MLMPLicenceRegisterDialog && Click(form, "btnClose") || form is MenuForm);
+            form => form is ElectronicApplicationSupport.mlmp.MLMPLicenceRegisterDialog && Click(form, "btnClose") || form is MenuForm));
 
         Assert.Contains(message, string.Concat(seen));
         Assert.Equal(productNo != "", new TStationMLDBService("rmkstationKanto").GetStationByLicenceNo("関移", number) > 0);
@@ -381,8 +458,8 @@ public class MlmpSaimenMcaTests
         Field(document, MlmpJikosho + (int)MLMP.Jikosho.電波の型式並びに希望する周波数の範囲及び空中線電力範囲4).Result = "158.35";
         string xml = Temp(".xml");
 
-        Start(word, form => form is MenuForm && (!fukan || Click(form, "AnalogFukanCheckBox")),
-            Menu("ApplicationXMLCreateButton"), SaveAs(xml));
+        Start(word, Checked(form => form is MenuForm && (!fukan || Click(form, "AnalogFukanCheckBox")),
+            Menu("ApplicationXMLCreateButton"), SaveAs(xml)));
 
         string text = File.ReadAllText(xml);
         Assert.Contains("手続ID>D051</", text);
@@ -405,9 +482,9 @@ public class MlmpSaimenMcaTests
         SaimenDocument(word, kind, head + "第" + number + "号", "ﾃｽﾄ1");
         string issueDate = null;
 
-        var seen = Start(word, form => form is MenuForm && (!after5Years || Click(form, "After5YearsRegistCheckBox")),
+        var seen = Start(word, Checked(form => form is MenuForm && (!after5Years || Click(form, "After5YearsRegistCheckBox")),
             Menu("LicenceDataInputButton"),
-            form => form is AddIn.LicenceRegisterDialogBaseCrmlFbFx && (issueDate = Find<Control>(form, dateBox).Text) != null && Click(form, "btnRegist"));
+            form => form is AddIn.LicenceRegisterDialogBaseCrmlFbFx && (issueDate = Find<Control>(form, dateBox).Text) != null && Click(form, "btnRegist")));
 
         Assert.Equal(date, issueDate);
         Assert.Contains("登録しました", string.Concat(seen));
@@ -424,9 +501,9 @@ public class MlmpSaimenMcaTests
         int number = new Random().Next(10000, 99999);
         SaimenDocument(word, 2, "関K第" + number + "号", "ﾃｽﾄ1、ﾃｽﾄ2");
 
-        var seen = Start(word, Menu("LicenceDataInputButton"),
+        var seen = Start(word, Checked(Menu("LicenceDataInputButton"),
             form => form is AddIn.LicenceRegisterDialogBaseCrmlFbFx && Click(form, "btnRegist"),
-            form => form is AddIn.LicenceRegisterDialogBaseCrmlFbFx && Click(form, "btnClose") || form is MenuForm);
+            form => form is AddIn.LicenceRegisterDialogBaseCrmlFbFx && Click(form, "btnClose") || form is MenuForm));
 
         Assert.Contains("識別信号の数", string.Concat(seen));
         Assert.False(new TStationDBService("rmkstationKanto").GetStationByLicenceNo("関Ｋ", number) > 0);
@@ -443,7 +520,7 @@ public class MlmpSaimenMcaTests
         SaimenDocument(word, kind, licenceNo, callSign);
         string xml = Temp(".xml");
 
-        Start(word, Menu("ApplicationXMLCreateButton"), SaveAs(xml));
+        Start(word, Checked(Menu("ApplicationXMLCreateButton"), SaveAs(xml)));
 
         string text = File.ReadAllText(xml);
         Assert.Contains("手続ID>D052</", text);
@@ -452,38 +529,19 @@ public class MlmpSaimenMcaTests
             .Select(e => string.Concat(e.Elements().Skip(1).Select(x => x.Value)))));
     }
 
-    // The 包括免許 application XML (H051) from the かがみ and 事項書1/2; with no applicant name the menu's check
-    // refuses it and no file is written.
+    // The 包括免許 application XML (H051) from the かがみ and 事項書1/2, after the data check; with no applicant name
+    // (no data check passes then: the client matching needs it) the menu's check refuses it and no file is written.
     [Theory]
     [InlineData("株式会社テスト")]
     [InlineData("")]
     public void McaApplicationXml(string name)
     {
         var word = new Word.Application();
-        Word.Document document = word.Documents.Add("mca2019a.dotx");
-        int jikosyo2 = McaJikosyo1 + Enum.GetNames(typeof(MCA.Jikosyo1)).Length;
-        Field(document, (int)MCA.Kagami.申請名).DropDown.Value = 2;
-        Field(document, (int)MCA.Kagami.かがみ宛先).DropDown.Value = 4;
-        Field(document, (int)MCA.Kagami.申請者区分).DropDown.Value = 2;
-        Field(document, (int)MCA.Kagami.届出者名前).Result = name;
-        Field(document, (int)MCA.Kagami.届出者住所).Result = "東京都千代田区霞が関一丁目1番1号";
-        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間元号).DropDown.Value = 3;
-        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間年).Result = "12";
-        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間月).Result = "3";
-        Field(document, (int)MCA.Kagami.希望する包括免許の有効期間日).Result = "31";
-        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.申請の区分開設).CheckBox.Value = true;
-        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.法人団体個人の別法人).CheckBox.Value = true;
-        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.法人又は団体の名前).Result = "株式会社テスト";
-        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.免許人住所).Result = "東京都千代田区霞が関一丁目1番1号";
-        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.免許人都道府県市区町村コード).Result = "13101";
-        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.最大運用数).Result = "100";
-        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.電波の型式並びに希望する周波数の範囲及び空中線電力範囲1).DropDown.Value = 2;
-        Field(document, McaJikosyo1 + (int)MCA.Jikosyo1.電波の型式並びに希望する周波数の範囲及び空中線電力範囲2).DropDown.Value = 2;
-        Field(document, jikosyo2 + (int)MCA.Jikosyo2.MCA制御局の免許人).Result = "一般財団法人移動無線センター";
-        Checked(document, "かがみ", "無線局事項書1_2", "無線局事項書2_3");
+        McaDocument(word, name);
         string xml = Temp(".xml");
 
-        var seen = Start(word, Menu("ApplicationXMLCreateButton"), form => SaveAs(xml)(form) || form is MenuForm);
+        Func<Form, bool>[] steps = { Menu("ApplicationXMLCreateButton"), form => SaveAs(xml)(form) || form is MenuForm };
+        var seen = Start(word, name == "" ? steps : Checked(steps));
 
         if (name == "")
         {
