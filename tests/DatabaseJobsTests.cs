@@ -417,8 +417,6 @@ public class DatabaseJobsTests
     [InlineData("houkatsu2019a.dotx", "T_Hokatu", "かがみ,別紙_2", "2/無線設備の工事設計の内容識別符号", "JH1ABC", "")]
     public void DBCheckFindsTheClientsStationInTheFamilysTable(string template, string table, string pages, string fields, string callSign, string shown)
     {
-        int cID = new Random().Next(100000, 999999);
-        Execute("rmkstationKanto", "INSERT INTO " + table + " (cID, callsign) VALUES (" + cID + ", '" + callSign + "'), (" + (cID + 1) + ", '" + callSign + "')");
         var word = new Word.Application();
         Word.Document document = word.Documents.Add(template);
         // the template's fields by their label, "N/label" from its N-th page on
@@ -431,17 +429,26 @@ public class DatabaseJobsTests
         }
         document.FormFields[names.IndexOf("かがみ宛先") + 1].DropDown.Value = 4;
         document.FormFields[names.IndexOf("届出者名前") + 1].Result = "株式会社テスト";
+        document.FormFields[names.IndexOf("代理人名前") + 1].Result = "テスト代理";
         foreach (string name in fields.Split(','))
         {
             document.FormFields[names.IndexOf(name) + 1].Result = callSign;
         }
-        document.Variables.Add("ClientID", cID.ToString());
-        document.Variables.Add("AgentID", "1");
+        // the menu lets the DB check run on a checked document only (the family's data check is not run here)
         document.Variables.Add("PageCheck", string.Concat(pages.Split(',').Select(p => p + "=済み\r\n")));
         var rows = new List<string>();
+        // the client and the agent registered by the menu's 免許人入力/代理人入力; the station under the client's ID and
+        // another under ID 0, no client's
         Start(word,
+            Menu("ClientInputButton"),
+            In<ClientRegisterDialog>(1, f => { ((ComboBox)Find(f, "TypeComboBoxD")).SelectedIndex = 1; Find(f, "txtNameKanaD").Text = "テスト"; }, "ReflectDBButton"),
+            In<ClientRegisterDialog>(1, f => { }, "CloseButton"),
+            Menu("AgentInputButton"),
+            In<AgentRegisterDialog>(1, f => Find(f, "txtNameKanaD").Text = "テスト", "ReflectDBButton"),
+            In<AgentRegisterDialog>(1, f => { }, "CloseButton"),
             Menu("DBCheckingButton"),
-            In<DBCheckingDialog>(f => { }, "GetCallSignButton"),
+            In<DBCheckingDialog>(f => Execute("rmkstationKanto", "INSERT INTO " + table + " (cID, callsign) VALUES ("
+                + document.Variables["ClientID"].Value + ", '" + callSign + "'), (0, '" + callSign + "')"), "GetCallSignButton"),
             In<DBCheckingDialog>(f => { }, "ExecuteButton"),
             form =>
             {

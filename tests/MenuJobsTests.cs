@@ -150,11 +150,12 @@ public class MenuJobsTests
     [Fact]
     public void ProtectUnprotectUnlockAndBlanking()
     {
-        var driver = new MenuDriver();
+        // a document the data check has passed, its client and agent matched; opened twice, once for each blanking
+        CRTests.Checked();
+        string path = Path.Combine(Path.GetTempPath(), "menujobs-blank.docx");
+        CRTests.document.SaveAs2(path);
+        MenuDriver driver = new MenuDriver(path), blank = new MenuDriver(path);
         var states = new List<string>();
-        driver.Document.Variables.Add("PageCheck", "かがみ=済");
-        driver.Document.Variables.Add("ClientID", "5");
-        driver.Document.FormFields[15].Result = "電波商事株式会社";
         driver.Run(menu =>
         {
             foreach (string button in new[] { "FromProtectButton", "FormUnprotectButton", "FromProtectButton", "FormUnlockButton" })
@@ -164,11 +165,10 @@ public class MenuJobsTests
             }
             MenuDriver.Click(menu, "SystemAreaBlankButton");
             states.Add("PageCheck=" + driver.Document.Variables["PageCheck"].Value);
-            driver.Document.Variables["PageCheck"].Value = "かがみ=済";
-            MenuDriver.Click(menu, "FormBlankButton");
-            states.Add("PageCheck=" + driver.Document.Variables["PageCheck"].Value + " ClientID=" + driver.Document.Variables["ClientID"].Value
-                + " 届出者名前=" + driver.Result(15) + " テンプレート名=" + driver.Result(1));
         });
+        blank.Run(menu => MenuDriver.Click(menu, "FormBlankButton"));
+        states.Add("PageCheck=" + blank.Document.Variables["PageCheck"].Value + " ClientID=" + blank.Document.Variables["ClientID"].Value
+            + " 届出者名前=" + blank.Result(15) + " テンプレート名=" + blank.Result(1));
         Assert.Equal(new[]
         {
             "wdAllowOnlyFormFields", "wdNoProtection", "wdAllowOnlyFormFields", "wdAllowOnlyFormFields",
@@ -176,7 +176,7 @@ public class MenuJobsTests
         }, states);
         Assert.Equal(new[] { "メッセージ:フォームを保護しました。", "メッセージ:フォームの保護を解除しました。", "メッセージ:フォームを保護しました。",
             "メッセージ:ロックを解除しました", "メッセージ:システム欄を空欄にしました。", "メッセージ:フォームを白紙に戻しました。" },
-            driver.Seen.Where(m => !m.StartsWith("確認:")));
+            driver.Seen.Concat(blank.Seen).Where(m => !m.StartsWith("確認:")));
     }
 
     [Fact]
@@ -184,10 +184,10 @@ public class MenuJobsTests
     {
         string file = Path.Combine(Path.GetTempPath(), "menujobs-cancel.xml");
         File.Delete(file);
-        var driver = new MenuDriver();
-        driver.Document.FormFields[15].Result = "電波商事株式会社";
-        driver.Document.Variables.Add("ClientID", "1");
-        driver.Document.Variables.Add("AgentID", "1");
+        // the client and agent matched by the data check
+        CRTests.Checked();
+        CRTests.document.SaveAs2(file + ".docx");
+        var driver = new MenuDriver(file + ".docx");
         NoteMessages(driver);
         driver.Answers["CancelXmlDialog"] = (form, n) =>
         {
