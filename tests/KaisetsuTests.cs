@@ -47,8 +47,8 @@ public abstract class FamilyFormDriver
             if (top != seen) { seen = top; return; }
             Action action = queue.Count > 0 ? queue.Peek()(top) : null;
             bool step = action != null;
-            // a report or a message with only OK, which no step waits for, is kept and closed
-            action = action ?? Report()(top);
+            // a report or a message with only OK, which no step waits for, is kept and closed; a matching's dialog registers
+            action = action ?? Report()(top) ?? Register()(top);
             if (action != null)
             {
                 // posted, so a click that opens a dialog does not run inside the tick; the next step waits for it
@@ -127,13 +127,21 @@ public abstract class FamilyFormDriver
         => f => f.GetType().Name == "MessageDialog" ? () => { messages.Add(Get<TextBox>(f, "textBox1").Text); f.Close(); }
             : f.GetType().Name.Contains("MessageBox") && AllControls(f).OfType<Button>().Count(b => b.Visible) == 1 ? Answer()(f) : (Action)null;
 
-    /// <summary>The data check dialog: leaves the database matching (client, agent) unticked and runs the checks.</summary>
-    protected static Func<Form, Action> RunDataCheck()
-        => On<ElectronicApplicationSupport.common.form.DataCheckDialog>(f =>
+    /// <summary>The data check dialog: runs the checks, the database matching (client, agent) with them.</summary>
+    protected static Func<Form, Action> RunDataCheck() => Click<ElectronicApplicationSupport.common.form.DataCheckDialog>("ExecuteButton");
+
+    /// <summary>
+    /// The matching's dialog (client or agent) a passed data check brings up: on its database tab the kana (and the
+    /// client's kind, 法人) given, registered and closed, so the program writes the ID into the document.
+    /// </summary>
+    protected static Func<Form, Action> Register()
+        => f => !(f is common.form.PersonRegisterBaseDialog) ? null : (Action)(() =>
         {
-            Get<CheckBox>(f, "ClientCheckBox").Checked = false;
-            Get<CheckBox>(f, "AgentCheckBox").Checked = false;
-            Get<Button>(f, "ExecuteButton").PerformClick();
+            Get<TabControl>(f, "SSTab1").SelectedIndex = 1;
+            if (f is ElectronicApplicationSupport.common.form.ClientRegisterDialog) Get<ComboBox>(f, "TypeComboBoxD").SelectedIndex = 1;
+            Get<TextBox>(f, "txtNameKanaD").Text = "トウロク";
+            Get<Button>(f, "ReflectDBButton").PerformClick();
+            f.Close();
         });
 
     protected static string GetText(Form f)
@@ -217,21 +225,11 @@ public abstract class FamilyFormDriver
         ("記入年月日年", "7"), ("記入年月日月", "4"), ("記入年月日日", "10"), ("かがみ宛先", 4), ("申請者区分", 2),
         ("届出者郵便番号前3桁", "100"), ("届出者郵便番号後4桁", "0013"), ("届出者住所", "東京都千代田区霞が関１－１－１"),
         ("届出者名前フリガナ", "テストカブシキガイシャ"), ("届出者名前", "テスト株式会社"), ("届出者代表者役職", "代表取締役"),
-        ("届出者代表者姓フリガナ", "ヤマダ"), ("届出者代表者名フリガナ", "タロウ"), ("届出者代表者姓", "山田"), ("届出者代表者名", "太郎"),
+        ("届出者代表者姓フリガナ", "ヤマダ"), ("届出者代表者名フリガナ", "タロウ"), ("届出者代表者姓", "山田"), ("届出者代表者名", "太郎"), ("代理人名前", "代理無線"),
     };
 
-    /// <summary>
-    /// The client and agent set for the document and already matched with the database (its variables, as the menu's
-    /// client/agent jobs leave them), a fresh client each time.
-    /// </summary>
-    protected static int Registered(Word.Application word, bool matched = true)
-    {
-        int cID = new Random().Next(100000, int.MaxValue);
-        word.ActiveDocument.Variables.Add("ClientID", cID.ToString());
-        word.ActiveDocument.Variables.Add("AgentID", "1");
-        if (matched) word.ActiveDocument.Variables.Add("PageCheck", "免許人のつきあわせ=済み\r\n代理人のつきあわせ=済み\r\n");
-        return cID;
-    }
+    /// <summary>The client's ID the data check's matching wrote into the document.</summary>
+    protected static string ClientID(Word.Application word) => word.ActiveDocument.Variables["ClientID"].Value;
 
     /// <summary>Answers the save dialog (Mono's own form) with the path: types it and presses Save.</summary>
     protected static Func<Form, Action> SaveAs(string path)
@@ -366,7 +364,6 @@ public class KaisetsuTests : FamilyFormDriver
     public void KaisetsuLicenceRegistrationWritesEachCallSignIntoTHokatu()
     {
         var word = KaisetsuDocument();
-        int cID = Registered(word);
         Run(word,
             Click<common.form.MenuForm>("DataCheckButton"),
             RunDataCheck(),
@@ -375,7 +372,7 @@ public class KaisetsuTests : FamilyFormDriver
             Click<ElectronicApplicationSupport.kaisetsu.LicenseRegistDialog>("RegistButton"),
             Result(),
             Close<common.form.MenuForm>());
-        var rows = Sql("rmkstationKanto", "SELECT callsign, productNo, giteki, licenceNo_Head, licenceNo, issueDate, kind FROM T_Hokatu WHERE cID = ? ORDER BY callsign", cID);
+        var rows = Sql("rmkstationKanto", "SELECT callsign, productNo, giteki, licenceNo_Head, licenceNo, issueDate, kind FROM T_Hokatu WHERE cID = ? ORDER BY callsign", ClientID(word));
         Assert.Equal(new object[] { "ＪＡ1ＡＡＡ", "ＪＡ1ＡＡＢ" }, rows.Select(r => r["callsign"]));
         Assert.Equal(new object[] { "Ａ００１", "Ａ００２" }, rows.Select(r => r["productNo"]));
         // 関括K第123号, registered 令和7年3月1日, 包括
@@ -392,7 +389,6 @@ public class KaisetsuTests : FamilyFormDriver
     {
         // a change (27条の35) leaves 開設局数 blank
         var word = KaisetsuDocument(("申請名", article), ("かがみ指定してください2", article), ("開設局数", stations));
-        Registered(word);
         var xml = ApplicationXml(word);
         Assert.Equal(new[] { procedure }, Values(xml, "手続ID"));
         Assert.Equal(new[] { kind }, Values(xml, "申請_届出区分"));
@@ -407,7 +403,6 @@ public class KaisetsuTests : FamilyFormDriver
     public void KaisetsuApplicationXmlHasTheBureausOfTheMoveArea(int moveArea, string bureaus)
     {
         var word = KaisetsuDocument(("無線設備の設置場所又は移動範囲1", moveArea));
-        Registered(word);
         var station = ApplicationXml(word).Descendants().First(e => e.Name.LocalName == "開設局情報");
         Assert.Equal(bureaus, string.Join(" ", station.Descendants().Where(e => e.Name.LocalName == "総合通信局").Select(e => e.Value)));
     }
@@ -469,21 +464,18 @@ public class HaishiTests : FamilyFormDriver
     public void HaishiLicenceDeletionDeletesTheStationsOfTheLicences()
     {
         var word = HaishiDocument();
-        int cID = Registered(word);
-        foreach (var (no, callsign) in new[] { ("関K第901号", "ＪＡ１ＡＡＡ") })
-        {
-            Sql("rmkstationKanto", "INSERT INTO T_Station (licenceNo, bID, aID, cID, licenceHead, licenceNum, sID, callsign) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-                no, 4, 1, cID, ElectronicApplicationSupport.common.util.StringUtil.GetLicenceHeadDBFromString(no), 901, 1, callsign);
-        }
         Run(word,
             Click<common.form.MenuForm>("DataCheckButton"),
             RunDataCheck(),
             Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            // the station of 関K第901号 under the client the matching registered
+            On<common.form.MenuForm>(f => Sql("rmkstationKanto", "INSERT INTO T_Station (licenceNo, bID, aID, cID, licenceHead, licenceNum, sID, callsign) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+                "関K第901号", 4, 1, ClientID(word), ElectronicApplicationSupport.common.util.StringUtil.GetLicenceHeadDBFromString("関K第901号"), 901, 1, "ＪＡ１ＡＡＡ")),
             Click<common.form.MenuForm>("LicenceDataInputButton"),
             Click<ElectronicApplicationSupport.haishi.LicenseRegistDialog>("HaishiButton"),
             Result(),
             Close<common.form.MenuForm>());
-        Assert.Empty(Sql("rmkstationKanto", "SELECT ID FROM T_Station WHERE cID = ?", cID));
+        Assert.Empty(Sql("rmkstationKanto", "SELECT ID FROM T_Station WHERE cID = ?", ClientID(word)));
         Assert.Equal("データが見つかりませんでした。\r\n関K第902号\r\n\r\n削除しました。\r\n関K第901号", messages.Last().Replace(Environment.NewLine, "\r\n"));
         Assert.Equal(2, word.ActiveDocument.FormFields[6].DropDown.Value);
     }
@@ -493,7 +485,6 @@ public class HaishiTests : FamilyFormDriver
     public void HaishiApplicationXmlListsEachLicence()
     {
         var word = HaishiDocument();
-        Registered(word);
         var xml = ApplicationXml(word);
         Assert.Equal(new[] { "D055" }, Values(xml, "手続ID"));
         Assert.Equal(new[] { "901", "902" }, Values(xml, "免許の番号_連続部"));
@@ -506,18 +497,18 @@ public class HaishiTests : FamilyFormDriver
     public void HaishiOfAnMLStationChecksDeletesAndMakesItsXml()
     {
         var word = HaishiDocument(("局種", 3), ("局数", "1"), ("識別信号アナログ", "ＪＡ１ＡＡＡ"), ("免許の番号アナログ", "関移第12345号"));
-        int cID = Registered(word);
-        Sql("rmkstationKanto", "INSERT INTO T_StationML (licenceNo, bID, aID, cID, licenceHead, licenceNum, sID, callsign) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-            "関移第12345号", 4, 1, cID, ElectronicApplicationSupport.common.util.StringUtil.GetLicenceHeadDBFromString("関移第12345号"), 12345, 1, "ＪＡ１ＡＡＡ");
         var xml = ApplicationXml(word,
             Click<common.form.MenuForm>("DataCheckButton"),
             RunDataCheck(),
             Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            // its station under the client the matching registered
+            On<common.form.MenuForm>(f => Sql("rmkstationKanto", "INSERT INTO T_StationML (licenceNo, bID, aID, cID, licenceHead, licenceNum, sID, callsign) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+                "関移第12345号", 4, 1, ClientID(word), ElectronicApplicationSupport.common.util.StringUtil.GetLicenceHeadDBFromString("関移第12345号"), 12345, 1, "ＪＡ１ＡＡＡ")),
             Click<common.form.MenuForm>("LicenceDataInputButton"),
             Click<ElectronicApplicationSupport.haishi.LicenseRegistDialog>("HaishiButton"),
             Result());
         Assert.Equal("データチェックが完了しました。", messages[0]);
-        Assert.Empty(Sql("rmkstationKanto", "SELECT ID FROM T_StationML WHERE cID = ?", cID));
+        Assert.Empty(Sql("rmkstationKanto", "SELECT ID FROM T_StationML WHERE cID = ?", ClientID(word)));
         Assert.Equal(new[] { "関", "移", "12345" }, new[] { "免許の番号地方部", "免許の番号区分", "免許の番号_連続部" }.SelectMany(n => Values(xml, n)));
     }
 
@@ -526,7 +517,6 @@ public class HaishiTests : FamilyFormDriver
     public void HaishiMenuButtonsEachRunTheirJob()
     {
         var word = HaishiDocument();
-        Registered(word);
         EveryButton(word, new[]
         {
             "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
@@ -599,7 +589,6 @@ public class RentalTests : FamilyFormDriver
     public void RentalBureauCountCountsTheSerialNumbers()
     {
         var word = RentalDocument();
-        Registered(word);
         string total = null;
         Run(word,
             Click<common.form.MenuForm>("DataCheckButton"),
@@ -616,9 +605,7 @@ public class RentalTests : FamilyFormDriver
     [Fact]
     public void RentalBureauCountWantsTheDataCheckFirst()
     {
-        var word = RentalDocument();
-        Registered(word, matched: false);
-        Run(word,
+        Run(RentalDocument(),
             Click<common.form.MenuForm>("LisenceNoButton"),
             Close<common.form.MenuForm>());
         Assert.Single(messages);
@@ -630,7 +617,6 @@ public class RentalTests : FamilyFormDriver
     public void RentalMenuButtonsEachRunTheirJob()
     {
         var word = RentalDocument();
-        Registered(word);
         EveryButton(word, new[]
         {
             "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
@@ -647,7 +633,6 @@ public class RentalTests : FamilyFormDriver
     public void RentalApplicationXmlHasAnOperatorPerSerialNumber()
     {
         var word = RentalDocument();
-        Registered(word);
         var xml = ApplicationXml(word);
         Assert.Equal(new[] { "D036" }, Values(xml, "手続ID"));
         Assert.Equal(new[] { "Ａ００１", "Ａ００２" }, Values(xml, "無線設備の製造番号"));
@@ -707,7 +692,6 @@ public class TourokuHkTests : FamilyFormDriver
     public void TourokuHkMenuButtonsEachRunTheirJob()
     {
         var word = TourokuHkDocument();
-        Registered(word);
         EveryButton(word, new[]
         {
             "ConfigurationButton", "PageListUpdateButton", "PageDeleteButton", "PageAddButton",
@@ -725,7 +709,6 @@ public class TourokuHkTests : FamilyFormDriver
     {
         string number = new Random().Next(100000, 999999).ToString();
         var word = TourokuHkDocument(("登録の番号連番部", number));
-        int cID = Registered(word);
         Func<Form, Action>[] register =
         {
             Click<common.form.MenuForm>("LicenceDataInputButton"),
@@ -739,7 +722,7 @@ public class TourokuHkTests : FamilyFormDriver
             Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
         }.Concat(register).Concat(register).Concat(new[] { Close<common.form.MenuForm>() }).ToArray());
         var rows = Sql("rmkstationKanto", "SELECT licenceNo_Head, cID FROM T_Hokatu WHERE licenceNo = ?", int.Parse(number));
-        Assert.Equal(new[] { $"{(int)ElectronicApplicationSupport.common.Constants.LicenceHeadNm.関登K第} {cID}" }, rows.Select(r => $"{r["licenceNo_Head"]} {r["cID"]}"));
+        Assert.Equal(new[] { $"{(int)ElectronicApplicationSupport.common.Constants.LicenceHeadNm.関登K第} {ClientID(word)}" }, rows.Select(r => $"{r["licenceNo_Head"]} {r["cID"]}"));
         Assert.Contains("関登K第" + number, messages[messages.Count - 2]);
         Assert.Contains("関登K第" + number, messages.Last());
         Assert.Equal(2, word.ActiveDocument.FormFields[5].DropDown.Value);
@@ -752,7 +735,6 @@ public class TourokuHkTests : FamilyFormDriver
     public void TourokuHkApplicationXmlHasTheProcedureOfTheReason(int reason, int category, string procedure, string kbtHkt)
     {
         var word = TourokuHkDocument(("申請理由", reason), ("登録の番号区分", category));
-        Registered(word);
         var xml = ApplicationXml(word);
         Assert.Equal(new[] { procedure }, Values(xml, "手続ID"));
         Assert.Equal(new[] { kbtHkt }, Values(xml, "個別_包括"));
