@@ -11,6 +11,7 @@ using System.Threading;
 using System.Windows.Forms;
 using common.form;
 using ElectronicApplicationSupport;
+using ElectronicApplicationSupport.common.form;
 using ElectronicApplicationSupport.fb;
 using Xunit;
 using Word = Microsoft.Office.Interop.Word;
@@ -30,7 +31,8 @@ public class FBTests
         "かがみ:届出者代表者役職=管理者", "かがみ:届出者代表者姓フリガナ=ヤマダ", "かがみ:届出者代表者名フリガナ=タロウ",
         "かがみ:届出者代表者姓=山田", "かがみ:届出者代表者名=太郎", "かがみ:欠格事由無=1", "かがみ:無線局の種別=2", "かがみ:無線局の局数=1",
         "かがみ:識別信号=とうきょうしょうぼう1", "かがみ:免許の番号=関基第1234号", "かがみ:免許の年月日=2020/4/1",
-        "かがみ:電波利用料の前納の申出の有無無=1", "かがみ:納入告知書送付先_省略=1",
+        "かがみ:電波利用料の前納の申出の有無無=1", "かがみ:納入告知書送付先_省略=1", "かがみ:代理人名前=代理無線", "かがみ:代理人名前フリガナ=ダイリ",
+        "かがみ:代理人代表者姓=代理", "かがみ:代理人代表者姓フリガナ=ダイリ", "かがみ:代理人住所=東京都千代田区皇居外苑１－１",
         "事項書1:免許の番号=関基第1234号", "事項書1:無線局の数=1", "事項書1:申請の区分開設=1", "事項書1:無線局種別コード=2",
         "事項書1:開設、継続開設又は変更を必要とする理由1=2", "事項書1:法人団体個人の別法人=1", "事項書1:免許人都道府県市区町村コード=13101",
         "事項書1:免許人住所=東京都千代田区大手町１－３－５", "事項書1:免許人郵便番号前3桁=100", "事項書1:免許人郵便番号後4桁=0004",
@@ -100,16 +102,33 @@ public class FBTests
         return doc;
     }
 
-    // A checked application with its client and agent set, ready for the DB and XML jobs.
-    static Word.Document CheckedApplication(Word.Application word, params string[] changes)
+    // Application1 with these changes, checked through the menu (Check), ready for the DB and XML jobs.
+    static void CheckedApplication(Word.Application word, params string[] changes)
     {
-        var doc = NewDocument(word);
-        Fill(doc, Application1.Concat(changes));
-        doc.Variables.Add("ClientID", "1");
-        doc.Variables.Add("AgentID", "1");
-        doc.Variables.Add("PageCheck", "かがみ=済み\r\n無線局事項書1_2=済み\r\n無線局事項書2_3=済み\r\n工事設計書1_4=済み\r\n工事設計書2_5=済み\r\n");
-        return doc;
+        Fill(NewDocument(word), Application1.Concat(changes));
+        Check(word);
     }
+
+    // The data check of the active document through its menu, run whole: its warnings let pass (修正しますか: No), the
+    // client and the agent matched by registering them in the matching's dialogs (kind 法人, a kana given); it completes.
+    internal static void Check(Word.Application word) => Assert.Contains("データチェックが完了しました。", Run(word,
+        OnTab("DataCheckInputTabPage", f => Click(f, "DataCheckButton")),
+        On<DataCheckDialog>(d => Click(d, "ExecuteButton")),
+        Named("MessageDialog", d => d.Close()),
+        Answer("No"),
+        Register("ClientRegisterDialog"),
+        Register("AgentRegisterDialog"),
+        Answer("OK"),
+        On<DataCheckDialog>(d => d.Close())));
+
+    static Func<Form, bool> Register(string dialog) => Named(dialog, f =>
+    {
+        Find<TabControl>(f, "SSTab1").SelectedIndex = 1;
+        if (dialog[0] == 'C') Find<ComboBox>(f, "TypeComboBoxD").SelectedIndex = 1;
+        Find<TextBox>(f, "txtNameKanaD").Text = "トウロク";
+        Click(f, "ReflectDBButton");
+        f.BeginInvoke((Action)f.Close);
+    });
 
     static string Message(Form f) =>
         f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic)?.GetValue(f) as string ?? f.Text;
@@ -144,7 +163,7 @@ public class FBTests
     };
 
     // A step for the menu form on one of its tabs.
-    static Func<Form, bool> OnTab(string tab, Action<Form> act) => On<FBForm>(f =>
+    static Func<Form, bool> OnTab(string tab, Action<Form> act) => On<MenuForm>(f =>
     {
         ((TabControl)Find<Control>(f, "tabControl1")).SelectedTab = Find<TabPage>(f, tab);
         act(f);
@@ -175,7 +194,7 @@ public class FBTests
                 next++;
                 ticks = 0;
             }
-            else if (next == steps.Length && front is FBForm)
+            else if (next == steps.Length && front is MenuForm)
             {
                 front.Close();
             }
@@ -339,7 +358,8 @@ public class FBTests
     {
         int number = new Random().Next(100000, 999999);
         var word = new Word.Application();
-        CheckedApplication(word, "事項書1:免許の番号=関基第" + number + "号、関基第" + (number + 1) + "号", "事項書1:無線局の目的コード=1");
+        string numbers = "免許の番号=関基第" + number + "号、関基第" + (number + 1) + "号";
+        CheckedApplication(word, "かがみ:" + numbers, "事項書1:" + numbers);
         var seen = Run(word,
             OnTab("DBTabPage", f => Click(f, "LicenceDataInputButton")),
             On<FBLicenceRegisterDialog>(d => Click(d, "btnRegist")),
