@@ -270,26 +270,8 @@ public class FBTests
     public void DataCheckPassesACompleteApplication()
     {
         var word = new Word.Application();
-        var doc = NewDocument(word);
-        Fill(doc, Application1);
-        string result = null;
-        var seen = Run(word,
-            OnTab("DataCheckInputTabPage", f => Click(f, "DataCheckButton")),
-            On<FBDataCheckDialog>(d =>
-            {
-                Find<CheckBox>(d, "ClientCheckBox").Checked = false;
-                Find<CheckBox>(d, "AgentCheckBox").Checked = false;
-                Click(d, "ExecuteButton");
-            }),
-            Named("MessageDialog", d =>
-            {
-                result = Find<Label>(d, "label1").Text;
-                d.Close();
-            }),
-            Answer("No"),
-            On<FBDataCheckDialog>(d => d.Close()));
-        Assert.StartsWith("データチェックが完了しました。（エラー: 0 /", result);
-        Assert.Contains("工事設計書2_5=済み", doc.Variables["PageCheck"].Value);
+        CheckedApplication(word);
+        Assert.Contains("工事設計書2_5=済み", word.ActiveDocument.Variables["PageCheck"].Value);
     }
 
     // 工事設計書1 and 2 copy through FB's own dialogs; a set copies 事項書1 to 設計書2 through FB's copy service.
