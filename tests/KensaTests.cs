@@ -179,15 +179,16 @@ public class KensaTests
     };
 
     /// <summary>In the matching's dialog: the database tab, its kind and kana given, registered, closed.</summary>
-    static Func<Form, bool> Register(string type, Action<Form> fill)
-        => On(type, f =>
-        {
-            ((TabControl)Get(f, "SSTab1")).SelectedIndex = 1;
-            fill(f);
-            ((TextBox)Get(f, "txtNameKanaD")).Text = "トウロク";
-            Press(f, "ReflectDBButton");
-            f.Close();
-        });
+    static Func<Form, bool> Register(string type, Action<Form> fill) => On(type, f => Registered(f, fill));
+
+    static void Registered(Form f, Action<Form> fill)
+    {
+        ((TabControl)Get(f, "SSTab1")).SelectedIndex = 1;
+        fill(f);
+        ((TextBox)Get(f, "txtNameKanaD")).Text = "トウロク";
+        Press(f, "ReflectDBButton");
+        f.Close();
+    }
 
     static readonly (string, object)[] Applicant =
     {
@@ -200,7 +201,24 @@ public class KensaTests
     static readonly (string, object)[] Agent =
     {
         ("代理人郵便番号前3桁", "100"), ("代理人郵便番号後4桁", "0002"), ("代理人住所", "東京都千代田区皇居外苑１－１"),
-        ("代理人名前フリガナ", "ダイリ"), ("代理人名前", "代理無線"),
+        ("代理人名前フリガナ", "ダイリ"), ("代理人名前", "代理無線"), ("代理人代表者姓フリガナ", "ダイリ"),
+        ("代理人代表者名フリガナ", "ハナコ"), ("代理人代表者姓", "代理"), ("代理人代表者名", "花子"),
+    };
+
+    /// <summary>Documents that pass the family's data check.</summary>
+    static readonly Dictionary<string, (string, object)[]> Valid = new Dictionary<string, (string, object)[]>
+    {
+        ["kensa2019a.dotx"] = Kensa(4),
+        ["kobetsu2019a.dotx"] = Applicant.Concat(Agent).Concat(new (string, object)[] {
+            ("申請名", 2), ("記入年月日年", "6"), ("記入年月日月", "4"), ("記入年月日日", "1"), ("申請理由", 2),
+            ("無線設備の設置場所1", 4), ("同一のため記載を省略します", true), ("連絡責任者所属", "総務部"),
+            ("連絡責任者姓", "連絡"), ("連絡責任者名", "次郎"), ("連絡責任者姓フリガナ", "レンラク"), ("連絡責任者名フリガナ", "ジロウ"),
+            ("連絡責任者電話番号", "0312345678"), ("連絡責任者メールアドレス", "renraku@example.jp"),
+            ("2/開設の目的1", 2), ("2/無線設備の常置場所住所", "東京都千代田区"), ("2/無線設備の常置場所コード", "13101"),
+            ("2/無線設備の工事設計の内容識別符号", "123456789"), ("2/無線設備の工事設計の内容適合表示無線設備の番号", "００２ＸＹＡ００１"),
+            ("2/無線設備の工事設計の内容製造番号", "Ａ００１") }).ToArray(),
+        ["houkatsu2019a.dotx"] = Houkatsu(2),
+        ["tourokujteisei2019a.dotx"] = Tourokujteisei,
     };
 
     // ---- start ----
@@ -223,25 +241,33 @@ public class KensaTests
 
     // ---- the menu's buttons ----
 
-    // Every button the admin menu shows runs its job or refuses with the code's message (a message or a dialog, which
-    // the driver closes), and the menu closes after them all; the jobs the family has no handler for are not shown
-    // (fx and mlmp: their test button, with no handler either).
+    // The four families' sweep starts with the data check of a valid document, passed (so each button reaches its job
+    // rather than the check's refusal). Every button the admin menu shows runs its job or refuses with the code's
+    // message (a message or a dialog, which the driver closes), and the menu closes after them all; the jobs the family
+    // has no handler for are not shown (fx and mlmp: their test button, with no handler either).
     [Theory]
-    [InlineData("kensa2019a.dotx", "InitExecuteButton,DBCheckingButton,LicenceDataInputButton,TestButton")]
-    [InlineData("kobetsu2019a.dotx", "InitExecuteButton,DataCopyExecuteButton,ApplicationXMLCreateButton,LicenceDataInputButton,TestButton")]
-    [InlineData("houkatsu2019a.dotx", "InitExecuteButton,DataCopyExecuteButton,LicenceDataInputButton,TestButton")]
-    [InlineData("tourokujteisei2019a.dotx", "InitExecuteButton,DataCopyExecuteButton,LicenceDataInputButton,TestButton")]
+    [InlineData("kensa2019a.dotx", "InitExecuteButton,DBCheckingButton,LicenceDataInputButton,TestButton,LisenceNoButton")]
+    [InlineData("kobetsu2019a.dotx", "InitExecuteButton,DataCopyExecuteButton,ApplicationXMLCreateButton,LicenceDataInputButton,TestButton,LisenceNoButton,PageAddButton")]
+    [InlineData("houkatsu2019a.dotx", "InitExecuteButton,DataCopyExecuteButton,LicenceDataInputButton,TestButton,LisenceNoButton,PageAddButton")]
+    [InlineData("tourokujteisei2019a.dotx", "InitExecuteButton,DataCopyExecuteButton,LicenceDataInputButton,TestButton,LisenceNoButton,PageAddButton")]
     [InlineData("fx2019a.dotx", "TestButton")]
     [InlineData("mlmp2019a.dotx", "TestButton")]
     public void ShownButtonsRunOrRefuse(string template, string hidden)
     {
         var path = Path.Combine(Path.GetTempPath(), "buttons-" + template + ".docx");
-        NewDocument(template).ActiveDocument.SaveAs2(path);
+        Valid.TryGetValue(template, out var fields);
+        NewDocument(template, fields ?? new (string, object)[0]).ActiveDocument.SaveAs2(path);
         var driver = new MenuDriver(path);
         var shown = new List<string>();
         var silent = new List<string>();
+        foreach (var check in new[] { "DataCheckDialog", "KensaDataCheckDialog", "KobetsuDataCheckDialog" })
+            driver.Answers[check] = (f, n) => { if (n == 0) Press(f, "ExecuteButton"); else f.Close(); };
+        driver.Answers["ClientRegisterDialog"] = (f, n) => { if (n == 0) Registered(f, g => ((ComboBox)Get(g, "TypeComboBoxD")).SelectedIndex = 1); };
+        driver.Answers["AgentRegisterDialog"] = (f, n) => { if (n == 0) Registered(f, g => { }); };
         driver.Run(menu =>
         {
+            if (fields != null) MenuDriver.Click(menu, "DataCheckButton");
+            driver.Answers.Clear();
             var tabs = MenuDriver.Find<TabControl>(menu, "tabControl1");
             foreach (TabPage page in tabs.TabPages)
             {
@@ -256,6 +282,7 @@ public class KensaTests
                 }
             }
         });
+        if (fields != null) Assert.Equal("メッセージ:データチェックが完了しました。", driver.Seen[0]);
         Assert.Empty(silent);
         Assert.Empty(shown.Intersect(hidden.Split(',')));
     }
@@ -313,11 +340,7 @@ public class KensaTests
     {
         var path = Path.Combine(Path.GetTempPath(), "kensa" + title + ".xml");
         File.Delete(path);
-        var word = NewDocument("kensa2019a.dotx", Applicant.Concat(Agent).Concat(new (string, object)[] {
-            ("申請名", title), ("局数", "1"), ("2/検査の有無", 3), ("2/無線局の種別", 3), ("2/識別信号", "JA1ZZZ"),
-            ("2/点検年月日元号", 2), ("2/点検年月日年", "6"), ("2/点検年月日月", "4"), ("2/点検年月日日", "1"),
-            ("2/点検を行った場所都道府県", "東京都"), ("2/点検を行った場所市区町村", "千代田区"), ("2/点検を行った場所その他", "千代田１－１"),
-            ("2/登録検査等事業者名", "点検株式会社"), ("2/登録番号先頭部", 2), ("2/登録番号記号部", 2), ("2/登録番号数値部", "123") }).ToArray());
+        var word = NewDocument("kensa2019a.dotx", Kensa(title));
         Run(Checked(word, "届け1", "届け2_2"),
             Click("KensaForm", "ApplicationXMLCreateButton"),
             SaveAs(path),
@@ -329,6 +352,13 @@ public class KensaTests
         Assert.Contains("<氏名又は名称>代理無線</氏名又は名称>", xml);
         Assert.Contains("<年号>R</年号>", xml);
     }
+
+    static (string, object)[] Kensa(int title) => Applicant.Concat(Agent).Concat(new (string, object)[] {
+        ("申請名", title), ("記入年月日年", "6"), ("記入年月日月", "4"), ("記入年月日日", "1"), ("無線局の種別", 3), ("局数", "1"),
+        ("2/検査の有無", 3), ("2/無線局の種別", 3), ("2/識別信号", "JA1ZZZ"),
+        ("2/点検年月日元号", 2), ("2/点検年月日年", "6"), ("2/点検年月日月", "4"), ("2/点検年月日日", "1"),
+        ("2/点検を行った場所都道府県", "東京都"), ("2/点検を行った場所市区町村", "千代田区"), ("2/点検を行った場所その他", "千代田１－１"),
+        ("2/登録検査等事業者名", "点検株式会社"), ("2/登録番号先頭部", 2), ("2/登録番号記号部", 2), ("2/登録番号数値部", "123") }).ToArray();
 
     // A place of inspection the area look-up does not know: the output stops with the code's message.
     [Fact]
@@ -381,9 +411,7 @@ public class KensaTests
     {
         var path = Path.Combine(Path.GetTempPath(), "houkatsu" + title + ".xml");
         File.Delete(path);
-        var word = NewDocument("houkatsu2019a.dotx", Applicant.Concat(Agent).Concat(new (string, object)[] {
-            ("申請名", title), ("無線設備の設置場所1", 13), ("同一のため記載を省略します", true), ("備考見込み開設局数", "3"),
-            ("2/開設の目的1", 2) }).ToArray());
+        var word = NewDocument("houkatsu2019a.dotx", Houkatsu(title));
         Run(word, DataChecked("HoukatsuForm").Concat(new[] {
             Click("HoukatsuForm", "ApplicationXMLCreateButton"),
             SaveAs(path),
@@ -398,6 +426,10 @@ public class KensaTests
         Assert.Equal(frequencies ? 11 : 0, Regex.Matches(xml, "<総合通信局>").Count);
     }
 
+    static (string, object)[] Houkatsu(int title) => Applicant.Concat(Agent).Concat(new (string, object)[] {
+        ("申請名", title), ("無線設備の設置場所1", 13), ("同一のため記載を省略します", true), ("備考見込み開設局数", "3"),
+        ("2/開設の目的1", 2) }).ToArray();
+
     // ---- 登録状訂正 ----
 
     [Fact]
@@ -405,8 +437,7 @@ public class KensaTests
     {
         var path = Path.Combine(Path.GetTempPath(), "tourokujteisei.xml");
         File.Delete(path);
-        var word = NewDocument("tourokujteisei2019a.dotx", Applicant.Concat(Agent).Concat(new (string, object)[] {
-            ("申請名", 2), ("訂正を受ける箇所及び訂正を受ける理由", "住所の誤記") }).ToArray());
+        var word = NewDocument("tourokujteisei2019a.dotx", Tourokujteisei);
         Run(word, DataChecked("TourokujteiseiForm").Concat(new[] {
             Click("TourokujteiseiForm", "ApplicationXMLCreateButton"),
             SaveAs(path),
@@ -417,4 +448,7 @@ public class KensaTests
         Assert.Contains("<m:手続ID>N006</m:手続ID>", xml);
         Assert.Contains("住所の誤記", xml);
     }
+
+    static (string, object)[] Tourokujteisei => Applicant.Concat(Agent).Concat(new (string, object)[] {
+        ("申請名", 2), ("訂正を受ける箇所及び訂正を受ける理由", "住所の誤記") }).ToArray();
 }

@@ -46,6 +46,9 @@ namespace ElectronicApplicationSupport.kensa
             // DB照合はかがみを読む（届け1・届け2の文書には照合の表示もない）
             ini.DataCheckInputTabPageInfo.DBCheckingButton.IsVisible = false;
             ini.DataCheckInputTabPageInfo.DBCheckingButton.IsEnabled = false;
+            // 免許番号ほか（LicenceNoListDialog）はこの様式の文書を扱わない
+            ini.DataCheckInputTabPageInfo.LisenceNoButton.IsVisible = false;
+            ini.DataCheckInputTabPageInfo.LisenceNoButton.IsEnabled = false;
         }
 
         /// <summary>
@@ -75,6 +78,16 @@ namespace ElectronicApplicationSupport.kensa
             // 免許データ入力の処理はない
             ini.DBTabPageInfo.LicenceDataInputButton.IsVisible = false;
             ini.DBTabPageInfo.LicenceDataInputButton.IsEnabled = false;
+        }
+
+        protected override void HandleProgressDataInputButtonClick(object sender, EventArgs e)
+        {
+            // 進捗データ作成はかがみを読むので、届け1をかがみへ写してから開く
+            if (WordData.Kagami == null)
+            {
+                service.TodokeDataCopyToKagami(WordData);
+            }
+            base.HandleProgressDataInputButtonClick(sender, e);
         }
 
         protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)

@@ -31,6 +31,9 @@ namespace ElectronicApplicationSupport.tourokujteisei
             // 初期設定（モード・実行）の処理はない
             ini.InitTabPageInfo.InitGroupBox.IsVisible = false;
             ini.InitTabPageInfo.InitGroupBox.IsEnabled = false;
+            // 追加するページ（定型句）がないので、ページの追加はない
+            ini.InitTabPageInfo.PageAddButton.IsVisible = false;
+            ini.InitTabPageInfo.PageAddButton.IsEnabled = false;
         }
 
         protected override void UpdateDataCheckInputTabPageInfo(User user, FormInitializeInformations ini)
@@ -38,6 +41,9 @@ namespace ElectronicApplicationSupport.tourokujteisei
             // 無線局事項書がないので、かがみから事項書へのデータのコピーはない
             ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsVisible = false;
             ini.DataCheckInputTabPageInfo.DataCopyGroupBox.IsEnabled = false;
+            // 免許番号ほか（LicenceNoListDialog）はこの様式の文書を扱わない
+            ini.DataCheckInputTabPageInfo.LisenceNoButton.IsVisible = false;
+            ini.DataCheckInputTabPageInfo.LisenceNoButton.IsEnabled = false;
         }
 
         protected override void HandleDataCheckButtonClick(object sender, EventArgs e)
