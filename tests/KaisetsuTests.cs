@@ -458,23 +458,29 @@ public class HaishiTests : FamilyFormDriver
         Assert.Equal(new[] { "データチェックが完了しました。" }, messages);
     }
 
+    /// <summary>
+    /// The data check; then the station (call sign ＪＡ１ＡＡＡ) of the licence number in the kind's table under the client
+    /// the matching registered; then the deletion (免許データ入力, 廃止), whose result is kept.
+    /// </summary>
+    Func<Form, Action>[] Deleted(Word.Application word, string table, string number, int serial) => new[]
+    {
+        Click<common.form.MenuForm>("DataCheckButton"),
+        RunDataCheck(),
+        Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+        On<common.form.MenuForm>(f => Sql("rmkstationKanto", "INSERT INTO " + table + " (licenceNo, bID, aID, cID, licenceHead, licenceNum, sID, callsign) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
+            number, 4, 1, ClientID(word), ElectronicApplicationSupport.common.util.StringUtil.GetLicenceHeadDBFromString(number), serial, 1, "ＪＡ１ＡＡＡ")),
+        Click<common.form.MenuForm>("LicenceDataInputButton"),
+        Click<ElectronicApplicationSupport.haishi.LicenseRegistDialog>("HaishiButton"),
+        Result(),
+    };
+
     // Licence deletion: each analog licence of the document is looked up in the CR station table (T_Station) by its
     // number under the document's client and deleted; a number with no station is reported as not found.
     [Fact]
     public void HaishiLicenceDeletionDeletesTheStationsOfTheLicences()
     {
         var word = HaishiDocument();
-        Run(word,
-            Click<common.form.MenuForm>("DataCheckButton"),
-            RunDataCheck(),
-            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
-            // the station of 関K第901号 under the client the matching registered
-            On<common.form.MenuForm>(f => Sql("rmkstationKanto", "INSERT INTO T_Station (licenceNo, bID, aID, cID, licenceHead, licenceNum, sID, callsign) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-                "関K第901号", 4, 1, ClientID(word), ElectronicApplicationSupport.common.util.StringUtil.GetLicenceHeadDBFromString("関K第901号"), 901, 1, "ＪＡ１ＡＡＡ")),
-            Click<common.form.MenuForm>("LicenceDataInputButton"),
-            Click<ElectronicApplicationSupport.haishi.LicenseRegistDialog>("HaishiButton"),
-            Result(),
-            Close<common.form.MenuForm>());
+        Run(word, Deleted(word, "T_Station", "関K第901号", 901).Concat(new[] { Close<common.form.MenuForm>() }).ToArray());
         Assert.Empty(Sql("rmkstationKanto", "SELECT ID FROM T_Station WHERE cID = ?", ClientID(word)));
         Assert.Equal("データが見つかりませんでした。\r\n関K第902号\r\n\r\n削除しました。\r\n関K第901号", messages.Last().Replace(Environment.NewLine, "\r\n"));
         Assert.Equal(2, word.ActiveDocument.FormFields[6].DropDown.Value);
@@ -497,16 +503,7 @@ public class HaishiTests : FamilyFormDriver
     public void HaishiOfAnMLStationChecksDeletesAndMakesItsXml()
     {
         var word = HaishiDocument(("局種", 3), ("局数", "1"), ("識別信号アナログ", "ＪＡ１ＡＡＡ"), ("免許の番号アナログ", "関移第12345号"));
-        var xml = ApplicationXml(word,
-            Click<common.form.MenuForm>("DataCheckButton"),
-            RunDataCheck(),
-            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
-            // its station under the client the matching registered
-            On<common.form.MenuForm>(f => Sql("rmkstationKanto", "INSERT INTO T_StationML (licenceNo, bID, aID, cID, licenceHead, licenceNum, sID, callsign) VALUES (?, ?, ?, ?, ?, ?, ?, ?)",
-                "関移第12345号", 4, 1, ClientID(word), ElectronicApplicationSupport.common.util.StringUtil.GetLicenceHeadDBFromString("関移第12345号"), 12345, 1, "ＪＡ１ＡＡＡ")),
-            Click<common.form.MenuForm>("LicenceDataInputButton"),
-            Click<ElectronicApplicationSupport.haishi.LicenseRegistDialog>("HaishiButton"),
-            Result());
+        var xml = ApplicationXml(word, Deleted(word, "T_StationML", "関移第12345号", 12345));
         Assert.Equal("データチェックが完了しました。", messages[0]);
         Assert.Empty(Sql("rmkstationKanto", "SELECT ID FROM T_StationML WHERE cID = ?", ClientID(word)));
         Assert.Equal(new[] { "関", "移", "12345" }, new[] { "免許の番号地方部", "免許の番号区分", "免許の番号_連続部" }.SelectMany(n => Values(xml, n)));
