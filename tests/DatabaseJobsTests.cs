@@ -408,47 +408,39 @@ public class DatabaseJobsTests
         Assert.Equal(new[] { "", "とうきょう101,とうきょう102", "とうきょう101|関K第700101号|R6.04.01|R11.03.31" }, rows);
     }
 
-    // DB check of the other station tables, through each family's menu form: FB (T_StationFB) and MLMP
-    // (T_StationML) list the client's station by its call sign; 包括 (T_Hokatu) finds it by the 別紙's 識別符号
-    // but its display case is empty, so the row shows only its number.
+    // DB check of the other station tables, through each family's menu form on a document its data check passed
+    // (the family tests' own, through the menu): FB (T_StationFB) and MLMP (T_StationML) list the client's station
+    // by its call sign; 包括 (T_Hokatu) finds it by the 別紙's 識別符号 but its display case is empty, so the row
+    // shows only its number.
     [Theory]
-    [InlineData("fb2019a.dotx", "T_StationFB", "かがみ,無線局事項書1_2,無線局事項書2_3,工事設計書1_4,工事設計書2_5", "識別信号,2/識別信号", "とうきょうしょうぼう1", "とうきょうしょうぼう1")]
-    [InlineData("mlmp2019a.dotx", "T_StationML", "かがみ,無線局事項書_2,工事設計書_3", "識別信号,2/識別信号", "とうきょうぎょぎょう1", "とうきょうぎょぎょう1")]
-    [InlineData("houkatsu2019a.dotx", "T_Hokatu", "かがみ,別紙_2", "2/無線設備の工事設計の内容識別符号", "JH1ABC", "")]
-    public void DBCheckFindsTheClientsStationInTheFamilysTable(string template, string table, string pages, string fields, string callSign, string shown)
+    [InlineData("T_StationFB", "とうきょうしょうぼう1", "とうきょうしょうぼう1")]
+    [InlineData("T_StationML", "とうきょうぎょぎょう1", "とうきょうぎょぎょう1")]
+    [InlineData("T_Hokatu", "JH1ABC", "")]
+    public void DBCheckFindsTheClientsStationInTheFamilysTable(string table, string callSign, string shown)
     {
         var word = new Word.Application();
-        Word.Document document = word.Documents.Add(template);
-        // the template's fields by their label, "N/label" from its N-th page on
-        var names = new List<string>();
-        int page = 1;
-        foreach (string line in System.IO.File.ReadLines(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "テンプレート", template)).TakeWhile(l => !l.StartsWith("@autotext")))
+        if (table == "T_StationFB")
         {
-            page += line == "@page" ? 1 : 0;
-            names.AddRange(System.Text.RegularExpressions.Regex.Matches(line, @"(\S+)：\[\[").Cast<System.Text.RegularExpressions.Match>().Select(m => (page > 1 ? page + "/" : "") + m.Groups[1].Value));
+            // its call sign that of FBTests' application
+            FBTests.CheckedApplication(word);
         }
-        document.FormFields[names.IndexOf("かがみ宛先") + 1].DropDown.Value = 4;
-        document.FormFields[names.IndexOf("届出者名前") + 1].Result = "株式会社テスト";
-        document.FormFields[names.IndexOf("代理人名前") + 1].Result = "テスト代理";
-        foreach (string name in fields.Split(','))
+        else if (table == "T_StationML")
         {
-            document.FormFields[names.IndexOf(name) + 1].Result = callSign;
+            MlmpSaimenMcaTests.MlmpDocument(word).FormFields[MlmpSaimenMcaTests.MlmpJikosho + (int)ElectronicApplicationSupport.mlmp.MLMPMapping.Jikosho.識別信号].Result = callSign;
+            MlmpSaimenMcaTests.Start(word, MlmpSaimenMcaTests.Checked());
         }
-        // the menu lets the DB check run on a checked document only (the family's data check is not run here)
-        document.Variables.Add("PageCheck", string.Concat(pages.Split(',').Select(p => p + "=済み\r\n")));
+        else
+        {
+            var kensa = new KensaTests();
+            word = KensaTests.NewDocument("houkatsu2019a.dotx", KensaTests.Houkatsu(2).Append(("2/無線設備の工事設計の内容識別符号", callSign)).ToArray());
+            kensa.Run(word, kensa.DataChecked("HoukatsuForm").Append(KensaTests.Close("HoukatsuForm")).ToArray());
+        }
         var rows = new List<string>();
-        // the client and the agent registered by the menu's 免許人入力/代理人入力; the station under the client's ID and
-        // another under ID 0, no client's
+        // the station under the client's ID the data check's matching wrote, and another under ID 0, no client's
         Start(word,
-            Menu("ClientInputButton"),
-            In<ClientRegisterDialog>(1, f => { ((ComboBox)Find(f, "TypeComboBoxD")).SelectedIndex = 1; Find(f, "txtNameKanaD").Text = "テスト"; }, "ReflectDBButton"),
-            In<ClientRegisterDialog>(1, f => { }, "CloseButton"),
-            Menu("AgentInputButton"),
-            In<AgentRegisterDialog>(1, f => Find(f, "txtNameKanaD").Text = "テスト", "ReflectDBButton"),
-            In<AgentRegisterDialog>(1, f => { }, "CloseButton"),
             Menu("DBCheckingButton"),
             In<DBCheckingDialog>(f => Execute("rmkstationKanto", "INSERT INTO " + table + " (cID, callsign) VALUES ("
-                + document.Variables["ClientID"].Value + ", '" + callSign + "'), (0, '" + callSign + "')"), "GetCallSignButton"),
+                + word.ActiveDocument.Variables["ClientID"].Value + ", '" + callSign + "'), (0, '" + callSign + "')"), "GetCallSignButton"),
             In<DBCheckingDialog>(f => { }, "ExecuteButton"),
             form =>
             {

@@ -103,7 +103,7 @@ public class FBTests
     }
 
     // Application1 with these changes, checked through the menu (Check), ready for the DB and XML jobs.
-    static void CheckedApplication(Word.Application word, params string[] changes)
+    internal static void CheckedApplication(Word.Application word, params string[] changes)
     {
         Fill(NewDocument(word), Application1.Concat(changes));
         Check(word);

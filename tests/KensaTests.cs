@@ -32,7 +32,7 @@ public class KensaTests
     /// <summary>Texts of the message boxes and result dialogs the run answered, in order.</summary>
     readonly List<string> seen = new List<string>();
 
-    void Run(Word.Application word, params Func<Form, bool>[] steps)
+    internal void Run(Word.Application word, params Func<Form, bool>[] steps)
     {
         var queue = new Queue<Func<Form, bool>>(steps);
         var timer = new Timer { Interval = 50 };
@@ -125,13 +125,13 @@ public class KensaTests
             return true;
         };
 
-    static Func<Form, bool> Close(string type) => On(type, f => f.Close());
+    internal static Func<Form, bool> Close(string type) => On(type, f => f.Close());
 
     /// <summary>
     /// A new document from the family's template, its fields set by their label (the name before "："); a name
     /// "2/NAME" is the field of that name on the second page.
     /// </summary>
-    static Word.Application NewDocument(string template, params (string name, object value)[] values)
+    internal static Word.Application NewDocument(string template, params (string name, object value)[] values)
     {
         var word = new Word.Application();
         var document = word.Documents.Add(Path.Combine(BuildDir, "テンプレート", template));
@@ -154,28 +154,18 @@ public class KensaTests
         return word;
     }
 
-    /// <summary>What the XML button asks of a document: its sheets data-checked, a client and an agent registered.</summary>
-    static Word.Application Checked(Word.Application word, params string[] sheets)
-    {
-        var variables = word.ActiveDocument.Variables;
-        variables.Add("PageCheck", string.Concat(sheets.Select(s => s + "=済み\r\n")));
-        variables.Add("ClientID", "1");
-        variables.Add("AgentID", "1");
-        return word;
-    }
-
     /// <summary>
     /// The data check of a document with かがみ, run whole (the pages the menu hands it), the client and the agent
     /// matched by registering them in the database (as the matching's dialogs let the user do).
     /// </summary>
-    Func<Form, bool>[] DataChecked(string menu) => new[]
+    internal Func<Form, bool>[] DataChecked(string menu, string check = "DataCheckDialog") => new[]
     {
         Click(menu, "DataCheckButton"),
-        Click("DataCheckDialog", "ExecuteButton"),
+        Click(check, "ExecuteButton"),
         Register("ClientRegisterDialog", f => ((ComboBox)Get(f, "TypeComboBoxD")).SelectedIndex = 1),
         Register("AgentRegisterDialog", f => { }),
         Answer(),
-        Close("DataCheckDialog"),
+        Close(check),
     };
 
     /// <summary>In the matching's dialog: the database tab, its kind and kana given, registered, closed.</summary>
@@ -341,11 +331,12 @@ public class KensaTests
         var path = Path.Combine(Path.GetTempPath(), "kensa" + title + ".xml");
         File.Delete(path);
         var word = NewDocument("kensa2019a.dotx", Kensa(title));
-        Run(Checked(word, "届け1", "届け2_2"),
+        Run(word, DataChecked("KensaForm", "KensaDataCheckDialog").Concat(new[] {
             Click("KensaForm", "ApplicationXMLCreateButton"),
             SaveAs(path),
             Answer(),
-            Close("KensaForm"));
+            Close("KensaForm") }).ToArray());
+        Assert.Equal("データチェックが完了しました。", seen[0]);
         string xml = File.ReadAllText(path);
         Assert.Contains("<m:手続ID>" + procedure + "</m:手続ID>", xml);
         Assert.Contains("<m:申請書様式ID>" + form + "</m:申請書様式ID>", xml);
@@ -355,22 +346,24 @@ public class KensaTests
 
     static (string, object)[] Kensa(int title) => Applicant.Concat(Agent).Concat(new (string, object)[] {
         ("申請名", title), ("記入年月日年", "6"), ("記入年月日月", "4"), ("記入年月日日", "1"), ("無線局の種別", 3), ("局数", "1"),
+        ("工事落成の年月日元号", 2), ("工事落成の年月日年", "6"), ("工事落成の年月日月", "4"), ("工事落成の年月日日", "1"),
         ("2/検査の有無", 3), ("2/無線局の種別", 3), ("2/識別信号", "JA1ZZZ"),
         ("2/点検年月日元号", 2), ("2/点検年月日年", "6"), ("2/点検年月日月", "4"), ("2/点検年月日日", "1"),
         ("2/点検を行った場所都道府県", "東京都"), ("2/点検を行った場所市区町村", "千代田区"), ("2/点検を行った場所その他", "千代田１－１"),
         ("2/登録検査等事業者名", "点検株式会社"), ("2/登録番号先頭部", 2), ("2/登録番号記号部", 2), ("2/登録番号数値部", "123") }).ToArray();
 
-    // A place of inspection the area look-up does not know: the output stops with the code's message.
+    // A place of inspection the area look-up does not know (the data check asks only that one is given): the output
+    // stops with the code's message.
     [Fact]
     public void KensaXmlRefusesAnUnknownPlaceOfInspection()
     {
-        var word = NewDocument("kensa2019a.dotx", Applicant.Concat(new (string, object)[] {
-            ("申請名", 2), ("2/検査の有無", 3), ("2/点検を行った場所都道府県", "どこか"), ("2/識別信号", "JA1ZZZ") }).ToArray());
-        Run(Checked(word, "届け1", "届け2_2"),
+        var word = NewDocument("kensa2019a.dotx", Kensa(2).Append(("2/点検を行った場所都道府県", "どこか")).ToArray());
+        Run(word, DataChecked("KensaForm", "KensaDataCheckDialog").Concat(new[] {
             Click("KensaForm", "ApplicationXMLCreateButton"),
             Answer(),
-            Close("KensaForm"));
-        Assert.Contains("点検を行った場所が異常です。", seen.Single());
+            Close("KensaForm") }).ToArray());
+        Assert.Equal("データチェックが完了しました。", seen[0]);
+        Assert.Contains("点検を行った場所が異常です。", seen.Skip(1).Single());
     }
 
     // ---- 個別 ----
@@ -426,7 +419,7 @@ public class KensaTests
         Assert.Equal(frequencies ? 11 : 0, Regex.Matches(xml, "<総合通信局>").Count);
     }
 
-    static (string, object)[] Houkatsu(int title) => Applicant.Concat(Agent).Concat(new (string, object)[] {
+    internal static (string, object)[] Houkatsu(int title) => Applicant.Concat(Agent).Concat(new (string, object)[] {
         ("申請名", title), ("無線設備の設置場所1", 13), ("同一のため記載を省略します", true), ("備考見込み開設局数", "3"),
         ("2/開設の目的1", 2) }).ToArray();
 

@@ -35,7 +35,7 @@ public class MlmpSaimenMcaTests
             .SetValue(null, Path.Combine(Path.GetDirectoryName(typeof(ThisAddIn).Assembly.Location), "rmkstation.ini"));
     }
 
-    static List<string> Start(Word.Application word, params Func<Form, bool>[] steps)
+    internal static List<string> Start(Word.Application word, params Func<Form, bool>[] steps)
     {
         seen = new List<string>();
         var queue = new Queue<Func<Form, bool>>(steps);
@@ -177,7 +177,7 @@ public class MlmpSaimenMcaTests
 
     // The data check through the menu, run whole: the client and the agent matched by registering them in the
     // database (as the matching's dialogs let the user do), and the check closed once it has passed; then the steps given.
-    static Func<Form, bool>[] Checked(params Func<Form, bool>[] steps) => new[]
+    internal static Func<Form, bool>[] Checked(params Func<Form, bool>[] steps) => new[]
     {
         Menu("DataCheckButton"),
         form => form is AddIn.DataCheckDialog && Click(form, "ExecuteButton"),
@@ -204,12 +204,12 @@ public class MlmpSaimenMcaTests
 
     static Word.FormField Field(Word.Document document, int pos) => document.FormFields[pos];
 
-    static readonly int MlmpJikosho = Enum.GetNames(typeof(MLMP.Kagami)).Length;
+    internal static readonly int MlmpJikosho = Enum.GetNames(typeof(MLMP.Kagami)).Length;
     static readonly int MlmpSekkeisho = MlmpJikosho + Enum.GetNames(typeof(MLMP.Jikosho)).Length;
     static readonly int McaJikosyo1 = Enum.GetNames(typeof(MCA.Kagami)).Length;
 
     // An MLMP 陸上移動局 licence application of a corporation, addressed to 関東.
-    static Word.Document MlmpDocument(Word.Application word)
+    internal static Word.Document MlmpDocument(Word.Application word)
     {
         Word.Document document = Open(word, "mlmp2019a.dotx", 1);
         Field(document, (int)MLMP.Kagami.申請名).DropDown.Value = 2;
