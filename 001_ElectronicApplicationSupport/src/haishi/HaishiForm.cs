@@ -109,10 +109,7 @@ namespace ElectronicApplicationSupport.haishi
             Bureau bureau;
             Enum.TryParse(HaishiService.Get局種(WordData.Kagami).ValueStr, out bureau);
             WordData.Bureau = bureau;
-            // かがみは一度だけ読まれ、別の局種別で読まれていることがある：その値（免許の番号）をこの局種別で読み直す
-            var kagami = WordData.Kagami;
-            WordData.Mapping.InitKagami(WordData, ref kagami, WordData.Shinsei);
-            WordData.Kagami = kagami;
+            ReInitKagami();
         }
 
         protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)

@@ -146,11 +146,7 @@ namespace ElectronicApplicationSupport.saimen
             {
                 WordData.Bureau = service.GetBureau(WordData.Kagami["無線局の種別2"].ValueStr);
             }
-            // かがみ is read once and may have been read under another bureau: its values (the
-            // licence numbers) are parsed again under this one.
-            var kagami = WordData.Kagami;
-            WordData.Mapping.InitKagami(WordData, ref kagami, WordData.Shinsei);
-            WordData.Kagami = kagami;
+            ReInitKagami();
         }
 
         private void InitializeComponent()

@@ -1650,6 +1650,16 @@ namespace common.form
         }
 
         /// <summary>
+        /// かがみの値（免許の番号）を今の局種別で読み直す（かがみは一度だけ読まれ、別の局種別で読まれていることがある）
+        /// </summary>
+        protected void ReInitKagami()
+        {
+            var kagami = WordData.Kagami;
+            WordData.Mapping.InitKagami(WordData, ref kagami, WordData.Shinsei);
+            WordData.Kagami = kagami;
+        }
+
+        /// <summary>
         /// 様式を取得する
         /// </summary>
         /// <returns>様式</returns>
