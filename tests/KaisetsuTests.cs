@@ -269,25 +269,32 @@ public abstract class FamilyFormDriver
         => On<ElectronicApplicationSupport.common.form.ResultDialog>(f => { messages.Add(f.ResultLabel.Text); f.Close(); });
 
     /// <summary>
-    /// After the steps before, goes over the buttons the menu shows enabled (tab by tab, the tabs' 閉じる aside; those a
-    /// tick enables, such as the agent role's, are left), which must be those given: each click must bring up its
-    /// dialog (its type is kept, and it is closed) or a message (kept; a confirmation answered Yes), else the run is
-    /// stuck and fails; then the menu is closed.
+    /// After a data check that passes through the menu (so that each button reaches its job, not the check's refusal),
+    /// goes over the buttons the menu shows enabled (tab by tab, the tabs' 閉じる aside; those a tick enables, such as
+    /// the agent role's, are left), which must be those given: each click must bring up its dialog (its type is kept,
+    /// and it is closed) or a message (kept; a confirmation answered Yes), else the run is stuck and fails; then the
+    /// menu is closed.
     /// </summary>
-    protected void EveryButton(Word.Application word, string[] buttons, params Func<Form, Action>[] before)
+    protected void EveryButton(Word.Application word, string[] buttons)
     {
         Form menu = null;
         var shown = new List<string>();
-        var steps = before.Concat(new[] { On<common.form.MenuForm>(f =>
+        var steps = new List<Func<Form, Action>>
         {
-            menu = f;
-            var tabs = Get<TabControl>(f, "tabControl1");
-            foreach (TabPage page in tabs.TabPages)
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            On<common.form.MenuForm>(f =>
             {
-                tabs.SelectedTab = page;
-                shown.AddRange(AllControls(page).OfType<Button>().Where(b => b.Visible && b.Enabled && !b.Name.EndsWith("CloseButton")).Select(b => b.Name));
-            }
-        }) }).ToList();
+                menu = f;
+                var tabs = Get<TabControl>(f, "tabControl1");
+                foreach (TabPage page in tabs.TabPages)
+                {
+                    tabs.SelectedTab = page;
+                    shown.AddRange(AllControls(page).OfType<Button>().Where(b => b.Visible && b.Enabled && !b.Name.EndsWith("CloseButton")).Select(b => b.Name));
+                }
+            }),
+        };
         foreach (string button in buttons)
         {
             steps.Add(f => f == menu ? Click<common.form.MenuForm>(button)(f) : null);
@@ -521,7 +528,7 @@ public class HaishiTests : FamilyFormDriver
             "CancellationXMLCreateButton", "ApplicationXMLCreateButton", "LicenceDataInputButton", "AgentInputButton", "ClientInputButton",
             "TextWriteButton", "TextReadButton", "SystemAreaBlankButton", "FormBlankButton", "UserMenuOpenButton", "ReLinkButton",
             "FormUnlockButton", "FormUnprotectButton", "FromProtectButton",
-        }, Click<common.form.MenuForm>("DataCheckButton"), RunDataCheck(), Close<ElectronicApplicationSupport.common.form.DataCheckDialog>());
+        });
         Assert.Contains("LicenseRegistDialog", messages);
     }
 
@@ -621,7 +628,7 @@ public class RentalTests : FamilyFormDriver
             "CancellationXMLCreateButton", "ApplicationXMLCreateButton", "AgentInputButton", "ClientInputButton",
             "TextWriteButton", "TextReadButton", "SystemAreaBlankButton", "FormBlankButton", "UserMenuOpenButton", "ReLinkButton",
             "FormUnlockButton", "FormUnprotectButton", "FromProtectButton",
-        }, Click<common.form.MenuForm>("DataCheckButton"), RunDataCheck(), Close<ElectronicApplicationSupport.common.form.DataCheckDialog>());
+        });
         Assert.Contains("BureauCountCalculationDialog", messages);
     }
 
@@ -696,7 +703,7 @@ public class TourokuHkTests : FamilyFormDriver
             "CancellationXMLCreateButton", "ApplicationXMLCreateButton", "LicenceDataInputButton", "AgentInputButton", "ClientInputButton",
             "TextWriteButton", "TextReadButton", "SystemAreaBlankButton", "FormBlankButton", "UserMenuOpenButton", "ReLinkButton",
             "FormUnlockButton", "FormUnprotectButton", "FromProtectButton",
-        }, Click<common.form.MenuForm>("DataCheckButton"), RunDataCheck(), Close<ElectronicApplicationSupport.common.form.DataCheckDialog>());
+        });
         Assert.Contains("TourokuHkLicenceRegisterDialog", messages);
     }
 
