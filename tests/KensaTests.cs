@@ -344,6 +344,57 @@ public class KensaTests
         Assert.Contains("<年号>R</年号>", xml);
     }
 
+    // 申請XML作成 leaves the document read as 届け1・届け2 (not as かがみ): a 届け2 added after it is listed by the data
+    // check, passes once filled (as the first), and 申請XML作成 writes the XML again with both.
+    [Fact]
+    public void KensaXmlThenPageAdded()
+    {
+        var path = Path.Combine(Path.GetTempPath(), "kensa-added.xml");
+        File.Delete(path);
+        var word = NewDocument("kensa2019a.dotx", Kensa(4));
+        var fields = word.ActiveDocument.FormFields;
+        int before = fields.Count;
+        string first = null, listed = null;
+        Run(word, DataChecked("KensaForm", "KensaDataCheckDialog").Concat(new[] {
+            Click("KensaForm", "ApplicationXMLCreateButton"),
+            SaveAs(path),
+            Answer(),
+            Click("KensaForm", "PageAddButton"),
+            Click("AddPageDialog", "ExecuteButton"),
+            Answer(),
+            On("KensaForm", f =>
+            {
+                first = File.ReadAllText(path);
+                File.Delete(path);
+                // the added 届け2 filled as the first one
+                for (int i = 1, added = fields.Count - before; i <= added; i++)
+                {
+                    Word.FormField from = fields[before - added + i], to = fields[before + i];
+                    if (to.Type == Word.WdFieldType.wdFieldFormDropDown) to.DropDown.Value = from.DropDown.Value;
+                    else to.Result = from.Result;
+                }
+                Press(f, "DataCheckButton");
+            }),
+            On("KensaDataCheckDialog", f =>
+            {
+                listed = string.Join(",", ((ListView)Get(f, "DocumentList")).Items.Cast<ListViewItem>().Select(i => i.Text));
+                Press(f, "ExecuteButton");
+            }),
+            Answer(),
+            Close("KensaDataCheckDialog"),
+            Click("KensaForm", "ApplicationXMLCreateButton"),
+            SaveAs(path),
+            Answer(),
+            Close("KensaForm") }).ToArray());
+        Assert.Equal("届け2 2枚目,届け2 3枚目", listed);
+        Assert.Equal("データチェックが完了しました。", seen[3]);
+        const string station = "<定期検査の一部省略のための無線設備等の点検実施情報>";
+        Assert.Equal(1, Regex.Matches(first, station).Count);
+        string xml = File.ReadAllText(path);
+        Assert.Equal(2, Regex.Matches(xml, station).Count);
+        Assert.Contains("<氏名又は名称>代理無線</氏名又は名称>", xml);
+    }
+
     static (string, object)[] Kensa(int title) => Applicant.Concat(Agent).Concat(new (string, object)[] {
         ("申請名", title), ("記入年月日年", "6"), ("記入年月日月", "4"), ("記入年月日日", "1"), ("無線局の種別", 3), ("局数", "1"),
         ("工事落成の年月日元号", 2), ("工事落成の年月日年", "6"), ("工事落成の年月日月", "4"), ("工事落成の年月日日", "1"),

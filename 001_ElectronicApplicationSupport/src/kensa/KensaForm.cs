@@ -54,10 +54,11 @@ namespace ElectronicApplicationSupport.kensa
         /// <summary>
         /// 届け1の届出者・代理人をかがみへ写す（申請書XMLの代理人情報はかがみから読む）
         /// </summary>
-        /// <returns>文書は書き換えないので、再読込の要らないfalse</returns>
+        /// <returns>文書はReadBeforeCopyで読み直したので、再読込の要らないfalse</returns>
         protected override bool CopyPersonalInfo()
         {
             service.TodokeDataCopyToKagami(WordData);
+            ReadBeforeCopy();
             MessageUtil.ShowMessage(MessageUtil.MessageKbn.Info, "MSG002_I");
             return false;
         }
@@ -88,6 +89,17 @@ namespace ElectronicApplicationSupport.kensa
                 service.TodokeDataCopyToKagami(WordData);
             }
             base.HandleProgressDataInputButtonClick(sender, e);
+            ReadBeforeCopy();
+        }
+
+        /// <summary>
+        /// かがみを読む処理の後、文書をかがみへ転記する前のマッピング（届け1・届け2）で読み直す
+        /// （かがみのマッピングのままでは、ページの追加・削除の後の読込で先頭ページがかがみになる）
+        /// </summary>
+        private void ReadBeforeCopy()
+        {
+            WordData.Mapping = GetMapping();
+            WordData.Read();
         }
 
         protected override void UpdateOtherTabPageInfo(User user, FormInitializeInformations ini)
@@ -129,6 +141,7 @@ namespace ElectronicApplicationSupport.kensa
                 WaitBar.Close();
                 MessageBox.Show(ex.ToString());
             }
+            ReadBeforeCopy();
         }
     }
 }
