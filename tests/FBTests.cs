@@ -351,6 +351,25 @@ public class FBTests
         Assert.Equal(0L, Convert.ToInt64(Scalar("select count(*) from T_StationFB where licenceHead = '関基' and licenceNum = " + number)));
     }
 
+    // 免許番号ほか: row 1's call sign, edited in its dialog (FB's rows have no digital column), is written on 書込 into
+    // its 事項書 and the かがみ.
+    [Fact]
+    public void CallSignListWritesAnEditedSignBack()
+    {
+        var word = new Word.Application();
+        CheckedApplication(word);
+        var seen = Run(word,
+            OnTab("DataCheckInputTabPage", f => Click(f, "LisenceNoButton")),
+            f => f is LicenceNoListDialog && MlmpSaimenMcaTests.DoubleClickRow1(f, "ListCallSign"),
+            On<CallSignEditDialog>(d => { Find<TextBox>(d, "CallSignAnalogTextBox").Text = "とうきょうしょうぼう2"; Click(d, "ExecutionButton"); }),
+            On<LicenceNoListDialog>(d => Click(d, "WriteCallSignButton")),
+            Answer("OK"),
+            On<LicenceNoListDialog>(d => Click(d, "CloseCallSignButton")));
+        Assert.Contains("終了しました。", seen);
+        Assert.Equal("とうきょうしょうぼう2", Field(word.ActiveDocument, "事項書1", "識別信号").Result);
+        Assert.Equal("とうきょうしょうぼう2", Field(word.ActiveDocument, "かがみ", "識別信号").Result);
+    }
+
     // The application XML, saved where the save dialog is pointed; with the analog 附款 box ticked, a
     // 158.35 MHz 消防 frequency gets its 附款 note.
     [Theory]

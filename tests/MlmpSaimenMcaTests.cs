@@ -341,35 +341,39 @@ public class MlmpSaimenMcaTests
         Assert.Contains("LicenceNoListDialog", brought);
     }
 
-    // 免許番号ほか lists the かがみ's four rows; a licence number edited in a row is written back into its 免許の番号
-    // on 書込 (the list wants two pages, 書込 three: the かがみ runs over three).
+    // 免許番号ほか lists the かがみ's four rows; a licence number and a call sign (row 1 has no digital column) edited
+    // in row 1 are written back into its 免許の番号 and 識別信号 on 書込 (the list wants two pages, 書込 three: the
+    // かがみ runs over three).
     [Fact]
-    public void SaimenLicenceNoListWritesAnEditedNumberBack()
+    public void SaimenLicenceNoListWritesAnEditedNumberAndCallSignBack()
     {
         var word = new Word.Application();
         Word.Document document = SaimenDocument(word, 3, "関移第12345号", "ﾃｽﾄ1");
         string[] rows = null;
 
         Start(word, Checked(Menu("LisenceNoButton"),
-            form =>
-            {
-                if (!(form is AddIn.LicenceNoListDialog list))
-                {
-                    return false;
-                }
-                rows = list.ListLicenceNo.Items.Cast<ListViewItem>().Select(i => i.Text + " " + i.SubItems[1].Text).ToArray();
-                list.tabControl1.SelectedTab = list.tabPage2;
-                list.ListLicenceNo.Items[0].Selected = true;
-                MethodInfo open = typeof(AddIn.LicenceNoListDialog).GetMethod("ListLicenceNo_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
-                form.BeginInvoke((Action)(() => open.Invoke(form, new object[] { list.ListLicenceNo, EventArgs.Empty })));
-                return true;
-            },
+            form => form is AddIn.LicenceNoListDialog list && (rows = list.ListLicenceNo.Items.Cast<ListViewItem>()
+                .Select(i => i.Text + " " + i.SubItems[1].Text).ToArray()) != null && DoubleClickRow1(form, "ListLicenceNo"),
             form => form is AddIn.LicenceNoEditDialog && (Find<TextBox>(form, "LicenceNoTextBox").Text = "関移第54321号") != null && Click(form, "ExecutionButton"),
             form => form is AddIn.LicenceNoListDialog && Click(form, "WriteLicenceNoButton"),
-            form => form is AddIn.LicenceNoListDialog && seen.Contains("終了しました。") && Click(form, "CloseLicenceNoButton")));
+            form => form is AddIn.LicenceNoListDialog && seen.Contains("終了しました。") && DoubleClickRow1(form, "ListCallSign"),
+            form => form is AddIn.CallSignEditDialog && (Find<TextBox>(form, "CallSignAnalogTextBox").Text = "ﾃｽﾄ2") != null && Click(form, "ExecutionButton"),
+            form => form is AddIn.LicenceNoListDialog && Click(form, "WriteCallSignButton"),
+            form => form is AddIn.LicenceNoListDialog && seen.Count(m => m == "終了しました。") == 2 && Click(form, "CloseCallSignButton")));
 
         Assert.Equal(new[] { "かがみ1行目 関移第12345号", "かがみ2行目 ", "かがみ3行目 ", "かがみ4行目 " }, rows);
         Assert.Equal("関移第54321号", Field(document, (int)Saimen.免許の番号1).Result);
+        Assert.Equal("ﾃｽﾄ2", Field(document, (int)Saimen.識別信号1).Result);
+    }
+
+    // Row 1 of the licence-number dialog's list view named double-clicked, its tab in front.
+    internal static bool DoubleClickRow1(Form form, string list)
+    {
+        var view = Find<ListView>(form, list);
+        ((TabControl)view.Parent.Parent).SelectedTab = (TabPage)view.Parent;
+        view.Items[0].Selected = true;
+        MethodInfo open = typeof(AddIn.LicenceNoListDialog).GetMethod(list + "_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
+        return form.BeginInvoke((Action)(() => open.Invoke(form, new object[] { view, EventArgs.Empty }))) != null;
     }
 
     // Every button the menu shows runs its job (no licence-number list, licence data or test button).

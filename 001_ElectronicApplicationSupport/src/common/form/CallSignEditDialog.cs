@@ -50,7 +50,8 @@ namespace ElectronicApplicationSupport.common.form
 
 			// 親フォームへ識別信号情報を書き戻す
 			owner.ListCallSign.SelectedItems[0].SubItems[1].Text = this.CallSignAnalogTextBox.Text;
-			owner.ListCallSign.SelectedItems[0].SubItems[2].Text = this.CallSignDigitalTextBox.Text;
+			if (owner.ListCallSign.SelectedItems[0].SubItems.Count > 2)
+				owner.ListCallSign.SelectedItems[0].SubItems[2].Text = this.CallSignDigitalTextBox.Text;
 
 			//ダイアログをCloseする。
 			Close();
@@ -73,10 +74,11 @@ namespace ElectronicApplicationSupport.common.form
 
 			// 親フォームで選択されたリストから情報を設定
 			this.PageLabel.Text = owner.ListCallSign.SelectedItems[0].Text;
-			// Sub-items 1 and 2 are the analogue and digital columns. The execution handler writes
-			// back to the same indices.
+			// Sub-item 1 is the analogue column; sub-item 2, the digital one, exists only on rows
+			// whose form has a digital call sign. The execution handler writes back to the same indices.
 			this.CallSignAnalogTextBox.Text = owner.ListCallSign.SelectedItems[0].SubItems[1].Text;
-			this.CallSignDigitalTextBox.Text = owner.ListCallSign.SelectedItems[0].SubItems[2].Text;
+			if (owner.ListCallSign.SelectedItems[0].SubItems.Count > 2)
+				this.CallSignDigitalTextBox.Text = owner.ListCallSign.SelectedItems[0].SubItems[2].Text;
 		}
 
 		/// <summary> 
