@@ -466,18 +466,7 @@ public class DatabaseJobsTests
         var seen = new List<string>();
         Start(document.Application,
             Menu("LisenceNoButton"),
-            form =>
-            {
-                if (!(form is LicenceNoListDialog list))
-                {
-                    return false;
-                }
-                list.tabControl1.SelectedTab = list.tabPage2;
-                list.ListLicenceNo.Items[0].Selected = true;
-                MethodInfo open = typeof(LicenceNoListDialog).GetMethod("ListLicenceNo_DoubleClick", BindingFlags.Instance | BindingFlags.NonPublic);
-                form.BeginInvoke((Action)(() => open.Invoke(form, new object[] { list.ListLicenceNo, EventArgs.Empty })));
-                return true;
-            },
+            form => form is LicenceNoListDialog && MlmpSaimenMcaTests.DoubleClickRow1(form, "ListLicenceNo"),
             In<LicenceNoEditDialog>(f => { }, "AddButton"),
             In<LicenceNoDialog>(f => ((ComboBox)Find(f, "LicenceNoComboBox")).SelectedItem = "関K第", "ExecutionButton"),
             Said(seen),
