@@ -395,6 +395,45 @@ public class KensaTests
         Assert.Contains("<氏名又は名称>代理無線</氏名又は名称>", xml);
     }
 
+    // A 届け2 added after a passed data check: the dialog ticks only that page (届け1 is 済み) and its check reports the
+    // page's missing entries; once the page is filled, the add-in started again passes the dialog's own ticks.
+    [Fact]
+    public void KensaCheckedThenPageAdded()
+    {
+        var word = NewDocument("kensa2019a.dotx", Kensa(4));
+        var fields = word.ActiveDocument.FormFields;
+        int before = fields.Count;
+        var ticked = new List<string>();
+        Func<Form, bool>[] check =
+        {
+            Click("KensaForm", "DataCheckButton"),
+            On("KensaDataCheckDialog", f =>
+            {
+                ticked.Add(string.Join(",", ((ListView)Get(f, "DocumentList")).Items.Cast<ListViewItem>().Where(i => i.Checked).Select(i => i.Text))
+                    + (((CheckBox)Get(f, "KagamiCheckBox")).Checked ? ",届け1" : ""));
+                Press(f, "ExecuteButton");
+            }),
+            Answer(),
+            Close("KensaDataCheckDialog"),
+            Close("KensaForm"),
+        };
+        Run(word, DataChecked("KensaForm", "KensaDataCheckDialog").Concat(new[] {
+            Click("KensaForm", "PageAddButton"),
+            Click("AddPageDialog", "ExecuteButton"),
+            Answer() }).Concat(check).ToArray());
+        // the added 届け2 filled as the first one
+        for (int i = 1, added = fields.Count - before; i <= added; i++)
+        {
+            Word.FormField from = fields[before - added + i], to = fields[before + i];
+            if (to.Type == Word.WdFieldType.wdFieldFormDropDown) to.DropDown.Value = from.DropDown.Value;
+            else to.Result = from.Result;
+        }
+        Run(word, check);
+        Assert.Equal(new[] { "届け2 3枚目", "届け2 3枚目" }, ticked);
+        Assert.Contains("届け2（3ページ）の検査の有無を指定してください。", seen[2]);
+        Assert.Equal("データチェックが完了しました。", seen[3]);
+    }
+
     static (string, object)[] Kensa(int title) => Applicant.Concat(Agent).Concat(new (string, object)[] {
         ("申請名", title), ("記入年月日年", "6"), ("記入年月日月", "4"), ("記入年月日日", "1"), ("無線局の種別", 3), ("局数", "1"),
         ("工事落成の年月日元号", 2), ("工事落成の年月日年", "6"), ("工事落成の年月日月", "4"), ("工事落成の年月日日", "1"),

@@ -65,6 +65,8 @@ namespace ElectronicApplicationSupport.kensa
 
         protected override void HandleDataCheckButtonClick(object sender, EventArgs e)
         {
+            // ダイアログは届け2の前に先頭のセクションをかがみとして読むので、届け1として読んでおく（読込済みなら何もしない）
+            new DataReader().ReadTopSection(WordData, PaperName.Todoke1);
             var dialog = new KensaDataCheckDialog();
             dialog.WordData = WordData;
             dialog.KagamiCheckBoxText = "届け1";
