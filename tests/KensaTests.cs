@@ -366,13 +366,7 @@ public class KensaTests
             {
                 first = File.ReadAllText(path);
                 File.Delete(path);
-                // the added 届け2 filled as the first one
-                for (int i = 1, added = fields.Count - before; i <= added; i++)
-                {
-                    Word.FormField from = fields[before - added + i], to = fields[before + i];
-                    if (to.Type == Word.WdFieldType.wdFieldFormDropDown) to.DropDown.Value = from.DropDown.Value;
-                    else to.Result = from.Result;
-                }
+                FillAddedAsFirst(fields, before);
                 Press(f, "DataCheckButton");
             }),
             On("KensaDataCheckDialog", f =>
@@ -421,17 +415,22 @@ public class KensaTests
             Click("KensaForm", "PageAddButton"),
             Click("AddPageDialog", "ExecuteButton"),
             Answer() }).Concat(check).ToArray());
-        // the added 届け2 filled as the first one
+        FillAddedAsFirst(fields, before);
+        Run(word, check);
+        Assert.Equal(new[] { "届け2 3枚目", "届け2 3枚目" }, ticked);
+        Assert.Contains("届け2（3ページ）の検査の有無を指定してください。", seen[2]);
+        Assert.Equal("データチェックが完了しました。", seen[3]);
+    }
+
+    /// <summary>The fields added after the first <paramref name="before"/> (a page added) filled as the page before them.</summary>
+    static void FillAddedAsFirst(Word.FormFields fields, int before)
+    {
         for (int i = 1, added = fields.Count - before; i <= added; i++)
         {
             Word.FormField from = fields[before - added + i], to = fields[before + i];
             if (to.Type == Word.WdFieldType.wdFieldFormDropDown) to.DropDown.Value = from.DropDown.Value;
             else to.Result = from.Result;
         }
-        Run(word, check);
-        Assert.Equal(new[] { "届け2 3枚目", "届け2 3枚目" }, ticked);
-        Assert.Contains("届け2（3ページ）の検査の有無を指定してください。", seen[2]);
-        Assert.Equal("データチェックが完了しました。", seen[3]);
     }
 
     static (string, object)[] Kensa(int title) => Applicant.Concat(Agent).Concat(new (string, object)[] {
