@@ -804,7 +804,7 @@ namespace ElectronicApplicationSupport.common
             /// <summary>
             /// 技適番号用数値抽出用正規表現
             /// </summary>
-            public const string pGitekiNoOrShoninNoExce = "[003OZA09|OZABA5]+";
+            public const string pGitekiNoOrShoninNoExce = "(?:003OZA09|OZABA5)+";
 
             /// <summary>
             /// 承認番号用置換え用正規表現
