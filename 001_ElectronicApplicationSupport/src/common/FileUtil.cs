@@ -164,6 +164,7 @@ namespace ElectronicApplicationSupport.common
 
                 excel.Visible = false;
                 app = excel;
+                result.Application = app;
 
                 // フルパスに変換
                 string fullPath = Path.GetFullPath(filePath);
@@ -220,6 +221,11 @@ namespace ElectronicApplicationSupport.common
             Type excelType = Type.GetTypeFromCLSID(new Guid("00024500-0000-0000-C000-000000000046"));
             var excelObj = Activator.CreateInstance(excelType);
             ((Microsoft.Office.Interop.Excel.Application)excelObj).DefaultFilePath = strFilePath;
+            ((Microsoft.Office.Interop.Excel.Application)excelObj).Quit();
+            if (Marshal.IsComObject(excelObj))
+            {
+                Marshal.ReleaseComObject(excelObj);
+            }
 
             string strExtendedProperties = string.Empty;
             // The extension chooses the Extended Properties version string that the OLE DB
