@@ -52,7 +52,7 @@ namespace ElectronicApplicationSupport.common {
                 if (String.IsNullOrEmpty(sanitizedMyText)) {
                     return sanitizedMyText;
                 }
-                sanitizedMyText = StringUtil.DeleteWordSpecialString(myString);
+                sanitizedMyText = StringUtil.DeleteWordSpecialString(sanitizedMyText);
                 // 改行文字を削除する
                 sanitizedMyText = StringUtil.DeleteCRLF(sanitizedMyText);
                 sanitizedMyText = StringUtil.ToFullPeriod(sanitizedMyText);
