@@ -5,8 +5,8 @@ using ElectronicApplicationSupport.common.form;
 using Xunit;
 
 // The checks in common/check that the data-check jobs rest on: licence-number form per bureau,
-// bandwidth against emission type, the notice address of a corporation, and the "data check done"
-// gate that every menu job passes first.
+// bandwidth against emission type, the form of coordinates, the notice address of a corporation,
+// and the "data check done" gate that every menu job passes first.
 public class SharedCheckTests
 {
     [Theory]
@@ -41,6 +41,26 @@ public class SharedCheckTests
         var bandwidth = new FormField { DropDownShort = band };
         Assert.Equal(ok, CommonCheck.CheckFrequencyBandToFb(waveType, bandwidth, ref err));
         Assert.Equal(ok, err == null);
+    }
+
+    [Fact]
+    public void F7dF7eAsksFor11K5()
+    {
+        string err = null;
+        var waveType = new FormField { DropDownShort = (int)Constants.RadioWaveTypeFb.F7D_F7E, ValueStr = "F7D F7E" };
+        Assert.False(CommonCheck.CheckFrequencyBandToFb(waveType, new FormField { DropDownShort = 4 }, ref err));
+        Assert.StartsWith("占有周波数帯幅で11K5が指定されていません。", err);
+    }
+
+    // A coordinate with an empty part (a dot typed twice or at the end) is refused for its form, not parsed.
+    [Theory]
+    [InlineData("135.30.", true)]
+    [InlineData("35..20", false)]
+    public void CoordinateWithAnEmptyPartIsRefused(string value, bool longitude)
+    {
+        string err = null;
+        Assert.False(longitude ? CommonCheck.CheckAltitude(value, ref err) : CommonCheck.CheckLatitude(value, ref err));
+        Assert.Equal(longitude ? "経度が「xxx.xx.xx」形式で入力されていません。" : "緯度が「xx.xx.xx」形式で入力されていません。", err);
     }
 
     [Theory]

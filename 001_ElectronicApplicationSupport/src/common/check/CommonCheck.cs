@@ -205,7 +205,7 @@ namespace ElectronicApplicationSupport.common.check {
             }
 
             string[] tempstr = myString.Split(new string[] { "." }, StringSplitOptions.None);
-            if (tempstr.Length != 3) {
+            if (tempstr.Length != 3 || tempstr.Any(string.IsNullOrEmpty)) {
                 errorMessage = MessageUtil.GetMessage("MSG038_E", "経度", "xxx.xx.xx");
                 return false;
             }
@@ -237,7 +237,7 @@ namespace ElectronicApplicationSupport.common.check {
             }
 
             string[] tempstr = myString.Split(new string[] { "." }, StringSplitOptions.None);
-            if (tempstr.Length != 3) {
+            if (tempstr.Length != 3 || tempstr.Any(string.IsNullOrEmpty)) {
                 errorMessage = MessageUtil.GetMessage("MSG038_E", "緯度", "xx.xx.xx");
                 return false;
             }
@@ -1121,7 +1121,7 @@ namespace ElectronicApplicationSupport.common.check {
                     return true;
                 case Constants.RadioWaveTypeFb.F7D_F7E:
                     if (frequencyBand.DropDownShort != (int)Constants.FrequencyBand._11K2) {
-                        errorMessage = MessageUtil.GetMessage("MSG157_E", Constants.FREQENCY_BAND_5K80, radioWaveType.ValueStr);
+                        errorMessage = MessageUtil.GetMessage("MSG157_E", Constants.FREQENCY_BAND_11K5, radioWaveType.ValueStr);
                         return false;
                     }
                     return true;
@@ -1241,7 +1241,7 @@ namespace ElectronicApplicationSupport.common.check {
                     return true;
                 case string h when h.Equals("D7W"):
                     return true;
-                case string n when n.Equals("F2C_F3E"):
+                case string n when n.Equals("F2C F3E"):
                     if (StringUtil.IsBlank(frequencyBand.Value)) {
                         errorMessage = MessageUtil.GetMessage("MSG107_E", radioWaveType.ValueStr);
                         return false;
@@ -1425,7 +1425,7 @@ namespace ElectronicApplicationSupport.common.check {
                     case Constants.eFType.DROPDOWN:
                         string nonHyphen1 = target.Value.Replace("-", "");
 
-                        if (target.DropDownShort != (int)Constants.configDivision.UNSELECTED || nonHyphen1.Length == 0) {
+                        if (target.DropDownShort != (int)Constants.configDivision.UNSELECTED && nonHyphen1.Length != 0) {
                             Array.Resize(ref selectedFormName, selectedCount + 1);
                             selectedFormName[selectedCount] = target.ErrName;
                             selectedCount++;
