@@ -16,7 +16,7 @@ namespace System.Data.OleDb
 
     public class OleDbParameterCollection : List<OleDbParameter> { }
 
-    public class OleDbCommand
+    public class OleDbCommand : IDisposable
     {
         readonly string sql;
         readonly OleDbConnection con;
@@ -61,9 +61,11 @@ namespace System.Data.OleDb
             }
             return result;
         }
+
+        public void Dispose() { }
     }
 
-    public class OleDbDataReader
+    public class OleDbDataReader : IDisposable
     {
         internal readonly List<string> Names = new List<string>();
         internal readonly List<Type> Types = new List<Type>();
@@ -74,6 +76,7 @@ namespace System.Data.OleDb
         public bool Read() => ++pos < Rows.Count;
         public string GetName(int i) => Names[i];
         public object GetValue(int i) => Rows[pos][i];
+        public void Dispose() { }
     }
 
     public class OleDbDataAdapter : IDisposable

@@ -185,16 +185,19 @@ namespace ElectronicApplicationSupport.common.data
                 if (parameters != null && parameters.Count > 0) {
                     command.Parameters.AddRange(parameters.ToArray());
                 }
-                OleDbDataReader dr = command.ExecuteReader();
-                var results = new List<Dictionary<string, object>>();
-                if (dr.HasRows)
+                using (command)
+                using (OleDbDataReader dr = command.ExecuteReader())
                 {
-                    while (dr.Read())
+                    var results = new List<Dictionary<string, object>>();
+                    if (dr.HasRows)
                     {
-                        results.Add(CreateResult(dr));
+                        while (dr.Read())
+                        {
+                            results.Add(CreateResult(dr));
+                        }
                     }
+                    return results;
                 }
-                return results;
             }catch(System.Exception ex)
             {
                 throw new ElectronicApplicationSupportException("SQL Error", ex);
@@ -211,12 +214,14 @@ namespace ElectronicApplicationSupport.common.data
             object identity =null;
             try
             {
-                OleDbCommand command = new OleDbCommand(sql, _con,_trn);
-                OleDbDataReader dr = command.ExecuteReader();
-                if (dr.HasRows)
+                using (OleDbCommand command = new OleDbCommand(sql, _con,_trn))
+                using (OleDbDataReader dr = command.ExecuteReader())
                 {
-                    dr.Read();
-                    identity = CreateResult(dr)["ID"];
+                    if (dr.HasRows)
+                    {
+                        dr.Read();
+                        identity = CreateResult(dr)["ID"];
+                    }
                 }
             }
             catch (System.Exception ex)
@@ -271,7 +276,7 @@ namespace ElectronicApplicationSupport.common.data
             {
                 param.OleDbType = type;
             }
-            param.Value = value;
+            param.Value = value ?? DBNull.Value;
             return param;
         }
 
