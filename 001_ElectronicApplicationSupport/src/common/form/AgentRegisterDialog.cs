@@ -383,6 +383,7 @@ namespace ElectronicApplicationSupport.common.form
             if(allDoneFlg)
             {
                 DataReader dataReader = new DataReader();
+                string memberNo = wordData.Agent.AgentMemberNo;
                 if (wordData.Pages.TODOKE1_COUNT > 0)
                 {
                     wordData.Agent.ReadTodoke(wordData, wordData.GetWhoIsAgent());
@@ -393,7 +394,7 @@ namespace ElectronicApplicationSupport.common.form
                     wordData.Agent.Read(wordData, wordData.GetWhoIsAgent());
                     dataReader.ReadTopSection(wordData, "かがみ");
                 }
-                wordData.Agent.AgentMemberNo = this.txtMembershipNoW.Text;
+                wordData.Agent.AgentMemberNo = memberNo;
                 util.MessageUtil.ShowMessage(util.MessageUtil.MessageKbn.Info, "終了しました。", null);
             }
         }
