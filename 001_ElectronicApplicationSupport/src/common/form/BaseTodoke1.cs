@@ -1177,7 +1177,7 @@ namespace ElectronicApplicationSupport.common.form
                 var errPosition = "";
                 // The station count passed here comes from Get局数, which parses it again on each
                 // call. errPosition is filled by the call but not read afterwards.
-                Todoke1[todokeName].CSV = NumberUtil.GetCallSign(Todoke1[todokeName], true, false, Get局数().Count,false, ref errPosition);
+                Todoke1[todokeName].CSV = NumberUtil.GetCallSign(Todoke1[todokeName], true, false, Get局数() == null ? 0 : Get局数().Count,false, ref errPosition);
                 if (!StringUtil.IsBlank(Todoke1[todokeName].CSV))
                 {
                     // CountSet is the number of "μ" occurrences in the CSV. Count is the total
@@ -1229,7 +1229,10 @@ namespace ElectronicApplicationSupport.common.form
                 int ikyokusu = 0;
                 // If 局数 is blank or not numeric, TryParse leaves ikyokusu at 0, and the number
                 // check runs with a count of 0.
-                Int32.TryParse(Todoke1["局数"].Value, out ikyokusu);
+                if (Todoke1.ContainsKey("局数"))
+                {
+                    Int32.TryParse(Todoke1["局数"].Value, out ikyokusu);
+                }
 
                 var errPosition = "";
                 // The value is read from WordData's dictionary, and WordData.Bureau is passed
@@ -1363,7 +1366,10 @@ namespace ElectronicApplicationSupport.common.form
                 // 局数も取る
                 int ikyokusu = 0;
                 // If 局数 is blank or not numeric, the count passed on is 0.
-                Int32.TryParse(Todoke1["局数"].Value, out ikyokusu);
+                if (Todoke1.ContainsKey("局数"))
+                {
+                    Int32.TryParse(Todoke1["局数"].Value, out ikyokusu);
+                }
 
                 var errPosition = "";
                 // The last argument is false here and true for 変更許可通知書の番号. This is the only
@@ -1498,7 +1504,10 @@ namespace ElectronicApplicationSupport.common.form
                 // 局数も取る
                 int ikyokusu = 0;
                 // If 局数 is blank or not numeric, the count passed on is 0.
-                Int32.TryParse(Todoke1["局数"].Value, out ikyokusu);
+                if (Todoke1.ContainsKey("局数"))
+                {
+                    Int32.TryParse(Todoke1["局数"].Value, out ikyokusu);
+                }
 
                 var errPosition = "";
                 // The last argument is true here, while 予備免許通知書の番号 passes false for the same
