@@ -360,8 +360,8 @@ public class MenuJobsTests
     }
 
     // The copy dialog's sheet copy, on an FB application of two sets (CR keeps the dialog's tab hidden): the same page
-    // as source and target is refused; then one 事項書2 goes to the other's page through DataCopyJikosyo2Dialog, and the
-    // menu reads the document again (the dialog reports the done copy).
+    // as source and target is refused, and a cleared target page does nothing; then one 事項書2 goes to the other's page
+    // through DataCopyJikosyo2Dialog, and the menu reads the document again (the dialog reports the done copy).
     [Fact]
     public void SheetCopyIsReadAgainByTheMenu()
     {
@@ -382,9 +382,15 @@ public class MenuJobsTests
         {
             if (n == 1)
             {
+                MenuDriver.Find<ComboBox>(form, "CopyToComboBox").Text = "";
+            }
+            if (n == 2)
+            {
                 MenuDriver.Find<ComboBox>(form, "CopyToComboBox").SelectedItem = 7;
             }
-            MenuDriver.Click(form, "ExecuteButton");
+            // (an exception out of the click, which the posted answer would swallow, is noted)
+            try { MenuDriver.Click(form, "ExecuteButton"); }
+            catch (Exception ex) { driver.Seen.Add(ex.GetType().Name); }
         };
         driver.Answers["DataCopyJikosyo2Dialog"] = (form, n) =>
         {

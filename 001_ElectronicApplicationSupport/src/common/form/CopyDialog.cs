@@ -142,9 +142,15 @@ namespace ElectronicApplicationSupport.common.form
             }
 
             string pageName = this.DocumentName;
-            // The text must parse as a 16-bit integer, because Convert.ToInt16 throws otherwise.
-            int pageFrom = Convert.ToInt16(CopyFromComboBox.Text);
-            int pageTo = Convert.ToInt16(CopyToComboBox.Text);
+            // If either text does not parse as a 16-bit integer, the method returns silently.
+            short pageFromValue;
+            short pageToValue;
+            if (!short.TryParse(CopyFromComboBox.Text, out pageFromValue) || !short.TryParse(CopyToComboBox.Text, out pageToValue))
+            {
+                return;
+            }
+            int pageFrom = pageFromValue;
+            int pageTo = pageToValue;
             int startPosFrom = -1;
             int startPosTo = -1;
 
