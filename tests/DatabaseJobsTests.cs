@@ -391,7 +391,7 @@ public class DatabaseJobsTests
         var rows = new List<string>();
         Start(document.Application,
             Menu("DBCheckingButton"),
-            // the call signs 現状（変更後） (the dialog opens on those 変更前, none in a new application)
+            // the call signs 現状（変更後）, the option the dialog opens on
             In<DBCheckingDialog>(f => rows.Add(Text(f, "txtCallSign")), "GetCallSignButton"),
             In<DBCheckingDialog>(f => rows.Add(Text(f, "txtCallSign")), "ExecuteButton"),
             form =>
@@ -405,7 +405,7 @@ public class DatabaseJobsTests
                 return true;
             });
 
-        Assert.Equal(new[] { "", "とうきょう101,とうきょう102", "とうきょう101|関K第700101号|R6.04.01|R11.03.31" }, rows);
+        Assert.Equal(new[] { "とうきょう101,とうきょう102", "とうきょう101,とうきょう102", "とうきょう101|関K第700101号|R6.04.01|R11.03.31" }, rows);
     }
 
     // DB check of the other station tables, through each family's menu form on a document its data check passed

@@ -72,13 +72,13 @@ namespace ElectronicApplicationSupport.common.form
             InitComboBoxSID();
             InitLabelGetFrom();
             InitListViewDB();
+            OptionButton4.Checked = true;
             SetClientName();
             SetCallSign();
             SetCallSignDigital();
             SetCallSignString();
             txtCallSign2.Visible = false;
             txtCallSignDigital2.Visible = false;
-            OptionButton4.Checked = true;
         }
         protected void InitComboBoxBranch()
         {
@@ -814,7 +814,11 @@ namespace ElectronicApplicationSupport.common.form
             }
             catch (System.Exception exception)
             {
-                tran.Rollback();
+                if (tran != null)
+                {
+                    tran.Rollback();
+                    tran = null;
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", exception);
             }
             finally
@@ -907,7 +911,11 @@ namespace ElectronicApplicationSupport.common.form
             }
             catch (System.Exception exception)
             {
-                tran.Rollback();
+                if (tran != null)
+                {
+                    tran.Rollback();
+                    tran = null;
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", exception);
             }
             finally
