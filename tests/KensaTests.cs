@@ -422,6 +422,33 @@ public class KensaTests
         Assert.Equal("データチェックが完了しました。", seen[3]);
     }
 
+    // A second run in the dialog, after one that passed (届け1 alone), reports 届け2's errors and announces no completion.
+    [Fact]
+    public void KensaSecondCheckWithErrorsIsNotCompleted()
+    {
+        var word = NewDocument("kensa2019a.dotx", Kensa(4).Append(("2/検査の有無", 1)).ToArray());
+        Run(word,
+            Click("KensaForm", "DataCheckButton"),
+            On("KensaDataCheckDialog", f =>
+            {
+                foreach (var box in new[] { "JikosyoSekkeisyoCheckBox", "KagamiJikosyoConsistencyCheckBox", "ClientCheckBox", "AgentCheckBox" })
+                    ((CheckBox)Get(f, box)).Checked = false;
+                Press(f, "ExecuteButton");
+            }),
+            Answer(),
+            On("KensaDataCheckDialog", f =>
+            {
+                ((CheckBox)Get(f, "JikosyoSekkeisyoCheckBox")).Checked = true;
+                Press(f, "ExecuteButton");
+            }),
+            Answer(),
+            Close("KensaDataCheckDialog"),
+            Close("KensaForm"));
+        Assert.Equal("データチェックが完了しました。", seen[0]);
+        Assert.Contains("届け2（2ページ）の検査の有無を指定してください。", seen[1]);
+        Assert.Equal(2, seen.Count);
+    }
+
     /// <summary>The fields added after the first <paramref name="before"/> (a page added) filled as the page before them.</summary>
     static void FillAddedAsFirst(Word.FormFields fields, int before)
     {

@@ -295,6 +295,8 @@ namespace ElectronicApplicationSupport.common.form
                 return;
             }
 
+            Result = false;
+
             // Registers the step as "未" before it runs, so a run that stops part-way leaves it
             // pending in the saved status. A false return from SetPageCheck aborts the whole run.
             if (this.KagamiCheckBox.Checked && !this.WordData.PageCheckes.SetPageCheck(this.GetKagamiTodoke1Key(), "未", 0))
@@ -769,7 +771,7 @@ namespace ElectronicApplicationSupport.common.form
                                     //対応する工事設計書１の値を取得し、二つの比較チェックを行う
                                     if (WordData.MY_YOSHIKI == Constants.YOSHIKI.FB2019A || WordData.MY_YOSHIKI == Constants.YOSHIKI.FX2019A)
                                     {
-                                        for (int s = 0; s < WordData.Pages.PageSets[sekkeisyoRow].Sekkeisyo1PageNoList.Count; s++)
+                                        for (int s = 0; sekkeisyoRow < WordData.Pages.PageSets.Count && s < WordData.Pages.PageSets[sekkeisyoRow].Sekkeisyo1PageNoList.Count; s++)
                                         {
                                             WordData.GetPage(Constants.Paper.Sekkeisyo1, ref sekkeisyo1, WordData.Pages.PageSets[sekkeisyoRow].Sekkeisyo1PageNoList[s]);
                                             done = this.CheckSekkeisyo1Sekkeisyo2Equal(WordData, WordData.Pages.PageSets[sekkeisyoRow].Sekkeisyo1PageNoList[s], sekkeisyo1, WordData.Pages.PageSections[i].PageNo, sekkeisyo2, ref errorMessages, ref warnMessages, ref infoMessages);
@@ -891,7 +893,7 @@ namespace ElectronicApplicationSupport.common.form
                                         dataReader.ReadFollowSection(WordData, "別紙", m, Constants.Shinsei.Nothing);
                                     }
                                 }
-                                done = this.CheckKagamiJikosyo1Total(WordData, kagamiTodoke1, WordData.Besshi, ref errorMessages, ref warnMessages, ref infoMessages);
+                                done = this.CheckKagamiBesshiTotal(WordData, kagamiTodoke1, WordData.Besshi, ref errorMessages, ref warnMessages, ref infoMessages);
                             }
 
                             //工事設計書総数チェック
@@ -927,7 +929,7 @@ namespace ElectronicApplicationSupport.common.form
                                             dataReader.ReadFollowSection(WordData, "工事設計書2", m, Constants.Shinsei.Nothing);
                                         }
                                     }
-                                    done = this.CheckKagamiJikosyo2Total(WordData, kagamiTodoke1, WordData.Sekkeisyo2, ref errorMessages, ref warnMessages, ref infoMessages);
+                                    done = this.CheckKagamiSekkeisyo2Total(WordData, kagamiTodoke1, WordData.Sekkeisyo2, ref errorMessages, ref warnMessages, ref infoMessages);
                                 }
                             }
                         }
@@ -1083,7 +1085,7 @@ namespace ElectronicApplicationSupport.common.form
                                     if (errorMessages.Count == 0 && jikosyo2PageNo != 0)
                                     {
                                         jikosyo2 = new Dictionary<string, FormField>();
-                                        WordData.GetPage(Constants.Paper.Jikosyo2, ref jikosyo2, jikosyo1PageNo);
+                                        WordData.GetPage(Constants.Paper.Jikosyo2, ref jikosyo2, jikosyo2PageNo);
                                         done = this.CheckJikosyo2Sekkeisyo1Equal(WordData, jikosyo2PageNo, jikosyo2, WordData.Pages.PageSections[i].PageNo, sekkeisyo1, ref errorMessages, ref warnMessages, ref infoMessages);
                                     }
                                 }
