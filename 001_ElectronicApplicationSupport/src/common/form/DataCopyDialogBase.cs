@@ -54,7 +54,7 @@ namespace ElectronicApplicationSupport.common.form
             ToolTip1.SetToolTip(AllCheckButton, "すべての項目をチェック・解除します。");
             ToolTip1.SetToolTip(ExecuteButton, "データコピーを開始します。");
             ToolTip1.SetToolTip(CloseButton, "データコピーを終了します。");
-            foreach (Control item in this.Controls)
+            foreach (Control item in new System.Collections.ArrayList(this.Controls))
             {
                 // Only controls whose exact type is CheckBox are moved, so subclasses of CheckBox
                 // stay on the form. Moving them into CopyGroupBox lets the check-all button reach
