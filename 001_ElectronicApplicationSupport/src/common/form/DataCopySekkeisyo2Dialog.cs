@@ -81,10 +81,11 @@ namespace ElectronicApplicationSupport.common.form
             if (sekkeisyo2.ContainsKey("周波数番号1")) sekkeisyo2["周波数番号1"].CopyBool = this.FrequencyCheckBox.Checked;
             // Each numbered slot from 1 to 15 has the same key pattern: number, emission type,
             // free-text emission type, frequency and antenna power. The ContainsKey guard skips
-            // fields the page does not have, so an absent key never throws. No 周波数1 key is set in
-            // this method, so that field keeps whatever SetCopyDefault gave it.
+            // fields the page does not have, so an absent key never throws. The 周波数1 key follows
+            // the checkbox like every other slot.
             if (sekkeisyo2.ContainsKey("電波の型式1")) sekkeisyo2["電波の型式1"].CopyBool = this.FrequencyCheckBox.Checked;
             if (sekkeisyo2.ContainsKey("電波の型式フリー1")) sekkeisyo2["電波の型式フリー1"].CopyBool = this.FrequencyCheckBox.Checked;
+            if (sekkeisyo2.ContainsKey("周波数1")) sekkeisyo2["周波数1"].CopyBool = this.FrequencyCheckBox.Checked;
             if (sekkeisyo2.ContainsKey("空中線電力1")) sekkeisyo2["空中線電力1"].CopyBool = this.FrequencyCheckBox.Checked;
             if (sekkeisyo2.ContainsKey("周波数番号2")) sekkeisyo2["周波数番号2"].CopyBool = this.FrequencyCheckBox.Checked;
             if (sekkeisyo2.ContainsKey("電波の型式2")) sekkeisyo2["電波の型式2"].CopyBool = this.FrequencyCheckBox.Checked;
