@@ -225,8 +225,9 @@ namespace ElectronicApplicationSupport.common.form
             foreach (var x in wordData.Pages.PageSections)
             {
                 // This is a substring test. A section name that appears inside paperName counts as
-                // a match, so related names can be counted together.
-                if (paperName.IndexOf(x.Name) > -1)
+                // a match unless only one of the two ends in 2, so related names can be counted
+                // together.
+                if (paperName.IndexOf(x.Name) > -1 && paperName.EndsWith("2") == x.Name.EndsWith("2"))
                 {
                     if (reslutIndex == pageNo)
                     {
@@ -354,7 +355,7 @@ namespace ElectronicApplicationSupport.common.form
                         }
 
                         //常設variableに設定後、展開した値は消去する
-                        wordData.Mapping.InitSekkeisyo1(wordData, ref besshi, shinsei);
+                        wordData.Mapping.InitBesshi(wordData, ref besshi, shinsei);
                         wordData.Besshi[pageNo] = besshi;
                         break;
                     case "届け2":
