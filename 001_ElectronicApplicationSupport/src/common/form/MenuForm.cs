@@ -190,7 +190,7 @@ namespace common.form
             InitializeData(user);
 
             // フォーム初期化
-            user = UserMenuFlag ? Constants.User.User : Constants.User.Admin;
+            user = UserMenuFlag ? Constants.User.User : user;
             InitializeForm(user);
         }
 
