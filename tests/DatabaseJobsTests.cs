@@ -517,4 +517,20 @@ public class DatabaseJobsTests
         // the かがみ's 7th field (templates/cr2019a.dotx)
         Assert.Equal(2, document.FormFields[7].DropDown.Value);
     }
+
+    // Municipality-code check of a 事項書's address kana (TM_AreaCode): a kana holding the reading of the address's
+    // municipality passes; one of another municipality stops the check (MSG174_E).
+    [Theory]
+    [InlineData("トウキョウトチヨダクチヨダ", "メッセージ")]
+    [InlineData("トウキョウトミナトクチヨダ", "エラー")]
+    public void MunicipalityCodeCheckComparesTheAddressKana(string kana, string message)
+    {
+        var word = new Word.Application();
+        // the 事項書's 免許人住所フリガナ, 免許人都道府県市区町村コード and 免許人住所 (templates/cr2019a.dotx)
+        NewDocument(word, new Dictionary<int, string> { [98] = kana, [99] = "13101", [100] = "東京都千代田区千代田1-1" });
+        var seen = new List<string>();
+        Start(word, Menu("MunicipalityCodeButton"), In<MunicipalityCodeDialog>(f => { }, "ConfirmButton"), Message(seen));
+
+        Assert.Equal(new[] { message }, seen);
+    }
 }

@@ -204,8 +204,9 @@ namespace common.form
 
                         //住所フリガナが入力されている場合は入力支援を参照し、住所フリガナが存在することを確認する
                         addresViewString = MunicipalityListView.Items[rowindex].SubItems[(int)ColumnOrder.AddressKana].Text;
-                        // Kana is checked only when the row has one. An empty kana passes.
-                        if (!string.IsNullOrEmpty(addresViewString) && string.IsNullOrEmpty(dbService.GetAddressKana(viewCodes)))
+                        // Kana is checked only when the row has one: it must contain the kana registered for
+                        // the code found above. An empty kana passes.
+                        if (!string.IsNullOrEmpty(addresViewString) && dbService.GetTownNameKana(viewCodes, addresViewString) == null)
                         {
                             string str = MunicipalityListView.Items[rowindex].SubItems[(int)ColumnOrder.Category].Text;
                             MessageUtil.ShowMessage(MessageUtil.MessageKbn.Error, "MSG174_E", null,
