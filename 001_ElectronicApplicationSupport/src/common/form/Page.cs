@@ -431,6 +431,8 @@ namespace ElectronicApplicationSupport.common.form
                         if (SetCount == PageSets.Count)
                         {
                             ps = new PageSet();
+                            ps.Sekkeisyo1PageNoList = new List<int>();
+                            ps.Sekkeisyo1PosList = new List<int>();
                         }
                         ps.Jikosyo1PageNo = ((PageSection)PageSections[i]).PageNo;
                         ps.Jikosyo1Pos = ((PageSection)PageSections[i]).Pos;
@@ -451,6 +453,11 @@ namespace ElectronicApplicationSupport.common.form
                         }
                         ps.Jikosyo1PageNo = ((PageSection)PageSections[i]).PageNo;
                         ps.Jikosyo1Pos = ((PageSection)PageSections[i]).Pos;
+                        if (SEKKEISYO1_COUNT == 0 && JIKOSYO2_COUNT == 0)
+                        {
+                            PageSets.Add(ps);
+                            SetCount++;
+                        }
                         break;
                     case "無線局事項書2":
                         ps.Jikosyo2PageNo = ((PageSection)PageSections[i]).PageNo;
@@ -475,7 +482,7 @@ namespace ElectronicApplicationSupport.common.form
                         SetCount++;
                         break;
                     case "工事設計書1":
-                        if (SetCount == PageSets.Count && JIKOSYO1_COUNT == 0)
+                        if (SetCount == PageSets.Count && JIKOSYO1_COUNT == 0 && (i == 0 || ((PageSection)PageSections[i - 1]).Name != "工事設計書1"))
                         {
                             ps = new PageSet();
                             ps.Sekkeisyo1PageNoList = new List<int>();
@@ -490,11 +497,16 @@ namespace ElectronicApplicationSupport.common.form
                         }
                         ps.Sekkeisyo1PageNoList.Add(((PageSection)PageSections[i]).PageNo);
                         ps.Sekkeisyo1PosList.Add(((PageSection)PageSections[i]).Pos);
+                        if (SEKKEISYO2_COUNT == 0 && (i + 1 == PageSections.Count || ((PageSection)PageSections[i + 1]).Name != "工事設計書1"))
+                        {
+                            PageSets.Add(ps);
+                            SetCount++;
+                        }
                         break;
                     case "工事設計書2":
                         ps.Sekkeisyo2PageNo = ((PageSection)PageSections[i]).PageNo;
                         ps.Sekkeisyo2Pos = ((PageSection)PageSections[i]).Pos;
-                        // This is the case that adds a set holding 工事設計書1 entries.
+                        // This case adds a set holding 工事設計書1 entries.
                         PageSets.Add(ps);
                         SetCount++;
                         break;
