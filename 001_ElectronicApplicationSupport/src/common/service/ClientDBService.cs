@@ -64,7 +64,10 @@ namespace ElectronicApplicationSupport.common.service
             catch (System.Exception except)
             {
 
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
@@ -101,7 +104,10 @@ namespace ElectronicApplicationSupport.common.service
             {
 
                 // Undoes a partial insert before the exception is rewrapped.
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
