@@ -284,6 +284,21 @@ public class CRTests
         Assert.Contains("株式会社テスト", File.ReadAllText(file));
     }
 
+    // 識別信号 pairs each analog call sign (N: name and number) with the digital one (S) of its position; an analog
+    // station without a digital one is listed alone
+    [Fact]
+    public void ApplicationXmlListsAnAnalogCallSignWithoutADigitalOne()
+    {
+        Checked("J", "識別信号デジタル", "500000005");
+        string file = Path.Combine(Path.GetTempPath(), "cr-callsign.xml");
+        File.Delete(file);
+        Run(On("CRForm", f => { Tab(f, "XMLTabPage"); Click(f, "ApplicationXMLCreateButton"); }),
+            On("DialogForm", ChooseFile(file)),
+            On("message", Answer(DialogResult.OK)));
+        Assert.Equal("N とうきょう 101 S 500000005 N とうきょう 102", string.Join(" ", System.Xml.Linq.XDocument.Load(file).Descendants()
+            .Where(e => e.Parent != null && e.Parent.Name.LocalName == "識別信号情報").Select(e => e.Value)));
+    }
+
     // 周波数等 follows the 範囲 rows chosen (CrXMLFreqencySectionService reads the entries by position): the analog
     // rows of Filled (16K, F3E, 154.45～154.49MHz 3波) or, with those blank, the digital 建造物の規制を受けないＩＩＢ (F1E)
     // on 154.44375～154.55625MHz 19波; 5W either way. The XML is made after the data check has passed the pages (範囲1

@@ -1006,8 +1006,8 @@ namespace ElectronicApplicationSupport.saimen
                 string[] splitSignal1 = dataSetDic["識別信号"].Replace("μ", ",").Split(",".ToCharArray());
                 string[] splitSignal2 = dataSetDic["識別符号"].Replace("μ", ",").Split(",".ToCharArray());
 
-                // Iterates over the analog list and indexes the digital list at the same position,
-                // so the digital list must have at least as many items. Output order is N, S, N,
+                // Iterates over the analog list and indexes the digital list at the same position.
+                // Analog items beyond the digital list are output alone. Output order is N, S, N,
                 // S.
                 for (int i2 = 0; i2 < splitSignal1.Length; i2++)
                 {
@@ -1022,6 +1022,10 @@ namespace ElectronicApplicationSupport.saimen
                     };
                     l.Add(i);
 
+                    if (i2 >= splitSignal2.Length)
+                    {
+                        continue;
+                    }
                     string s2 = splitSignal2[i2];
                     i = new 識別信号情報
                     {

@@ -2040,8 +2040,8 @@ namespace ElectronicApplicationSupport.common.service
                 string[] analogShingou = jikosho["識別信号アナログ"].CSV.Replace("μ".ToCharArray()[0], ",".ToCharArray()[0]).Split(",".ToCharArray());
                 string[] digitalShingou = jikosho["識別信号デジタル"].CSV.Replace("μ".ToCharArray()[0], ",".ToCharArray()[0]).Split(",".ToCharArray());
 
-                // Analog and digital signals are paired by index. The digital list must have at
-                // least as many entries as the analog list, and extra digital entries are not
+                // Analog and digital signals are paired by index. Analog entries beyond the
+                // digital list are output alone, and extra digital entries are not
                 // output.
                 for (int i = 0; i < analogShingou.Length; i++)
                 {
@@ -2056,6 +2056,10 @@ namespace ElectronicApplicationSupport.common.service
                     };
                     sikibetsuShingou.Add(sikibetsuShingouJouhou);
 
+                    if (i >= digitalShingou.Length)
+                    {
+                        continue;
+                    }
                     string singoD = digitalShingou[i];
                     sikibetsuShingouJouhou = new _101101ALL.識別信号情報
                     {
@@ -2749,9 +2753,9 @@ namespace ElectronicApplicationSupport.common.service
             }
 
             string spriasKbn = null;
-            // The supplement "X" is set for every Mlmp station type except "MB". Get無線局の種別 throws
-            // for an unknown index, so this call also rejects it.
-            if (!Get無線局の種別(false, kagami["無線局の種別"].DropDownShort).Equals("MB"))
+            // The supplement "X" is set for every Mlmp station type except "MB" and the blank choice.
+            // Get無線局の種別 throws for an unknown index, so this call also rejects it.
+            if (!(Get無線局の種別(false, kagami["無線局の種別"].DropDownShort) ?? "MB").Equals("MB"))
             {
                 spriasKbn = "X";
             }
