@@ -175,7 +175,10 @@ namespace ElectronicApplicationSupport.common.service
             catch (System.Exception except)
             {
 
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
@@ -209,7 +212,10 @@ namespace ElectronicApplicationSupport.common.service
             catch (System.Exception except)
             {
 
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
