@@ -128,9 +128,12 @@ namespace ElectronicApplicationSupport.common.service
             catch (System.Exception except)
             {
 
-                // Reached for failures after the transaction began, so nothing partial is
+                // Rolls back failures after the transaction began, so nothing partial is
                 // committed.
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
@@ -169,7 +172,10 @@ namespace ElectronicApplicationSupport.common.service
             catch (System.Exception except)
             {
 
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
@@ -211,7 +217,10 @@ namespace ElectronicApplicationSupport.common.service
             catch (System.Exception except)
             {
 
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
