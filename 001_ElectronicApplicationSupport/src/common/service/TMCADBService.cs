@@ -111,7 +111,10 @@ namespace ElectronicApplicationSupport.common.service
             catch (System.Exception except)
             {
 
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
@@ -150,7 +153,10 @@ namespace ElectronicApplicationSupport.common.service
 
                 // Any exception after the transaction began undoes the insert before it is
                 // rewrapped.
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
