@@ -112,7 +112,10 @@ namespace ElectronicApplicationSupport.common.service
 
                 // Failures are rolled back and rewrapped, so callers see only the application
                 // exception.
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
@@ -148,7 +151,10 @@ namespace ElectronicApplicationSupport.common.service
             catch (System.Exception except)
             {
 
-                myTransaction.Rollback();
+                if (myTransaction != null)
+                {
+                    myTransaction.Rollback();
+                }
                 throw new ElectronicApplicationSupportException("Sql Error", except);
             }
             finally
