@@ -5,7 +5,7 @@ namespace ElectronicApplicationSupport.common.service.xml._117501H012
 {
     /// <summary>
     /// 住所（フリガナあり）</summary>
-    [XmlType("住所")]
+    [XmlType("住所カナ")]
     public class 住所カナ : 住所
     {
         /// <summary>
@@ -31,8 +31,8 @@ namespace ElectronicApplicationSupport.common.service.xml._117501H012
         public 住所カナ(都道府県_市区町村 都道府県_市区町村, string 町_丁目, string 町_丁目フリガナ) : base(都道府県_市区町村, 町_丁目)
         {
             // Only the furigana is set here. The base 住所 constructor fills 都道府県_市区町村 and 町_丁目
-            // first. The XmlType name "住所" matches the base type, so both serialize under the same
-            // type name.
+            // first. The XmlType name "住所カナ" differs from the base type, so each serializes under its
+            // own type name.
             this.町_丁目フリガナ = 町_丁目フリガナ;
         }
     }
