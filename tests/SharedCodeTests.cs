@@ -49,6 +49,18 @@ public class SharedCodeTests
         Assert.Equal(foot, StringUtil.GetLicenceFootFromString(licence));
     }
 
+    // a call sign split into the XML's 識別信号_名称 and 識別信号_連番部
+    [Theory]
+    [InlineData("とうきょう101", "とうきょう", "101")]
+    [InlineData("ABC123", "ABC", "123")]
+    [InlineData("OZABA5123", "OZABA5", "123")]
+    [InlineData("12AB345", "12AB", "345")]
+    public void CallSignSplitsIntoNameAndNumber(string callSign, string name, string number)
+    {
+        Assert.Equal(name, CommonUtil.GetSymbolFromString(callSign));
+        Assert.Equal(number, CommonUtil.GetNumberFromString(callSign));
+    }
+
     [Theory]
     [InlineData("A1号,A2号μA3号", 2, 3)]
     [InlineData("A1号", 1, 1)]

@@ -233,7 +233,7 @@ namespace ElectronicApplicationSupport.common.util
             if (valueMatch.Success)
             {
                 //記号部分の文字数が4より多い場合は「特記」
-                if (changeMinus.Split(valueMatch.Value.ToCharArray())[1].Length > 4)
+                if (valueMatch.Value.Length > 4)
                 {
                     result.GitekiOrShonin = Constants.GitekiOrShonin.GITEKI;
                 }
@@ -273,8 +273,8 @@ namespace ElectronicApplicationSupport.common.util
             {
                 return "";
             }
-            // "OZABA"に前一文字一致検索
-            Match match = Regex.Match(myValue, @"[OZABA5]");
+            // "OZABA5"に前方一致検索
+            Match match = Regex.Match(myValue, @"OZABA5");
             if (match.Success && (match.Index == 0))
             {
                 return "OZABA5";
@@ -283,9 +283,9 @@ namespace ElectronicApplicationSupport.common.util
             match = Regex.Match(myValue, @"[^0-9]+");
             if (match.Success)
             {
-                // Takes the first match's length from the start of the string. When the value
-                // begins with digits, this returns leading characters rather than the symbol run.
-                return myValue.Substring(0, match.Length);
+                // Takes everything from the start of the string to the end of the first match, so
+                // any leading digits stay with the symbol, as in the other parser.
+                return myValue.Substring(0, match.Index + match.Length);
             }
             return "";
         }
@@ -302,12 +302,11 @@ namespace ElectronicApplicationSupport.common.util
                 return "";
             }
 
-            // "OZABA"に前一文字一致検索
-            Match match = Regex.Match(myValue, @"[OZABA5]");
+            // "OZABA5"に前方一致検索
+            Match match = Regex.Match(myValue, @"OZABA5");
             if (match.Success && (match.Index == 0))
             {
-                // The match is one character long, so only the first character is dropped here.
-                // The other method drops the full "OZABA5" prefix, so the two can disagree.
+                // The full "OZABA5" prefix is dropped here, as in the other method.
                 return myValue.Substring(match.Length);
             }
 
