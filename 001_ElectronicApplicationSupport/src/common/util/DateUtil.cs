@@ -44,14 +44,14 @@ namespace ElectronicApplicationSupport.common.util
                 { result.CheckResult = false; return result; }
 
                 //提出対象警消日から6ヶ月以内であることを確認する
-                DateTime.TryParse(sdate, out DateTime Ddate);
+                DateTime.TryParse(Regex.Replace(sdate, "元", "1"), out DateTime Ddate);
                 // The accepted window is from six months before the entered date plus one day up
                 // to three months before it, so today must fall inside it. Example: entered
                 // 2024/9/30 gives 2024/3/31 to 2024/6/30.
                 Ddate = Ddate.AddMonths(-6);
                 Ddate = Ddate.AddDays(1);
 
-                DateTime.TryParse(sdate, out DateTime sondate);
+                DateTime.TryParse(Regex.Replace(sdate, "元", "1"), out DateTime sondate);
                 sondate = sondate.AddMonths(-3);
 
                 // Only the window is tested here; a date outside it is collected and checking
