@@ -939,11 +939,14 @@ namespace ElectronicApplicationSupport.common.util
                 // The hook is installed just before MessageBox.Show, which creates the box on this
                 // same thread. The box's first activation is therefore seen by HookProc, and that
                 // is where the box is moved.
-                m_hHook = WinAPI.SetWindowsHookEx(WinAPI.WH_CBT, new WinAPI.HOOKPROC(HookProc), hInstance, threadId);
+                WinAPI.HOOKPROC hookProc = new WinAPI.HOOKPROC(HookProc);
+                m_hHook = WinAPI.SetWindowsHookEx(WinAPI.WH_CBT, hookProc, hInstance, threadId);
 
                 // This call blocks until the user closes the box. The hook has already removed
                 // itself by then, on the first activation.
-                return MessageBox.Show(m_ownerWindow, messageBoxText, caption, button, icon);
+                DialogResult result = MessageBox.Show(m_ownerWindow, messageBoxText, caption, button, icon);
+                GC.KeepAlive(hookProc);
+                return result;
             }
 
             private DialogResult PrivateShow(string messageBoxText, string caption, MessageBoxButtons button)
@@ -951,9 +954,12 @@ namespace ElectronicApplicationSupport.common.util
                 IntPtr hInstance = WinAPI.GetWindowLong(m_ownerWindow.Handle, WinAPI.GWL_HINSTANCE);
                 IntPtr threadId = WinAPI.GetCurrentThreadId();
 
-                m_hHook = WinAPI.SetWindowsHookEx(WinAPI.WH_CBT, new WinAPI.HOOKPROC(HookProc), hInstance, threadId);
+                WinAPI.HOOKPROC hookProc = new WinAPI.HOOKPROC(HookProc);
+                m_hHook = WinAPI.SetWindowsHookEx(WinAPI.WH_CBT, hookProc, hInstance, threadId);
 
-                return MessageBox.Show(m_ownerWindow, messageBoxText, caption, button);
+                DialogResult result = MessageBox.Show(m_ownerWindow, messageBoxText, caption, button);
+                GC.KeepAlive(hookProc);
+                return result;
             }
 
             /// <summary>
