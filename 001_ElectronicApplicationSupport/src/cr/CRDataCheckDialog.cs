@@ -19,6 +19,11 @@ namespace ElectronicApplicationSupport.cr
         private bool resultCheckKagamiToJikosho;
 
         /// <summary>
+        /// Set when any page-by-page cover sheet check fails; cleared when the total check reads it.
+        /// </summary>
+        private bool anyCheckKagamiToJikoshoFailed;
+
+        /// <summary>
         /// 必要なデザイナー変数です。
         /// </summary>
         private System.ComponentModel.IContainer components = null;
@@ -67,20 +72,23 @@ namespace ElectronicApplicationSupport.cr
             // Stored and returned, so the total check can later combine its own outcome with this
             // page's outcome.
             resultCheckKagamiToJikosho = crDataCheckService.CheckDataKagamiAndJikosyo(kagami, jikosyo1, jikosyo1PageNo, ref errorMessages, ref warnMessages);
+            anyCheckKagamiToJikoshoFailed |= !resultCheckKagamiToJikosho;
             return resultCheckKagamiToJikosho;
         }
 
         protected override bool CheckKagamiJikosyo1Total(DataManager wordData, Dictionary<string, FormField> kagami, List<Dictionary<string, FormField>> jikosyo1, ref List<string> errorMessages, ref List<string> warnMessages, ref List<string> infoMessages)
         {
             CRDataCheckService crDataCheckService = new CRDataCheckService(wordData);
+            bool pagesPassed = resultCheckKagamiToJikosho && !anyCheckKagamiToJikoshoFailed;
+            anyCheckKagamiToJikoshoFailed = false;
 
             // The jikosyo1 argument is not used; the pages come from wordData, and the design
             // pages are passed as well. The total check writes only warnings.
             if (crDataCheckService.CheckDataKagamiAndJikosyoTotal(kagami, wordData.Jikosyo1, wordData.Sekkeisyo1, ref warnMessages))
             {
-                // Passing the total check only yields success if the last page-by-page check also
+                // Passing the total check only yields success if every page-by-page check also
                 // passed, so one failing page still fails the whole result.
-                return resultCheckKagamiToJikosho;
+                return pagesPassed;
             }
             return false;
         }
