@@ -335,7 +335,7 @@ namespace ElectronicApplicationSupport.cr
 
 				// When analog and digital call signs have equal counts, they are stored together
 				// as "analog/digital" for each licence.
-				if (txtCallSignCount.Text == txtCallSignDigitalCount.Text)
+				if (txtCallSignCount.Text == txtCallSignDigitalCount.Text && !StringUtil.IsBlank(txtCallSignDigitalCSV.Text))
 				{
 					param["callsign"] = param["callsign"] + "/" + txtCallSignDigitalCSV.Text.Split(char.Parse(","))[i];
 				}
