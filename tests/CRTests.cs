@@ -369,11 +369,11 @@ public class CRTests
     }
 
     // ATIS numbers starting 1 are looked up in the sheet 簡易 (S in 車／携), those starting 3 in 小エリア (S in its
-    // スプリアス column): S, an old-spurious set, as 工事設計書 備考1 3:旧スプリアス says
+    // スプリアス column): S, an old-spurious set, as 工事設計書 備考1 3:旧スプリアス says; 小エリア has no 周波数 to compare
     [Theory]
-    [InlineData("100000000005")]
-    [InlineData("300000000005")]
-    public void AtisCheckComparesTheApplicationWithTheWorkbook(string atisNo)
+    [InlineData("100000000005", "○")]
+    [InlineData("300000000005", "－")]
+    public void AtisCheckComparesTheApplicationWithTheWorkbook(string atisNo, string frequency)
     {
         List<string> results = AtisCheck("Analog", "S", "ATIS番号", atisNo, "S", "備考1", "3");
         Assert.Equal(atisNo + ":3波", results[0]);
@@ -381,6 +381,7 @@ public class CRTests
         Assert.Contains("スプリアス=○S", results);
         Assert.Contains("チャンネル=○", results);
         Assert.Contains("電波の型式=○", results);
+        Assert.Contains("周波数=" + frequency, results);
         Assert.Contains("空中線電力=○", results);
         Assert.Equal("", results.Last());
     }

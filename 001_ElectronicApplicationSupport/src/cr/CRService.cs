@@ -185,10 +185,11 @@ namespace ElectronicApplicationSupport.cr
                             }
                             else
                             {
-                                // A number with any other leading digit gets an error message, but
-                                // the loop still builds a query with the sheet and select from the
-                                // previous item.
+                                // A number with any other leading digit gets an error message and
+                                // is skipped without building a query.
                                 ERROR_MSG_Analog += MessageUtil.GetMessage(ERR_MSG_ID.MSG012_E.ToString(), new string[] { ATISNoTmp });
+                                countTemp++;
+                                continue;
                             }
 
                             string atisNoSql = ToSqlNumber(ATISNoTmp);
@@ -252,12 +253,15 @@ namespace ElectronicApplicationSupport.cr
                         foreach (string ATISNoStr in model.Analog.ATISNo.Split(','))
                         {
                             int count = 0;
+                            long atisNo;
+                            bool isNumber = long.TryParse(ATISNoStr, out atisNo);
                             foreach (DataRow rowTmp in ALL_DATA.Rows)
                             {
                                 // This counts the rows whose inclusive range covers the number.
-                                // long.Parse throws on a non-numeric entry or cell, and the outer
-                                // catch then shows the exception and ends all remaining checks.
-                                if (long.Parse(rowTmp[1].ToString()) <= long.Parse(ATISNoStr) && long.Parse(ATISNoStr) <= long.Parse(rowTmp[2].ToString()))
+                                // A non-numeric entry matches no row. long.Parse throws on a
+                                // non-numeric cell, and the outer catch then shows the exception
+                                // and ends all remaining checks.
+                                if (isNumber && long.Parse(rowTmp[1].ToString()) <= atisNo && atisNo <= long.Parse(rowTmp[2].ToString()))
                                 {
                                     count++;
                                 }
@@ -290,7 +294,7 @@ namespace ElectronicApplicationSupport.cr
                                     analogExcelModel.ATISNo = StringUtil.IsBlank(row[0].ToString()) ? "空欄" : row[0].ToString();
                                     analogExcelModel.Katashiki_Ninsho = StringUtil.IsBlank(row[3].ToString()) ? "空欄" : row[3].ToString();
                                     // Only 簡易 rows carry 車／携 and 周波数. 小エリア rows fill Spurious
-                                    // instead, and their other fields keep whatever was set
+                                    // instead and mark 周波数 blank; 車／携 keeps whatever was set
                                     // before.
                                     if (ATISNoStr.IndexOf("1") == 0)
                                     {
@@ -303,6 +307,7 @@ namespace ElectronicApplicationSupport.cr
                                     else if (ATISNoStr.IndexOf("3") == 0)
                                     {
                                         analogExcelModel.Spurious = StringUtil.IsBlank(row[9].ToString()) ? "空欄" : row[9].ToString();
+                                        analogExcelModel.Frequency = "空欄";
                                         analogExcelModel.Channel = StringUtil.IsBlank(row[6].ToString()) ? "空欄" : row[6].ToString();
                                         analogExcelModel.Katashiki = StringUtil.IsBlank(row[7].ToString()) ? "空欄" : row[7].ToString();
                                         analogExcelModel.Power = StringUtil.IsBlank(row[8].ToString()) ? "空欄" : row[8].ToString();
@@ -387,9 +392,11 @@ namespace ElectronicApplicationSupport.cr
                         foreach (string callSignNo in model.Digital.CallSignDigital.Split(','))
                         {
                             int count = 0;
+                            long callSign;
+                            bool isNumber = long.TryParse(callSignNo, out callSign);
                             foreach (DataRow rowTmp in ALL_DATA.Rows)
                             {
-                                if (long.Parse(rowTmp[1].ToString()) <= long.Parse(callSignNo) && long.Parse(callSignNo) <= long.Parse(rowTmp[2].ToString()))
+                                if (isNumber && long.Parse(rowTmp[1].ToString()) <= callSign && callSign <= long.Parse(rowTmp[2].ToString()))
                                 {
                                     count++;
                                 }
