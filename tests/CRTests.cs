@@ -301,11 +301,12 @@ public class CRTests
 
     // 周波数等 follows the 範囲 rows chosen (CrXMLFreqencySectionService reads the entries by position): the analog
     // rows of Filled (16K, F3E, 154.45～154.49MHz 3波) or, with those blank, the digital 建造物の規制を受けないＩＩＢ (F1E)
-    // on 154.44375～154.55625MHz 19波; 5W either way. The XML is made after the data check has passed the pages (範囲1
-    // left blank in the digital case).
+    // on 154.44375～154.55625MHz 19波; 5W either way; 周波数_入力形式 2 only when some row is given. The XML is made
+    // after the data check has passed the pages (範囲1 left blank in the digital case).
     [Theory]
-    [InlineData("3", "2", "12", "1", "1", "16K0 F3E 154450000 154490000 3 5")]
-    [InlineData("1", "1", "1", "7", "3", "5K80 F1E 154443750 154556250 19 5")]
+    [InlineData("3", "2", "12", "1", "1", "2 16K0 F3E 154450000 154490000 3 5")]
+    [InlineData("1", "1", "1", "7", "3", "2 5K80 F1E 154443750 154556250 19 5")]
+    [InlineData("1", "1", "1", "1", "1", "")]
     public void ApplicationXmlFrequenciesFollowTheRangeRows(string row1, string row2, string row3, string row10, string row11, string expected)
     {
         const string range = "電波の型式並びに希望する周波数の範囲及び空中線電力範囲";
@@ -315,7 +316,7 @@ public class CRTests
         Run(On("CRForm", f => { Tab(f, "XMLTabPage"); Click(f, "ApplicationXMLCreateButton"); }),
             On("DialogForm", ChooseFile(file)),
             On("message", Answer(DialogResult.OK)));
-        var names = new[] { "占有周波数帯幅", "電波の型式", "周波数_始", "周波数_終", "波数", "空中線電力" };
+        var names = new[] { "周波数_入力形式", "占有周波数帯幅", "電波の型式", "周波数_始", "周波数_終", "波数", "空中線電力" };
         Assert.Equal(expected, string.Join(" ", System.Xml.Linq.XDocument.Load(file).Descendants()
             .Where(e => names.Contains(e.Name.LocalName) && e.Ancestors().Any(a => a.Name.LocalName == "周波数等")).Select(e => e.Value)));
     }

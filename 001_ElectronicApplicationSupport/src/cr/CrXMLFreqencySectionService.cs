@@ -34,7 +34,7 @@ namespace ElectronicApplicationSupport.cr
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI4].DropDownShort != 1
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI5].DropDownShort != 1
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI6].DropDownShort != 1
-                    || string.IsNullOrEmpty(jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI7].Value)
+                    || !string.IsNullOrEmpty(jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI7].Value)
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI10].DropDownShort != 1
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI11].DropDownShort != 1
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI12].DropDownShort != 1
@@ -52,7 +52,7 @@ namespace ElectronicApplicationSupport.cr
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI4].DropDownShort != 1
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI5].DropDownShort != 1
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI6].DropDownShort != 1
-                    || string.IsNullOrEmpty(jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI7].Value)
+                    || !string.IsNullOrEmpty(jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI7].Value)
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI10].DropDownShort != 1
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI11].DropDownShort != 1
                     || jikosho[FormItemNameKeys.DENPA_NO_KEISHIKI_NARABINI_KIBOSURU_SHUHASUU_NO_HANI_OYOBI_KUCHU_SENRYOKU_HANI12].DropDownShort != 1
