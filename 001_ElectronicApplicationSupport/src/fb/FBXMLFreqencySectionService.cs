@@ -47,7 +47,7 @@ namespace ElectronicApplicationSupport.fb
                         // Every non-empty free-entry frequency from slots 1 to 10 is checked as it
                         // was typed, before any MHz-to-Hz conversion. Any failed check aborts the
                         // whole build with an exception rather than skipping that frequency.
-                        ResultCheckHukanFreq hukanResult = CommonUtil.checkHukanFreq(Constants.Bureau.FX, jikosho2["無線設備の設置場所1"].Value, freq);
+                        ResultCheckHukanFreq hukanResult = CommonUtil.checkHukanFreq(Constants.Bureau.FB, jikosho2["無線設備の設置場所1"].Value, freq);
 
                         if (!hukanResult.CheckResult)
                         {
