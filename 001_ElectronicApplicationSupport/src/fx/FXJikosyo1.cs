@@ -1354,6 +1354,7 @@ namespace ElectronicApplicationSupport.fx
             Jikosyo1[name].ErrName = value;
             Jikosyo1[name].DB = true;
             Jikosyo1[name].Freq = true;
+            Jikosyo1[name].DataSets = true;
 
         }
         /// <summary>
