@@ -363,11 +363,14 @@ public class FXTests
     }
 
     // 附款 settings: the digital check box goes to FXService, and the XML then carries the note for a fire-service
-    // digital frequency (274.30625 MHz is not Tokyo's own channel).
+    // digital frequency (274.30625 MHz is not Tokyo's own channel), and its marker on the frequency.
     [Fact]
     public void FukanDigitalCheckBoxPutsTheNoteIntoTheXml()
     {
-        Assert.Contains("<附款_入力欄>（注）この周波数の使用は、広域応援又は救援時に限る。</附款_入力欄>", ApplicationXml("DigitalFukanCheckBox"));
+        string xml = ApplicationXml("DigitalFukanCheckBox");
+
+        Assert.Contains("<附款_入力欄>（注）この周波数の使用は、広域応援又は救援時に限る。</附款_入力欄>", xml);
+        Assert.Contains("<周波数の注>（注）</周波数の注>", xml);
     }
 
     // Licence-data registration with 無線局の目的コード chosen: the dialog binds its purpose list (PUB), and the licence

@@ -258,7 +258,8 @@ namespace ElectronicApplicationSupport.fx
                 
                 List<周波数詳細> 周波数詳細 = new List<周波数詳細>();
 
-                // This branch reads Result, while the other checks on this field read Value.
+                // This branch reads Result, the frequency in hertz, while the other checks on this
+                // field, and the frequency note, read Value.
                 if (!string.IsNullOrEmpty(jikosho1["電波の型式並びに希望する周波数の範囲及び空中線電力範囲" + i].Result))
                 {
                     string 周波数 = jikosho1["電波の型式並びに希望する周波数の範囲及び空中線電力範囲" + i].Result;
@@ -280,7 +281,7 @@ namespace ElectronicApplicationSupport.fx
                         波数 = null,
                         コード開始 = null,
                         コード終了 = null,
-                        周波数の注 = Get周波数の注(jikosho1, jikosho2, sekkeisho2, 周波数, sekkeisho_loop_count)
+                        周波数の注 = Get周波数の注(jikosho1, jikosho2, sekkeisho2, jikosho1["電波の型式並びに希望する周波数の範囲及び空中線電力範囲" + i].Value, sekkeisho_loop_count)
                     };
 
                     周波数詳細.Add(detail);
@@ -655,9 +656,9 @@ namespace ElectronicApplicationSupport.fx
             {
                 if ("FDA".Equals(jikosho1["通信事項コード1"].ValueStr))
                 {
-                    // Uses Bureau.ML here, while SetHukanStatus uses Bureau.FX. The flags and the
-                    // per-frequency result can therefore come from different checks.
-                    ResultCheckHukanFreq result = CommonUtil.checkHukanFreq(Bureau.ML, jikosho2["無線設備の設置場所1"].Value, 周波数);
+                    // Uses Bureau.FX, the same as SetHukanStatus. The flags and the per-frequency
+                    // result therefore come from the same check.
+                    ResultCheckHukanFreq result = CommonUtil.checkHukanFreq(Bureau.FX, jikosho2["無線設備の設置場所1"].Value, 周波数);
 
                     switch (result.LicenceType)
                     {
