@@ -256,12 +256,23 @@ public class FXTests
         Assert.False(Field("無線局事項書1", "申請の区分変更").CheckBox.Value);
     }
 
-    // The harmless mistake: both 欠格事由 boxes ticked on an otherwise complete かがみ.
-    [Fact]
-    public void DataCheckFindsBothDisqualificationBoxesTicked()
+    // The harmless mistake: both 欠格事由 boxes ticked on an otherwise complete かがみ, with or without a 復代理人
+    // (who does not make the empty 連絡責任者 section checked).
+    [Theory]
+    [InlineData(false)]
+    [InlineData(true)]
+    public void DataCheckFindsBothDisqualificationBoxesTicked(bool subAgent)
     {
         FillKagami();
         Set(Field("かがみ", "欠格事由有"), "1");
+        if (subAgent)
+        {
+            Fill("かがみ", new Dictionary<string, string>
+            {
+                ["復代理人名前"] = "復代理無線", ["復代理人名前フリガナ"] = "フクダイリ", ["復代理人代表者姓"] = "復代", ["復代理人代表者姓フリガナ"] = "フクダイ",
+                ["復代理人住所"] = "東京都千代田区丸の内１－１",
+            });
+        }
         Drive(
             OnMenu("DataCheckInputTabPage", "DataCheckButton"),
             On<FXDataCheckDialog>(d =>

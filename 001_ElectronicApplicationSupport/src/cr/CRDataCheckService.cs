@@ -52,7 +52,7 @@ namespace ElectronicApplicationSupport.cr
             }
 
             //連絡責任者
-            if (!string.IsNullOrEmpty(Kagami["復代理人住所"].Value) || !string.IsNullOrEmpty(Kagami["連絡責任者姓"].Value))
+            if (!string.IsNullOrEmpty(Kagami["連絡責任者姓"].Value))
             {
                 ParticipantCheck.CheckContact(Kagami, wordData.MY_YOSHIKI, ref errorMessages, ref warnMessages, ref infoMessages);
             }

@@ -65,9 +65,8 @@ namespace ElectronicApplicationSupport.fb
                 ParticipantCheck.CheckAgent(Kagami, Constants.WhoIsAgent.SubAgent, ref errorMessages, ref warnMessages, ref infoMessages);
             }
 
-            // The contact check runs when either the sub-agent address or the contact surname has
-            // been entered.
-            if (!string.IsNullOrEmpty(Kagami["復代理人住所"].Value) || !string.IsNullOrEmpty(Kagami["連絡責任者姓"].Value))
+            // The contact check runs when the contact surname has been entered.
+            if (!string.IsNullOrEmpty(Kagami["連絡責任者姓"].Value))
             {
                 ParticipantCheck.CheckContact(Kagami, wordData.MY_YOSHIKI, ref errorMessages, ref warnMessages, ref infoMessages);
             }

@@ -66,8 +66,7 @@ namespace ElectronicApplicationSupport.fx
                 ParticipantCheck.CheckAgent(Kagami, WhoIsAgent.SubAgent, ref errorMessages, ref warnMessages, ref infoMessages);
             }
 
-            if (!string.IsNullOrEmpty(Kagami["復代理人住所"].Value) ||
-                !string.IsNullOrEmpty(Kagami["連絡責任者姓"].Value))
+            if (!string.IsNullOrEmpty(Kagami["連絡責任者姓"].Value))
             {
                 ParticipantCheck.CheckContact(Kagami, wordData.MY_YOSHIKI, ref errorMessages, ref warnMessages, ref infoMessages);
             }
@@ -2329,10 +2328,10 @@ namespace ElectronicApplicationSupport.fx
         private string GetPowerString(Dictionary<string, FormField> paper, bool isSekkei = false)
         {
             string str = "";
-            // The station statement has 7 power rows and the design sheet has 10. The station
-            // statement is read with the default of 7 even on forms that have 10 rows.
+            // The station statement has 10 power rows on fx2019a and fx2019b and 7 on the later
+            // forms; the design sheet has 10.
             int loopCnt = 7;
-            if (isSekkei)
+            if (isSekkei || paper.ContainsKey("空中線電力10"))
             {
                 loopCnt = 10;
             }
