@@ -371,14 +371,7 @@ public class KaisetsuTests : FamilyFormDriver
     public void KaisetsuLicenceRegistrationWritesEachCallSignIntoTHokatu()
     {
         var word = KaisetsuDocument();
-        Run(word,
-            Click<common.form.MenuForm>("DataCheckButton"),
-            RunDataCheck(),
-            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
-            Click<common.form.MenuForm>("LicenceDataInputButton"),
-            Click<ElectronicApplicationSupport.kaisetsu.LicenseRegistDialog>("RegistButton"),
-            Result(),
-            Close<common.form.MenuForm>());
+        RegisterLicences(word);
         var rows = Sql("rmkstationKanto", "SELECT callsign, productNo, giteki, licenceNo_Head, licenceNo, issueDate, kind FROM T_Hokatu WHERE cID = ? ORDER BY callsign", ClientID(word));
         Assert.Equal(new object[] { "ＪＡ1ＡＡＡ", "ＪＡ1ＡＡＢ" }, rows.Select(r => r["callsign"]));
         Assert.Equal(new object[] { "Ａ００１", "Ａ００２" }, rows.Select(r => r["productNo"]));
@@ -387,6 +380,17 @@ public class KaisetsuTests : FamilyFormDriver
         Assert.Contains("データが見つかりませんでしたので、登録しました。", messages.Last());
         Assert.Equal(2, word.ActiveDocument.FormFields[6].DropDown.Value);
     }
+
+    /// <summary>The data check, then 免許データ入力 › 登録 from the menu.</summary>
+    void RegisterLicences(Word.Application word) =>
+        Run(word,
+            Click<common.form.MenuForm>("DataCheckButton"),
+            RunDataCheck(),
+            Close<ElectronicApplicationSupport.common.form.DataCheckDialog>(),
+            Click<common.form.MenuForm>("LicenceDataInputButton"),
+            Click<ElectronicApplicationSupport.kaisetsu.LicenseRegistDialog>("RegistButton"),
+            Result(),
+            Close<common.form.MenuForm>());
 
     // Application XML: 手続ID N063 for a new opening (申請名 2), N064 otherwise; one 開設局情報 per call sign.
     [Theory]
@@ -427,6 +431,18 @@ public class KaisetsuTests : FamilyFormDriver
         Assert.Single(messages);
         Assert.Contains("[エラー] 無線局事項書 2ページ目　申請日は運用開始の期日・変更の日から15日以", messages[0]);
         Assert.DoesNotContain("データチェックが完了しました。", messages);
+    }
+
+    // Licence-data registration of a range of call signs that one conformity number covers (a 、 piece of each field):
+    // every call sign is stored with its own piece's number.
+    [Fact]
+    public void KaisetsuLicenceRegistrationGivesEachCallSignItsPiecesConformityNumber()
+    {
+        var word = KaisetsuDocument(("届出者名前", "範囲試験株式会社"), ("開設局数", "3"), ("識別符号1", "とうきょう101～とうきょう102、とうきょう103"),
+            ("適合表示無線設備の番号1", "００２ＸＹＡ００１、００２ＸＹＡ００２"), ("無線設備の製造番号1", "A001～A002、A003"));
+        RegisterLicences(word);
+        var rows = Sql("rmkstationKanto", "SELECT callsign, giteki FROM T_Hokatu WHERE cID = ? ORDER BY callsign", ClientID(word));
+        Assert.Equal(new[] { "とうきょう101 ００２ＸＹＡ００１", "とうきょう102 ００２ＸＹＡ００１", "とうきょう103 ００２ＸＹＡ００２" }, rows.Select(r => r["callsign"] + " " + r["giteki"]));
     }
 }
 

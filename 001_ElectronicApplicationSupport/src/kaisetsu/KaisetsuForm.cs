@@ -114,8 +114,8 @@ namespace ElectronicApplicationSupport.kaisetsu
                     LicenceNo = licenceHead + licenceNo + "号",
                     CallSignDigitalSet = callSign.CSV.Replace("μ", ","),
                     CallSignDigitalOldSet = KaisetsuService.Get識別符号2(jikosyo).CSV.Replace("μ", ","),
-                    GitekiNinsyoNoSet = giteki.CSV.Replace("μ", ","),
-                    GitekiNinsyoNoJudgeSet = giteki.Result.Replace("μ", ","),
+                    GitekiNinsyoNoSet = PerCallSign(giteki.CSV, callSign.CSV),
+                    GitekiNinsyoNoJudgeSet = PerCallSign(giteki.Result, callSign.CSV),
                     ProductNoSet = product.CSV.Replace("μ", ",")
                 }
             };
@@ -151,6 +151,24 @@ namespace ElectronicApplicationSupport.kaisetsu
             int index = branch.GetBranchDBNameList().IndexOf(WordData.MyDataBase);
             BranchNm branchNm;
             dialog.SelectedIndexForComboBoxBranch = index >= 0 && Enum.TryParse(branch.GetBranchList()[index], out branchNm) ? (int)branchNm : 0;
+        }
+
+        /// <summary>
+        /// 「μ」区切りの組を「,」でつなぐ。番号が1つの組は、その組の識別符号の数だけ繰り返す
+        /// </summary>
+        private static string PerCallSign(string numbers, string callSigns)
+        {
+            string[] groups = numbers.Split('μ');
+            string[] callSignGroups = callSigns.Split('μ');
+            for (int i = 0; i < groups.Length && i < callSignGroups.Length; i++)
+            {
+                int count = callSignGroups[i].Split(',').Length;
+                if (!groups[i].Contains(",") && count > 1)
+                {
+                    groups[i] = string.Join(",", System.Linq.Enumerable.Repeat(groups[i], count));
+                }
+            }
+            return string.Join(",", groups);
         }
 
         /// <summary>

@@ -215,19 +215,21 @@ namespace ElectronicApplicationSupport.kaisetsu
                 string[] aryGitekiJudge = data.GitekiNinsyoNoJudgeSet.Split(",".ToArray());
                 string[] aryProduct = data.ProductNoSet.Split(",".ToArray());
 
-                // When fewer certification numbers than call signs are listed, the whole unsplit
-                // set string is repeated for every call sign. For example, a set of "A" with three
-                // call signs gives ["A","A","A"], and the judge set is repeated the same way. A
-                // set of "A,B" with three call signs also becomes three copies of "A,B", not
-                // "A","B" and a padded third entry.
+                // When fewer certification numbers than call signs are listed, the split entries
+                // are used in order and the last entry is repeated for the remaining call signs.
+                // For example, a set of "A" with three call signs gives ["A","A","A"], and the
+                // judge set is expanded the same way. A set of "A,B" with three call signs gives
+                // ["A","B","B"].
                 if (aryGitekiNo.Length < arySingn.Length)
                 {
+                    string[] srcGitekiNo = aryGitekiNo;
+                    string[] srcGitekiJudge = aryGitekiJudge;
                     aryGitekiNo = new string[arySingn.Length];
                     aryGitekiJudge = new string[arySingn.Length];
                     for(int i=0; i < arySingn.Length; i++)
                     {
-                        aryGitekiNo[i] = data.GitekiNinsyoNoSet;
-                        aryGitekiJudge[i] = data.GitekiNinsyoNoJudgeSet;
+                        aryGitekiNo[i] = srcGitekiNo[Math.Min(i, srcGitekiNo.Length - 1)];
+                        aryGitekiJudge[i] = srcGitekiJudge[Math.Min(i, srcGitekiJudge.Length - 1)];
                     }
                 }
 
