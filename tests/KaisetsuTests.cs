@@ -392,7 +392,7 @@ public class KaisetsuTests : FamilyFormDriver
             Result(),
             Close<common.form.MenuForm>());
 
-    // Application XML: 手続ID N063 for a new opening (申請名 2), N064 otherwise; one 開設局情報 per call sign.
+    // Application XML: 手続ID N063 for a new opening (申請名 2), N064 otherwise; 開設局数 only for an opening; one 開設局情報 per call sign.
     [Theory]
     [InlineData(2, "2", "N063", "HB")]
     [InlineData(3, "", "N064", "HE")]
@@ -403,6 +403,7 @@ public class KaisetsuTests : FamilyFormDriver
         var xml = ApplicationXml(word);
         Assert.Equal(new[] { procedure }, Values(xml, "手続ID"));
         Assert.Equal(new[] { kind }, Values(xml, "申請_届出区分"));
+        Assert.Equal(stations, string.Concat(Values(xml, "開設局数")));
         Assert.Equal(2, Values(xml, "開設局情報").Length);
     }
 

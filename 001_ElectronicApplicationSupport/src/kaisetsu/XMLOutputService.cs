@@ -177,9 +177,9 @@ namespace ElectronicApplicationSupport.kaisetsu
         {
             備考 biko = null;
 
-            // The number of stations is sent only when the dropdown is 1, so for 2 and 3 the
-            // remarks element is null.
-            if (kagami[KaisetsuMapping.KagamiKaisetuKey.申請名].DropDownShort == 1)
+            // The number of stations is sent only for a new opening (dropdown 2), so for other
+            // values the remarks element is null.
+            if (kagami[KaisetsuMapping.KagamiKaisetuKey.申請名].DropDownShort == (int)KaisetsuMapping.Kagami.申請名)
             {
                 biko = new 備考();
                 biko.開設局数 = this.kyokuCnt;
