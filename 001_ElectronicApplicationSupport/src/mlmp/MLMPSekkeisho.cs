@@ -673,10 +673,10 @@ namespace ElectronicApplicationSupport.mlmp
                 }
                 else
                 {
-                    // In this method Count is worked out from commas alone and CountSet from
-                    // commas and μ together.
-                    Sekkeisyo1[myValue].Count = StringUtil.GetCountFromString(Sekkeisyo1[myValue].CSV, ",");
-                    Sekkeisyo1[myValue].CountSet = StringUtil.GetTotalCountFromString(Sekkeisyo1[myValue].CSV, ",", "μ");
+                    // CountSet is the number of μ-separated groups in CSV. Count is the total
+                    // taken from both the comma and μ separators.
+                    Sekkeisyo1[myValue].CountSet = StringUtil.GetCountFromString(Sekkeisyo1[myValue].CSV, "μ");
+                    Sekkeisyo1[myValue].Count = StringUtil.GetTotalCountFromString(Sekkeisyo1[myValue].CSV, ",", "μ");
                     Sekkeisyo1[myValue].Sorted = Sanitize.StrSort(Sekkeisyo1[myValue].CSV, false);
                 }
             }
