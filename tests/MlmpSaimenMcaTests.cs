@@ -471,6 +471,29 @@ public class MlmpSaimenMcaTests
         Assert.Equal(fukan, text.Contains("他の防災関係機関所属の無線局と通信を行う場合に限る"));
     }
 
+    // With both 附款 ticked, a noted digital frequency and the 158.35MHz and 466.775MHz ones are noted （注１） to （注３）;
+    // the licence condition has the sentence of each note.
+    [Fact]
+    public void MlmpApplicationXmlHasTheConditionOfEachNote()
+    {
+        var word = new Word.Application();
+        Word.Document document = MlmpDocument(word);
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.通信事項コード1).DropDown.Value = 2;
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.電波の型式並びに希望する周波数の範囲及び空中線電力範囲2).DropDown.Value = 3;
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.電波の型式並びに希望する周波数の範囲及び空中線電力範囲4).Result = "158.35";
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.電波の型式並びに希望する周波数の範囲及び空中線電力範囲5).Result = "466.775";
+        Field(document, MlmpJikosho + (int)MLMP.Jikosho.電波の型式並びに希望する周波数の範囲及び空中線電力範囲6).Result = "265.30625";
+        string xml = Temp(".xml");
+
+        // the ticks taken off once the XML is written: the add-in keeps them for the next menu form
+        Func<Form, bool> untick = form => !(Find<CheckBox>(form, "AnalogFukanCheckBox").Checked = Find<CheckBox>(form, "DigitalFukanCheckBox").Checked = false);
+        Start(word, Checked(form => form is MenuForm && Click(form, "AnalogFukanCheckBox") && Click(form, "DigitalFukanCheckBox"),
+            Menu("ApplicationXMLCreateButton"), SaveAs(xml), form => form is MenuForm && File.Exists(xml) && untick(form)));
+
+        string text = File.ReadAllText(xml);
+        Assert.Contains("（注３）この周波数の使用は、他の防災関係機関所属の無線局と通信を行う場合に限る。", text);
+    }
+
     // 無線局の種別 picks the bureau and the dialog: 簡易無線局 (CR) registers in T_Station through the CR/ML
     // dialog, 基地局 (FB) in T_StationFB through the FB/FX one. The renewed licence's issue date is the day after
     // the expiry; with 5年後を登録する the date entered (CR/ML) or five years after it (FB/FX).

@@ -1024,10 +1024,10 @@ namespace ElectronicApplicationSupport.fb
         {
             String 附款_入力欄 = null;
             
-            // Article sentences are joined in a fixed order: digital first, then at most one
-            // analog sentence, with 158_35 taking precedence. The full-width space after the
-            // digital sentence separates it from what follows. The final Trim strips it when
-            // nothing follows.
+            // Article sentences are joined in a fixed order: digital first, then the 158_35
+            // sentence, and the 466_775 sentence whenever it has its own marker. The full-width
+            // space after the digital sentence separates it from what follows. The final Trim
+            // strips it when nothing follows.
             if (FBService.GetFRIDigital() && hukanStatus.digitalArticle)
             {
                 附款_入力欄 = hukanStatus.digitalArticleString + "この周波数の使用は、広域応援又は救援時に限る。　";
@@ -1045,7 +1045,7 @@ namespace ElectronicApplicationSupport.fb
                         附款_入力欄 = 附款_入力欄 +hukanStatus.analogArticle158_35String + "この周波数の使用は、他の防災関係機関所属の無線局と通信を行う場合に限る。";
                     }
                 }
-                else if (hukanStatus.analogArticle466_775)
+                if (hukanStatus.analogArticle466_775 && !string.IsNullOrEmpty(hukanStatus.analogArticle466_775String))
                 {
                     if (string.IsNullOrEmpty(附款_入力欄))
                     {

@@ -721,8 +721,8 @@ namespace ElectronicApplicationSupport.fx
 
             if (FXService.GetFRIAnalog())
             {
-                // Only one analog condition text is written. 158.35 wins when both flags are set,
-                // even though markers for both may have been given.
+                // The 158.35 condition text comes first, and the 466.775 one follows whenever it
+                // has its own marker.
                 if (hukanStatus.analogArticle158_35)
                 {
                     if (string.IsNullOrEmpty(附款_入力欄))
@@ -734,7 +734,7 @@ namespace ElectronicApplicationSupport.fx
                         附款_入力欄 = 附款_入力欄 + hukanStatus.analogArticle158_35String + "この周波数の使用は、他の防災関係機関所属の無線局と通信を行う場合に限る。";
                     }
                 }
-                else if (hukanStatus.analogArticle466_775)
+                if (hukanStatus.analogArticle466_775 && !string.IsNullOrEmpty(hukanStatus.analogArticle466_775String))
                 {
                     if (string.IsNullOrEmpty(附款_入力欄))
                     {

@@ -1329,8 +1329,8 @@ namespace ElectronicApplicationSupport.mlmp
             // アナログ方式
             if (MLMPService.GetFRIAnalog())
             {
-                // At most one analog sentence is added, and 158_35 takes priority over 466_775.
-                // Both analog notes use the same wording and differ only in their label.
+                // The 158_35 sentence comes first, and the 466_775 sentence follows whenever it has
+                // its own label. Both analog notes use the same wording and differ only in their label.
                 if (hukanStatus.analogArticle158_35)
                 {
                     if (string.IsNullOrEmpty(fuFlg))
@@ -1342,7 +1342,7 @@ namespace ElectronicApplicationSupport.mlmp
                         fuFlg = fuFlg + hukanStatus.analogArticle158_35String + "この周波数の使用は、他の防災関係機関所属の無線局と通信を行う場合に限る。";
                     }
                 }
-                else if (hukanStatus.analogArticle466_775)
+                if (hukanStatus.analogArticle466_775 && !string.IsNullOrEmpty(hukanStatus.analogArticle466_775String))
                 {
                     if (string.IsNullOrEmpty(fuFlg))
                     {
