@@ -290,12 +290,12 @@ namespace ElectronicApplicationSupport.saimen
                 Dictionary<string, object> param = getForDbDataCommon(i, false);
 
                 //識別信号と識別符号が両方存在する場合/で結合
-                if (txtCallSignCount.Text == txtCallSignCountDigital2.Text)
+                if (!StringUtil.IsBlank(txtCallSignCount.Text) && txtCallSignCount.Text == txtCallSignCountDigital2.Text)
                 {
                     param["callsign"] = param["callsign"]?.ToString() + "/" + txtCallSignCSVDigital2.Text.Split(char.Parse(","))[i];
                 }
                 //識別信号がない場合識別符号を入れる
-                if(!param.ContainsKey("callsign"))
+                if(!param.ContainsKey("callsign") && !StringUtil.IsBlank(txtCallSignCSVDigital2.Text))
                 {
                     param["callsign"] = txtCallSignCSVDigital2.Text.Split(char.Parse(","))[i];
                 }
