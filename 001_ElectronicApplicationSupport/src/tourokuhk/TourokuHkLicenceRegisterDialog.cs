@@ -151,10 +151,15 @@ namespace ElectronicApplicationSupport.tourokuhk
 
             }
 
+            if (resultMessage.Length == 0)
+            {
+                return;
+            }
+
             // DB登録済みを設定
             int pos = this.WordData.Kagami["DB登録"].Pos;
             // The "DB登録" dropdown is set to 2 to mark the document as registered. This happens
-            // even when the insert or update reported failure.
+            // only when the insert or update succeeded.
             WordService.SetValue(WordData, pos).DropDown.Value = 2;
 
 
