@@ -66,8 +66,8 @@ namespace ePaperUpdate2019
         public static void SaveToXmlFile()
         {
             string filePath = GetSettingPath();
-            if ( !File.Exists( filePath ) )
-                return;
+            if ( !Directory.Exists( Path.GetDirectoryName( filePath ) ) )
+                Directory.CreateDirectory( Path.GetDirectoryName( filePath ) );
             FileStream fs = new FileStream( filePath, FileMode.Create,
                     FileAccess.Write );
             XmlSerializer xs = new XmlSerializer( typeof( Settings ) );
@@ -88,6 +88,7 @@ namespace ePaperUpdate2019
 
         public static void SaveToBinaryFile()
         {
+            Directory.CreateDirectory( Path.GetDirectoryName( GetSettingPath() ) );
             FileStream fs = new FileStream( GetSettingPath(), FileMode.Create, FileAccess.Write );
             XmlSerializer f = new XmlSerializer( typeof( Settings ) );
             f.Serialize( fs, Instance );
@@ -100,7 +101,13 @@ namespace ePaperUpdate2019
 
             RegistryKey regKey = GetSettingRegistry();
 
-            MemoryStream ms = new MemoryStream( ( byte[] )regKey.GetValue( "" ), false );
+            byte[] data = regKey.GetValue( "" ) as byte[];
+            if ( data == null )
+            {
+                regKey.Close();
+                return;
+            }
+            MemoryStream ms = new MemoryStream( data, false );
             Instance = ( Settings )f.Deserialize( ms );
             ms.Close();
 
