@@ -119,6 +119,7 @@ namespace ePaperUpdate2019
             try
             {
                 RegistryKey hkcu = Registry.CurrentUser.OpenSubKey(KeyName, true);
+                if (hkcu == null) return false;
                 object OldValue = hkcu.GetValue(rGetValueName, 2);
                 hkcu.Close();
                 Type t = OldValue.GetType();
