@@ -40,13 +40,15 @@ public class MenuJobsTests
         var driver = new MenuDriver();
         var lists = new List<string>();
         driver.Answers["AddPageDialog"] = (form, n) => MenuDriver.Click(form, "ExecuteButton");
-        driver.Answers["DeletePageDialog"] = (form, n) => MenuDriver.Click(form, "ExecuteButton");
+        // (the second deletion, of the only set left, is refused and the dialog closed)
+        driver.Answers["DeletePageDialog"] = (form, n) => { if (n == 0) MenuDriver.Click(form, "ExecuteButton"); else form.Close(); };
         driver.Run(menu =>
         {
             MenuDriver.Click(menu, "PageAddButton");
             lists.Add(string.Join(",", Pages(menu)));
             MenuDriver.Click(menu, "PageDeleteButton");
             lists.Add(string.Join(",", Pages(menu)));
+            MenuDriver.Click(menu, "PageDeleteButton");
             MenuDriver.Click(menu, "PageListUpdateButton");
             lists.Add(string.Join(",", Pages(menu)));
         });
@@ -57,7 +59,8 @@ public class MenuJobsTests
             "かがみ,無線局事項書,工事設計書",
         }, lists);
         Assert.Equal(new[] { "メッセージ:無線局 事項書 及び 工事 設計書のセットを1セット追加しました。",
-            "メッセージ:4ページから始まる無線局 事項書 及び 工事 設計書のセットを削除しました。", "メッセージ:正常に終了しました。" }, driver.Seen);
+            "メッセージ:4ページから始まる無線局 事項書 及び 工事 設計書のセットを削除しました。",
+            "エラー:1ページしかない場合、削除することができません。", "メッセージ:正常に終了しました。" }, driver.Seen);
     }
 
     private static void NoteMessages(MenuDriver driver)
