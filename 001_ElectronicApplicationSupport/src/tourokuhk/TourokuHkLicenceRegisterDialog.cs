@@ -107,7 +107,7 @@ namespace ElectronicApplicationSupport.tourokuhk
                 {
                     // The success line is the combo text followed by the serial number, each
                     // preceded by CRLF.
-                    registSuccess += "\r\n" + ((string)this.comboBoxTourokuNo.Text) + data["licenceNo"].ToString();
+                    registSuccess += "\r\n" + this.comboBoxTourokuNo.Text + data["licenceNo"].ToString();
                 }
             }
             else if (tenCount > 0 || tenCount == -1) // 1件以上 or -1 update
@@ -115,8 +115,8 @@ namespace ElectronicApplicationSupport.tourokuhk
                 // 登録済みの場合は免許番号を条件に更新する
 
                 Dictionary<string, object> whareMap = new Dictionary<string, object>();
-                whareMap["licenceNo_Head"] = (string)data["licenceNo_Head"].ToString();
-                whareMap["licenceNo"] = (string)data["licenceNo"].ToString();
+                whareMap["licenceNo_Head"] = data["licenceNo_Head"].ToString();
+                whareMap["licenceNo"] = data["licenceNo"].ToString();
 
                 if (db.UpdateHokatu(data, whareMap))
                 {
