@@ -338,7 +338,7 @@ namespace ElectronicApplicationSupport.common.form
 
             for (int i = 0; i < PageSections.Count; i++)
             {
-                ps = (PageSection)PageSections[i];
+                ps = PageSections[i];
 
                 switch (ps.Name)
                 {
@@ -412,18 +412,18 @@ namespace ElectronicApplicationSupport.common.form
 
             for (int i = 0; i < PageSections.Count; i++)
             {
-                switch (((PageSection)PageSections[i]).Name)
+                switch (PageSections[i].Name)
                 {
                     case "かがみ":
-                        ps.KagamiPageNo = ((PageSection)PageSections[i]).PageNo;
-                        ps.KagamiPos = ((PageSection)PageSections[i]).Pos;
+                        ps.KagamiPageNo = PageSections[i].PageNo;
+                        ps.KagamiPos = PageSections[i].Pos;
                         // The cover section forms a set of its own.
                         PageSets.Add(ps);
                         SetCount++;
                         break;
                     case "届け1":
-                        ps.Todoke1PageNo = ((PageSection)PageSections[i]).PageNo;
-                        ps.Todoke1Pos = ((PageSection)PageSections[i]).Pos;
+                        ps.Todoke1PageNo = PageSections[i].PageNo;
+                        ps.Todoke1Pos = PageSections[i].Pos;
                         PageSets.Add(ps);
                         SetCount++;
                         break;
@@ -434,8 +434,8 @@ namespace ElectronicApplicationSupport.common.form
                             ps.Sekkeisyo1PageNoList = new List<int>();
                             ps.Sekkeisyo1PosList = new List<int>();
                         }
-                        ps.Jikosyo1PageNo = ((PageSection)PageSections[i]).PageNo;
-                        ps.Jikosyo1Pos = ((PageSection)PageSections[i]).Pos;
+                        ps.Jikosyo1PageNo = PageSections[i].PageNo;
+                        ps.Jikosyo1Pos = PageSections[i].Pos;
                         // With no design pages mapped, the 事項書 section closes the set. Otherwise
                         // the design section that follows closes it.
                         if (SEKKEISYO1_COUNT == 0)
@@ -460,8 +460,8 @@ namespace ElectronicApplicationSupport.common.form
                         }
                         break;
                     case "無線局事項書2":
-                        ps.Jikosyo2PageNo = ((PageSection)PageSections[i]).PageNo;
-                        ps.Jikosyo2Pos = ((PageSection)PageSections[i]).Pos;
+                        ps.Jikosyo2PageNo = PageSections[i].PageNo;
+                        ps.Jikosyo2Pos = PageSections[i].Pos;
 
                         if (SEKKEISYO1_COUNT == 0)
                         {
@@ -476,8 +476,8 @@ namespace ElectronicApplicationSupport.common.form
                         {
                             ps = new PageSet();
                         }
-                        ps.Sekkeisyo1PageNo = ((PageSection)PageSections[i]).PageNo;
-                        ps.Sekkeisyo1Pos = ((PageSection)PageSections[i]).Pos;
+                        ps.Sekkeisyo1PageNo = PageSections[i].PageNo;
+                        ps.Sekkeisyo1Pos = PageSections[i].Pos;
                         PageSets.Add(ps);
                         SetCount++;
                         break;
@@ -492,8 +492,8 @@ namespace ElectronicApplicationSupport.common.form
                         // also appended to the lists.
                         if (ps.Sekkeisyo1PageNo == 0)
                         {
-                            ps.Sekkeisyo1PageNo = ((PageSection)PageSections[i]).PageNo;
-                            ps.Sekkeisyo1Pos = ((PageSection)PageSections[i]).Pos;
+                            ps.Sekkeisyo1PageNo = PageSections[i].PageNo;
+                            ps.Sekkeisyo1Pos = PageSections[i].Pos;
                         }
                         ps.Sekkeisyo1PageNoList.Add(((PageSection)PageSections[i]).PageNo);
                         ps.Sekkeisyo1PosList.Add(((PageSection)PageSections[i]).Pos);
@@ -515,8 +515,8 @@ namespace ElectronicApplicationSupport.common.form
                         {
                             ps = new PageSet();
                         }
-                        ps.BesshiPageNo = ((PageSection)PageSections[i]).PageNo;
-                        ps.BesshiPos = ((PageSection)PageSections[i]).Pos;
+                        ps.BesshiPageNo = PageSections[i].PageNo;
+                        ps.BesshiPos = PageSections[i].Pos;
                         PageSets.Add(ps);
                         SetCount++;
                         break;
@@ -525,8 +525,8 @@ namespace ElectronicApplicationSupport.common.form
                         {
                             ps = new PageSet();
                         }
-                        ps.Todoke2PageNo = ((PageSection)PageSections[i]).PageNo;
-                        ps.Todoke2Pos = ((PageSection)PageSections[i]).Pos;
+                        ps.Todoke2PageNo = PageSections[i].PageNo;
+                        ps.Todoke2Pos = PageSections[i].Pos;
                         PageSets.Add(ps);
                         SetCount++;
                         break;
