@@ -92,7 +92,7 @@ namespace ElectronicApplicationSupport.kensa
                     代表者名 = deikenName,
                     代表者名フリガナ = diriatenin,
                     申請に関する連絡責任者 = contact,
-                } as 申請者等情報;
+                };
             }
             // 申請の場合
             else
@@ -122,7 +122,7 @@ namespace ElectronicApplicationSupport.kensa
                     代表者名 = deikenName,
                     代表者名フリガナ = diriatenin,
                     申請に関する連絡責任者 = contact,
-                } as 申請者等情報;
+                };
             }
 
         }

@@ -149,9 +149,9 @@ namespace ElectronicApplicationSupport.rental
                 // Both the licence and serial fields are comma-separated lists; splitting pairs
                 // the nth licence with the nth serial number.
                 licenceNo = NumberUtil.GetLicenceNo(this.RentalBesshi.WordData.Bureau, this.RentalBesshi.Get免許の番号(), true, true, 0, false, ref errLicenceNo)
-                    .Split((char[])",".ToArray());
+                    .Split(",".ToArray());
                 product = NumberUtil.GetProductNo(this.RentalBesshi.Get製造番号(), true, true, 0, false, ref errProduct)
-                    .Split((char[])",".ToArray());
+                    .Split(",".ToArray());
 
                 // One operator entry per serial number: licenceNo is indexed with the same j, so
                 // the licence list is expected to be at least as long as the serial list.

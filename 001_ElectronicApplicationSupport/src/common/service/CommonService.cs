@@ -431,7 +431,7 @@ namespace ElectronicApplicationSupport.common.service
 											readData.ReadTopSection(data, "かがみ");
 										}
 
-										formFields = (IDictionary<string, FormField>)data.Kagami;
+										formFields = data.Kagami;
 										jouyou_flag = true;
 									}
 									//届け1
@@ -443,7 +443,7 @@ namespace ElectronicApplicationSupport.common.service
 											readData.ReadTopSection(data, "届け1");
 										}
 
-										formFields = (IDictionary<string, FormField>)data.Todoke1;
+										formFields = data.Todoke1;
 
 										jouyou_flag = true;
 									}
@@ -463,7 +463,7 @@ namespace ElectronicApplicationSupport.common.service
 											// Each header of this kind takes the next page in
 											// order, e.g. the third [事項書1_x] header fills the
 											// third page whatever x is.
-											formFields = (IDictionary<string, FormField>)data.Jikosyo1[jikosyo1Count++]; 
+											formFields = data.Jikosyo1[jikosyo1Count++]; 
 										}
 										else
 										{
@@ -487,7 +487,7 @@ namespace ElectronicApplicationSupport.common.service
 										}
 										if (jikosyo1Count < data.getJikosyo1Count())
 										{
-											formFields = (IDictionary<string, FormField>)data.Jikosyo1[jikosyo1Count++]; 
+											formFields = data.Jikosyo1[jikosyo1Count++]; 
 										}
 										else
 										{
@@ -508,7 +508,7 @@ namespace ElectronicApplicationSupport.common.service
 										}
 										if (jikosyo2Count < data.getJikosyo2Count())
 										{
-											formFields = (IDictionary<string, FormField>)data.Jikosyo2[jikosyo2Count++]; 
+											formFields = data.Jikosyo2[jikosyo2Count++]; 
 										}
 										else
 										{
@@ -529,7 +529,7 @@ namespace ElectronicApplicationSupport.common.service
 										}
 										if (sekkeisyo1Count < data.getSekkeisyo1Count())
 										{
-											formFields = (IDictionary<string, FormField>)data.Sekkeisyo1[sekkeisyo1Count++]; 
+											formFields = data.Sekkeisyo1[sekkeisyo1Count++]; 
 										}
 										else
 										{
@@ -550,7 +550,7 @@ namespace ElectronicApplicationSupport.common.service
 										}
 										if (sekkeisyo2Count < data.getSekkeisyo2Count())
 										{
-											formFields = (IDictionary<string, FormField>)data.Sekkeisyo2[sekkeisyo2Count++]; 
+											formFields = data.Sekkeisyo2[sekkeisyo2Count++]; 
 										}
 										else
 										{
@@ -571,7 +571,7 @@ namespace ElectronicApplicationSupport.common.service
 										}
 										if (besushiCount < data.getBesshiCount())
 										{
-											formFields = (IDictionary<string, FormField>)data.Besshi[besushiCount++]; 
+											formFields = data.Besshi[besushiCount++]; 
 										}
 										else
 										{
@@ -592,7 +592,7 @@ namespace ElectronicApplicationSupport.common.service
 										}
 										if (todoke2Count < data.getTodoke2Count())
 										{
-											formFields = (IDictionary<string, FormField>)data.Todoke2[todoke2Count++]; 
+											formFields = data.Todoke2[todoke2Count++]; 
 										}
 										else
 										{
