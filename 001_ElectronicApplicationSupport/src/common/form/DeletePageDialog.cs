@@ -397,9 +397,9 @@ namespace ElectronicApplicationSupport.common.form
 
             //削除対象最初のページに移動
             selection = this.WordData.WordApp.Selection;
-            Object What = (System.Object)Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-            Direction = (System.Object)Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToFirst;
-            Count = (System.Object)startPageNo;
+            Object What = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
+            Direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToFirst;
+            Count = startPageNo;
             Object Missing = System.Type.Missing;
             // Going to the first page by absolute number puts the cursor at the start of
             // startPageNo.
@@ -407,7 +407,7 @@ namespace ElectronicApplicationSupport.common.form
 
             //前のセクションと連続する区切りを入れる
             selection = this.WordData.WordApp.Selection;
-            Missing = (System.Object)Microsoft.Office.Interop.Word.WdBreakType.wdSectionBreakContinuous;
+            Missing = Microsoft.Office.Interop.Word.WdBreakType.wdSectionBreakContinuous;
             // A continuous break adds no page of its own, so it does not shift the page numbers
             // used by the next GoTo.
             selection.InsertBreak(ref Missing);
@@ -416,23 +416,23 @@ namespace ElectronicApplicationSupport.common.form
             if (this.PagePositionComboBox.Text == LastItemStr)
             {
                 selection = this.WordData.WordApp.Selection;
-                Object Unit = (System.Object)Microsoft.Office.Interop.Word.WdUnits.wdStory;
+                Object Unit = Microsoft.Office.Interop.Word.WdUnits.wdStory;
                 Missing = System.Type.Missing;
                 selection.EndKey(ref Unit, ref Missing);
             }
             else
             {
                 selection = this.WordData.WordApp.Selection;
-                Missing = (System.Object)Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
-                Object direction = (System.Object)Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToFirst;
-                Object pageNumber = (System.Object)nextPageNo;
+                Missing = Microsoft.Office.Interop.Word.WdGoToItem.wdGoToPage;
+                Object direction = Microsoft.Office.Interop.Word.WdGoToDirection.wdGoToFirst;
+                Object pageNumber = nextPageNo;
                 Object missing1 = System.Type.Missing;
                 selection.GoTo(ref Missing, ref direction, ref pageNumber, ref missing1);
             }
 
             //後のセクションと連続する区切りを入れる
             selection = this.WordData.WordApp.Selection;
-            Object break1 = (System.Object)Microsoft.Office.Interop.Word.WdBreakType.wdSectionBreakContinuous;
+            Object break1 = Microsoft.Office.Interop.Word.WdBreakType.wdSectionBreakContinuous;
             selection.InsertBreak(ref break1);
 
             // 削除対象セクションを削除
