@@ -439,7 +439,7 @@ namespace ElectronicApplicationSupport.common.check {
             // case gets the same message as an actual mismatch.
             Constants.Region addressRegion = areaService.GetPrefRegion(areaService.GetPrefFromString(address.Value));
 
-            if ((int)addressRegion == 0 || region.DropDownShort != (int)addressRegion) {
+            if (addressRegion == Constants.Region.NON || region.DropDownShort != (int)addressRegion) {
                 errorMessage = MessageUtil.GetMessage("MSG014_E", address.ErrName, region.ErrName);
                 return false;
             }

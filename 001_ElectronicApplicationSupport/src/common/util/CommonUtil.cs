@@ -421,7 +421,7 @@ namespace ElectronicApplicationSupport.common.util
             AreaService areaService = new AreaService();
             pref = areaService.GetPrefFromString(prefString);
             // Zero is the NON value, meaning the text named no prefecture.
-            if ((int)pref == 0)
+            if (pref == Constants.Pref.NON)
             {
                 result.CheckResult = false;
                 return result;
