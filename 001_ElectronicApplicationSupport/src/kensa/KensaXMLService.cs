@@ -31,8 +31,8 @@ namespace ElectronicApplicationSupport.kensa
             // These stay null for applicant categories other than the three handled below.
             string nameHurigana = null;
             string yakushoku = null;
-            string deikenName = null;
-            string diriatenin = null;
+            string daihyoName = null;
+            string daihyoNameHurigana = null;
             // Each contact field is reduced to null when blank, so an empty contact section yields
             // an object whose fields are all null rather than no object.
             申請に関する連絡責任者 contact = GetContact(todoke);
@@ -48,8 +48,8 @@ namespace ElectronicApplicationSupport.kensa
                 name = todoke["届出者名前"].ValueStr;
                 nameHurigana = todoke["届出者名前フリガナ"].ValueStr;
                 yakushoku = todoke["届出者代表者役職"].ValueStr;
-                deikenName = StringUtil.JoinFullSpace(todoke["届出者代表者姓"].ValueStr, todoke["届出者代表者名"].ValueStr);
-                diriatenin = StringUtil.JoinFullSpace(todoke["届出者代表者姓フリガナ"].ValueStr, todoke["届出者代表者名フリガナ"].ValueStr);
+                daihyoName = StringUtil.JoinFullSpace(todoke["届出者代表者姓"].ValueStr, todoke["届出者代表者名"].ValueStr);
+                daihyoNameHurigana = StringUtil.JoinFullSpace(todoke["届出者代表者姓フリガナ"].ValueStr, todoke["届出者代表者名フリガナ"].ValueStr);
             }
             else if (clientKbn == Constants.CLIENT_KBN.INDIVIDUAL)
             {
@@ -89,8 +89,8 @@ namespace ElectronicApplicationSupport.kensa
                     },
                     電話番号 = null,
                     代表者役職名 = yakushoku,
-                    代表者名 = deikenName,
-                    代表者名フリガナ = diriatenin,
+                    代表者名 = daihyoName,
+                    代表者名フリガナ = daihyoNameHurigana,
                     申請に関する連絡責任者 = contact,
                 };
             }
@@ -119,8 +119,8 @@ namespace ElectronicApplicationSupport.kensa
                     },
                     電話番号 = null,
                     代表者役職名 = yakushoku,
-                    代表者名 = deikenName,
-                    代表者名フリガナ = diriatenin,
+                    代表者名 = daihyoName,
+                    代表者名フリガナ = daihyoNameHurigana,
                     申請に関する連絡責任者 = contact,
                 };
             }
