@@ -150,14 +150,14 @@ namespace ElectronicApplicationSupport.fx
                         // When the number of licence dates does not match the number of stations,
                         // dates are paired with licence numbers instead of by position, and the
                         // station's first licence number picks its date.
-                        Dictionary<string, string> hashface = NumberUtil.GetDateIndexWithCorrespondingNum(
+                        Dictionary<string, string> tmpLicenceNoCsvDic = NumberUtil.GetDateIndexWithCorrespondingNum(
                              wordData.Kagami["免許の番号"], wordData.Kagami["免許の年月日"]);
 
                         if (!string.IsNullOrEmpty(jikosyo1["免許の番号"].CSV))
                         {
                             string[] jikosyoNoNumberArray = jikosyo1["免許の番号"].CSV.Split(sep);
 
-                            foreach (KeyValuePair<string, string> detail in hashface)
+                            foreach (KeyValuePair<string, string> detail in tmpLicenceNoCsvDic)
                             {
                                 // Only the first licence number of this station is matched; if no
                                 // key matches, the issue date box keeps whatever value it already
@@ -230,14 +230,14 @@ namespace ElectronicApplicationSupport.fx
                     }
                     else  // 対応関係が不明
                     {
-                        Dictionary<string, string> hashface = NumberUtil.GetDateIndexWithCorrespondingNum(
+                        Dictionary<string, string> tmpLicenceNoCsvDic = NumberUtil.GetDateIndexWithCorrespondingNum(
                             wordData.Kagami["免許の番号"], wordData.Kagami["免許の有効期間"]);
 
                         if (!string.IsNullOrEmpty(jikosyo1["免許の番号"].CSV))
                         {
                             string[] jikosyoNoNumberArray = jikosyo1["免許の番号"].CSV.Split(sep);
 
-                            foreach (KeyValuePair<string, string> detail in hashface)
+                            foreach (KeyValuePair<string, string> detail in tmpLicenceNoCsvDic)
                             {
                                 if (StringUtil.Equals(detail.Key, jikosyoNoNumberArray[0]))
                                 {
