@@ -313,9 +313,9 @@ namespace ElectronicApplicationSupport.fb
                     setTextBoxInRoop(txtKenteiNo, tmpkentei);
 
                     //適合　認証
-                    Dictionary<string, string> tmpgaylCsvDic = GetGitekiAndSyoninCsv(sekkeisyo1["技術基準適合証明番号"].ValueStr);
-                    setTextBoxInRoop(txtGitekiNo, tmpgaylCsvDic["Giteki"]);
-                    setTextBoxInRoop(txtNinsyoNo, tmpgaylCsvDic["Syonin"]);
+                    Dictionary<string, string> tmpGitekiSyoninCsvDic = GetGitekiAndSyoninCsv(sekkeisyo1["技術基準適合証明番号"].ValueStr);
+                    setTextBoxInRoop(txtGitekiNo, tmpGitekiSyoninCsvDic["Giteki"]);
+                    setTextBoxInRoop(txtNinsyoNo, tmpGitekiSyoninCsvDic["Syonin"]);
 
                     //製造番号
                     string tmpProductNo = NumberUtil.GetProductNo(sekkeisyo1["製造番号"], true, false, 0, false, ref errMsg);
