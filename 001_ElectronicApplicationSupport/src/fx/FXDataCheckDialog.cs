@@ -375,9 +375,9 @@ namespace ElectronicApplicationSupport
             private bool GetSekkeiCheck(DataManager wordData,int pageNo)
             {
                 DataReader dr = new DataReader();
-                // With no page set matching pageNo, splash keeps 1 and the page is checked, so
+                // With no page set matching pageNo, sekkeiCheck keeps 1 and the page is checked, so
                 // unmatched pages are never skipped silently.
-                int splash=1;
+                int sekkeiCheck=1;
                 // Page set 0 is the かがみ, so set j holds Jikosyo2[j - 1].
                 for (int j = 1; j < wordData.Pages.PageSets.Count; j++)
                 {
@@ -403,7 +403,7 @@ namespace ElectronicApplicationSupport
                             Constants.Shinsei.Nothing);
                         // Only the first matching set is used; the loop stops here, so a page
                         // number listed in two sets follows the earlier set.
-                        splash = wordData.Jikosyo2[j - 1]["事項書備考3"].DropDownShort;
+                        sekkeiCheck = wordData.Jikosyo2[j - 1]["事項書備考3"].DropDownShort;
                         break;
                     }
                 }
@@ -411,7 +411,7 @@ namespace ElectronicApplicationSupport
                 // value, including one not chosen, keep them checked. For example, a set whose
                 // remark reads 2 makes every comparison that involves its equipment pages return
                 // true.
-                switch (splash)
+                switch (sekkeiCheck)
                 {
                     case 1:
                         return true;
