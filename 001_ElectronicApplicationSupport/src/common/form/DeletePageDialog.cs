@@ -437,9 +437,9 @@ namespace ElectronicApplicationSupport.common.form
 
             // 削除対象セクションを削除
             var range = this.WordData.WordApp.ActiveDocument.Sections[2].Range;
-            Object compatibility = System.Type.Missing;
-            Object digits = System.Type.Missing;
-            range.Delete(ref compatibility, ref digits);
+            Object unit = System.Type.Missing;
+            Object count = System.Type.Missing;
+            range.Delete(ref unit, ref count);
         }
         #endregion
 
