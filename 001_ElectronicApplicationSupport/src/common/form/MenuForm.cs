@@ -2240,10 +2240,10 @@ namespace common.form
             // applies only to licence data input and the ATIS number check.
             if (btn == this.LicenceDataInputButton || btn == this.ATISNoCheckButton)
             {
-                string libel = "複数の申請をDBに反映";
+                string label = "複数の申請をDBに反映";
                 if (btn == this.ATISNoCheckButton)
                 {
-                    libel = "複数の申請のATISをチェック";
+                    label = "複数の申請のATISをチェック";
                 }
 
                 switch (GetYoshiki())
@@ -2263,7 +2263,7 @@ namespace common.form
                         // The confirmation appears only when more than one 無線局事項書1 entry is read,
                         // so a single-application document goes ahead without asking.
                         if (WordData.Jikosyo1.Count > 1 &&
-                            MessageUtil.ShowMessage(MessageUtil.MessageKbn.Confirm, "MSG021_C", libel) == DialogResult.No)
+                            MessageUtil.ShowMessage(MessageUtil.MessageKbn.Confirm, "MSG021_C", label) == DialogResult.No)
                         {
                             // The wait bar is closed before returning false, so a declined
                             // confirmation does not leave it on screen.
