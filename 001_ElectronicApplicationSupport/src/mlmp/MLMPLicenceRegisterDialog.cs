@@ -35,7 +35,6 @@ namespace ElectronicApplicationSupport.mlmp
             base.SetItems(i);
 
             var tempJK1 = wordData.Jikosyo1[i];
-            var couple = wordData.Mapping;
             var stationNoExistsMsg = string.Empty;
             var split = new char[] { ',' };
 
