@@ -158,7 +158,7 @@ namespace ElectronicApplicationSupport.mlmp
         private List<事項書_工事設計書情報> Get事項書_工事設計書情報()
         {
             var result = new 事項書_工事設計書情報();
-            var resultTablet = new List<事項書_工事設計書情報>();
+            var resultList = new List<事項書_工事設計書情報>();
 
             for (int i = 0; i < dataManager.Jikosyo1.Count; i++)
             {
@@ -212,10 +212,10 @@ namespace ElectronicApplicationSupport.mlmp
                     外国人工衛星情報3 = null,
                     外国人工衛星情報4 = null,
                 };
-                resultTablet.Add(result);
+                resultList.Add(result);
             }
 
-            return resultTablet;
+            return resultList;
         }
     }
 }
