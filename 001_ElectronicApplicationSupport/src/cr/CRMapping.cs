@@ -20,7 +20,6 @@ namespace ElectronicApplicationSupport.cr
         /// </summary>
         public CRMapping(string tempType)
         {
-            // ###310 202301条件域拡充
             if ("cr2023b.dotx".Equals(tempType) || "cr2023c.dotx".Equals(tempType))
             {
                 // Kagami2023a inserts three 1.2W fee rows after the 4W rows. Every field from
