@@ -4291,7 +4291,7 @@ namespace ElectronicApplicationSupport.common
             /// <summary>
             /// 11K5（占有周波数帯幅2の11番目の項目）
             /// </summary>
-            _11K2 = 11
+            _11K5 = 11
         }
 
         /// <summary>

@@ -1120,7 +1120,7 @@ namespace ElectronicApplicationSupport.common.check {
                     }
                     return true;
                 case Constants.RadioWaveTypeFb.F7D_F7E:
-                    if (frequencyBand.DropDownShort != (int)Constants.FrequencyBand._11K2) {
+                    if (frequencyBand.DropDownShort != (int)Constants.FrequencyBand._11K5) {
                         errorMessage = MessageUtil.GetMessage("MSG157_E", Constants.FREQENCY_BAND_11K5, radioWaveType.ValueStr);
                         return false;
                     }
