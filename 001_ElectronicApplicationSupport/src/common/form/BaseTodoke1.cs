@@ -1177,7 +1177,7 @@ namespace ElectronicApplicationSupport.common.form
                 var errPosition = "";
                 // The station count passed here comes from Get局数, which parses it again on each
                 // call. errPosition is filled by the call but not read afterwards.
-                Todoke1[todokeName].CSV = NumberUtil.GetCallSign(Todoke1[todokeName], true, false, Get局数() == null ? 0 : Get局数().Count,false, ref errPosition);
+                Todoke1[todokeName].CSV = NumberUtil.GetCallSign(Todoke1[todokeName], true, false, Get局数()?.Count ?? 0,false, ref errPosition);
                 if (!StringUtil.IsBlank(Todoke1[todokeName].CSV))
                 {
                     // CountSet is the number of "μ" occurrences in the CSV. Count is the total
