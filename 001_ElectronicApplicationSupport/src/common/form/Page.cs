@@ -451,8 +451,8 @@ namespace ElectronicApplicationSupport.common.form
                             ps.Sekkeisyo1PageNoList = new List<int>();
                             ps.Sekkeisyo1PosList = new List<int>();
                         }
-                        ps.Jikosyo1PageNo = ((PageSection)PageSections[i]).PageNo;
-                        ps.Jikosyo1Pos = ((PageSection)PageSections[i]).Pos;
+                        ps.Jikosyo1PageNo = PageSections[i].PageNo;
+                        ps.Jikosyo1Pos = PageSections[i].Pos;
                         if (SEKKEISYO1_COUNT == 0 && JIKOSYO2_COUNT == 0)
                         {
                             PageSets.Add(ps);
@@ -482,7 +482,7 @@ namespace ElectronicApplicationSupport.common.form
                         SetCount++;
                         break;
                     case "工事設計書1":
-                        if (SetCount == PageSets.Count && JIKOSYO1_COUNT == 0 && (i == 0 || ((PageSection)PageSections[i - 1]).Name != "工事設計書1"))
+                        if (SetCount == PageSets.Count && JIKOSYO1_COUNT == 0 && (i == 0 || PageSections[i - 1].Name != "工事設計書1"))
                         {
                             ps = new PageSet();
                             ps.Sekkeisyo1PageNoList = new List<int>();
@@ -495,17 +495,17 @@ namespace ElectronicApplicationSupport.common.form
                             ps.Sekkeisyo1PageNo = PageSections[i].PageNo;
                             ps.Sekkeisyo1Pos = PageSections[i].Pos;
                         }
-                        ps.Sekkeisyo1PageNoList.Add(((PageSection)PageSections[i]).PageNo);
-                        ps.Sekkeisyo1PosList.Add(((PageSection)PageSections[i]).Pos);
-                        if (SEKKEISYO2_COUNT == 0 && (i + 1 == PageSections.Count || ((PageSection)PageSections[i + 1]).Name != "工事設計書1"))
+                        ps.Sekkeisyo1PageNoList.Add(PageSections[i].PageNo);
+                        ps.Sekkeisyo1PosList.Add(PageSections[i].Pos);
+                        if (SEKKEISYO2_COUNT == 0 && (i + 1 == PageSections.Count || PageSections[i + 1].Name != "工事設計書1"))
                         {
                             PageSets.Add(ps);
                             SetCount++;
                         }
                         break;
                     case "工事設計書2":
-                        ps.Sekkeisyo2PageNo = ((PageSection)PageSections[i]).PageNo;
-                        ps.Sekkeisyo2Pos = ((PageSection)PageSections[i]).Pos;
+                        ps.Sekkeisyo2PageNo = PageSections[i].PageNo;
+                        ps.Sekkeisyo2Pos = PageSections[i].Pos;
                         // This case adds a set holding 工事設計書1 entries.
                         PageSets.Add(ps);
                         SetCount++;
