@@ -740,10 +740,8 @@ namespace ElectronicApplicationSupport.fb {
         public bool CheckPurposeOfRadioStation(FormField purposeCode,FormField purposeCodeFree,
                                                FormField newApply,FormField updateApply,
                                                string pageTitle, int pageNo, ref List<string>errorMessages, ref List<string>warnMessages) {
-            // result is set only inside this branch; when neither box is ticked, the value left by
-            // an earlier check is returned.
+            result = true;
             if (newApply.CheckBoxBool || updateApply.CheckBoxBool) {
-                result = true;
                 // Dropdown value 1 means nothing selected: the free-text field is then required,
                 // and when a code is chosen it must be empty, so exactly one source supplies the
                 // purpose.
