@@ -52,8 +52,7 @@ namespace ElectronicApplicationSupport.fx
             Set予備の別装置番号("予備の別装置番号");
             Set占有周波数帯幅("占有周波数帯幅");
             Set電波の型式("電波の型式");
-            // This is called before the clock frequency, but the conversion in Setクロック周波数 does not
-            // read the unit field.
+            // The unit's selection is read by the conversion in Setクロック周波数.
             Setクロック周波数単位("クロック周波数単位");
             Setクロック周波数("クロック周波数");
             Set受信機区別("受信機区別");
@@ -276,7 +275,7 @@ namespace ElectronicApplicationSupport.fx
         /// <param name="value"></param>
         public void Setクロック周波数(string value)
         {
-            // The clock value is always scaled by 1,000,000, whatever unit is selected.
+            // Unit choice 2 (MHz) scales the clock value by 1,000,000; any other unit keeps the number.
             string key = "クロック周波数";
             if (!Sekkeisyo1.ContainsKey(key)) { return; }
             Sekkeisyo1[key].ErrName = value;
@@ -289,9 +288,9 @@ namespace ElectronicApplicationSupport.fx
              */
             if (double.TryParse(Sekkeisyo1[key].Value, out double d))
             {
-                // Example: "2.5" gives Result "2500000". Text that does not parse leaves Result
-                // unchanged.
-                Sekkeisyo1[key].Result = (d * 1000 * 1000).ToString();
+                // Example: "2.5" with unit choice 2 gives Result "2500000". Text that does not
+                // parse leaves Result unchanged.
+                Sekkeisyo1[key].Result = (Sekkeisyo1["クロック周波数単位"].DropDownShort == 2 ? d * 1000 * 1000 : d).ToString();
             }
         }
 
