@@ -1,5 +1,6 @@
 // The menu form's shared jobs, each through the CR menu form as ThisAddIn opens it on a document made from
-// templates/cr2019a.dotx (MenuDriver plays the user); the copy dialog's sheet copy through FB's menu form, where it shows.
+// templates/cr2019a.dotx (MenuDriver plays the user); the copy dialog's sheet copy through FB's menu form, where it shows;
+// the shared 事項書1 data copy dialog through MCA's, whose 事項書1 has remarks.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -9,6 +10,7 @@ using System.Windows.Forms;
 using common.form;
 using ElectronicApplicationSupport.common.util;
 using Xunit;
+using MCA = ElectronicApplicationSupport.mca.MCAMapping;
 
 public class MenuJobsTests
 {
@@ -265,6 +267,40 @@ public class MenuJobsTests
         Assert.Equal("東京都千代田区霞が関1-1|電波商事株式会社", values[0]);
         // the second set's 事項書 (a set is 117 fields) got the first one's place
         Assert.Equal("東京都港区芝公園4-2", driver.Result(129 + 117));
+    }
+
+    // The data copy from the first 事項書1 to the later ones through the shared dialog, on an MCA application whose
+    // 事項書1/2 pair is there twice (the second a copy of the template's): the dialog opens with 備考 ticked, and the
+    // first 事項書1's 備考 goes to the second along with its 免許人住所.
+    [Fact]
+    public void JikosyoRemarksAreCopiedToTheLaterJikosyo()
+    {
+        var word = new Microsoft.Office.Interop.Word.Application();
+        string path = Path.Combine(Path.GetTempPath(), "menujobs-mca.docx");
+        word.Documents.Add("mca2019a.dotx").SaveAs2(path);
+        string text = File.ReadAllText(path, new UTF8Encoding(false));
+        int pages = text.IndexOf("@page\n", StringComparison.Ordinal);
+        File.WriteAllText(path, text.TrimEnd('\n') + "\n" + text.Substring(pages), new UTF8Encoding(false));
+        var driver = new MenuDriver(path);
+        int jikosyo1 = Enum.GetNames(typeof(MCA.Kagami)).Length;
+        int set = Enum.GetNames(typeof(MCA.Jikosyo1)).Length + Enum.GetNames(typeof(MCA.Jikosyo2)).Length;
+        driver.Document.FormFields[jikosyo1 + (int)MCA.Jikosyo1.免許人住所].Result = "東京都港区芝公園4-2";
+        driver.Document.FormFields[jikosyo1 + (int)MCA.Jikosyo1.備考3].Result = "運用数計画は別紙のとおり";
+        bool remarksTicked = false;
+        driver.Answers["DataCopyJikosyo1Dialog"] = (form, n) =>
+        {
+            remarksTicked = MenuDriver.Find<CheckBox>(form, "RemarksCheckBox").Checked;
+            MenuDriver.Click(form, "ExecuteButton");
+        };
+        driver.Run(menu =>
+        {
+            MenuDriver.Click(menu, "DataCopyGroupBoxJikosyoCopyCheckBox");
+            MenuDriver.Click(menu, "DataCopyExecuteButton");
+        });
+        Assert.Equal(new[] { "メッセージ:無線局事項書1の1枚目の内容を2枚目以降にコピーしました。" }, driver.Seen);
+        Assert.True(remarksTicked);
+        Assert.Equal("東京都港区芝公園4-2", driver.Result(jikosyo1 + set + (int)MCA.Jikosyo1.免許人住所));
+        Assert.Equal("運用数計画は別紙のとおり", driver.Result(jikosyo1 + set + (int)MCA.Jikosyo1.備考3));
     }
 
     [Fact]

@@ -372,6 +372,12 @@ namespace ElectronicApplicationSupport.common.form
             if (jikosyo1.ContainsKey("識別信号")) jikosyo1["識別信号"].CopyBool = CallSignAnalogCheckBox.Checked;
             if (jikosyo1.ContainsKey("通信の相手方")) jikosyo1["通信の相手方"].CopyBool = CommunicatingCompanyCheckBox.Checked;
             if (jikosyo1.ContainsKey("通信の相手方フリー")) jikosyo1["通信の相手方フリー"].CopyBool = CommunicatingCompanyCheckBox.Checked;
+            // The remarks tick covers the note box and every remarks line the sheet has.
+            if (jikosyo1.ContainsKey("備考注")) jikosyo1["備考注"].CopyBool = RemarksCheckBox.Checked;
+            if (jikosyo1.ContainsKey("備考")) jikosyo1["備考"].CopyBool = RemarksCheckBox.Checked;
+            if (jikosyo1.ContainsKey("備考1")) jikosyo1["備考1"].CopyBool = RemarksCheckBox.Checked;
+            if (jikosyo1.ContainsKey("備考2")) jikosyo1["備考2"].CopyBool = RemarksCheckBox.Checked;
+            if (jikosyo1.ContainsKey("備考3")) jikosyo1["備考3"].CopyBool = RemarksCheckBox.Checked;
             // The frequency tick covers bandwidths 1–4, emission classes and their free-text
             // fields 1–4, powers 1–8, the start, end, spacing and count fields, and range rows
             // 1–35. Adding a row to the sheet needs a matching line here, or that row falls back
