@@ -404,6 +404,19 @@ public class CRTests
         Assert.Equal("", results.Last());
     }
 
+    // Each number is judged on its own: a number before it that the workbook lacks (100000000015 and 500000011 stand
+    // on 返納 rows or none) is listed in the error text but leaves the found number's ATIS番号/識別信号 ○
+    [Theory]
+    [InlineData("Analog", "ATIS番号", "S", "ATIS番号", "100000000015、100000000005")]
+    [InlineData("Digital", "識別信号", "J", "識別信号デジタル", "500000011、500000005")]
+    public void AtisCheckJudgesEachNumberOnItsOwn(string box, string item, string section, string field, string numbers)
+    {
+        List<string> results = AtisCheck(box, "S", "備考1", "3", section, field, numbers,
+            "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲10", "7", "J", "電波の型式並びに希望する周波数の範囲及び空中線電力範囲11", "3");
+        Assert.Contains(item + "=○", results);
+        Assert.Equal(MessageTextOf(box == "Analog" ? "MSG012_E" : "MSG044_E", numbers.Split('、')[0]), results.Last());
+    }
+
     // Sets the workbook, runs the ATIS check on a checked document of Filled with these changes and returns the check
     // dialog's number and channel of the Analog/Digital box, then that group's results (項目=mark, スプリアス with the
     // workbook's value), then the error text; the menu is usable after it

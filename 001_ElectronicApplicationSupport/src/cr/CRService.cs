@@ -314,7 +314,9 @@ namespace ElectronicApplicationSupport.cr
                                     }
 
                                     // Check Excel
-                                    CheckAnalogExcel(model, ATISNoStr, ERROR_MSG_Analog);
+                                    string atisErrorMsg = "";
+                                    CheckAnalogExcel(model, ATISNoStr, ref atisErrorMsg);
+                                    ERROR_MSG_Analog += atisErrorMsg;
                                 }
                             }
                         }
@@ -431,7 +433,9 @@ namespace ElectronicApplicationSupport.cr
                                     digitalExcelModel.Power = StringUtil.IsBlank(row[8].ToString()) ? "空欄" : row[8].ToString();
 
                                     // Check Excel
-                                    CheckDigitalExcel(model, callSignNo, ERROR_MSG_Digital);
+                                    string callSignErrorMsg = "";
+                                    CheckDigitalExcel(model, callSignNo, ref callSignErrorMsg);
+                                    ERROR_MSG_Digital += callSignErrorMsg;
                                 }
                             }
                         }
@@ -446,7 +450,7 @@ namespace ElectronicApplicationSupport.cr
             }
 
             // Analog messages always come first, then digital. An empty string means no lookup
-            // errors.
+            // or check errors.
             ERROR_ALL_MSG = ERROR_MSG_Analog + ERROR_MSG_Digital;
             return ERROR_ALL_MSG;
         }
@@ -454,7 +458,7 @@ namespace ElectronicApplicationSupport.cr
         /// <summary>
         /// Analog情報
         /// </summary>
-        private void CheckAnalogExcel(ATISModel model, string ATISNo, string errorMsg)
+        private void CheckAnalogExcel(ATISModel model, string ATISNo, ref string errorMsg)
         {
             //ダイアログのモデル
             ATISDialogModel dialogModel = model.Analog;
@@ -584,8 +588,8 @@ namespace ElectronicApplicationSupport.cr
             }
             else
             {
-                // errorMsg is a local copy here, so this text and the early return affect only
-                // this call's later checks, which are all skipped.
+                // errorMsg holds this number's errors only; this text goes back with them and the
+                // early return skips all later checks.
                 errorMsg = errorMsg + "ATIS番号「" + ATISNo + "」が1または3から始まっていません。";
                 return;
             }
@@ -668,7 +672,7 @@ namespace ElectronicApplicationSupport.cr
             resultModel.PowerStr.Append(",");
 
 
-            // The number is marked as valid only when this call's local errorMsg is blank.
+            // The number is marked as valid only when no error was raised for this number.
             if (StringUtil.IsBlank(errorMsg))
             {
                 resultModel.ATISNo = true;
@@ -687,7 +691,7 @@ namespace ElectronicApplicationSupport.cr
         /// <summary>
         /// デジタル簡易Excel情報を検証
         /// </summary>
-        private void CheckDigitalExcel(ATISModel model, string callSignNo, string errorMsg)
+        private void CheckDigitalExcel(ATISModel model, string callSignNo, ref string errorMsg)
         {
             //ダイアログのモデル
             ATISDialogModel dialogModel = model.Digital;
