@@ -3274,8 +3274,8 @@ namespace ElectronicApplicationSupport.common.service
                 case 4: //届出
                     tesuryou = null;
                     break;
-                // A CR change filing (index 3) falls into this branch and throws, like any unknown
-                // index.
+                // Index 3 is 再免許 on the CR 申請名 list (a CR change is index 4, above); it is filed
+                // through the 再免許 form, so it throws here with this message, like any unknown index.
                 default:
                     throw new ElectronicApplicationSupportException("かがみの「免許」「変更」を指定してください。");
             }
